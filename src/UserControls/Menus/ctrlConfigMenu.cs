@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+using MiscClass;
+
+using RestSharp;
+using RestSharp.Authenticators;
+using Newtonsoft.Json;
+
+namespace BravoTix.UserControls.Menus
+{
+    public partial class ctrlConfigMenu : DevExpress.XtraEditors.XtraUserControl
+    {
+        /// <summary>
+        /// Hamburger-style settings menu; its element fields are public, so hosts can reach them.
+        /// </summary>
+        public ctrlConfigMenu()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Net;
 using System.IO;
-using DevExpress.Data.Printing.Native;
 using System.Windows.Forms;
 using RestSharp.Authenticators;
 using RestSharp;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using MiscClass;
 
 using RestSharp;
 using RestSharp.Authenticators;

@@ -1,0 +1,30 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace BravoTix
+{
+    /// <summary>
+    /// Main window: the Inventory, Orders and Configuration menus on the left, the screen their
+    /// elements open in the content panel on the right.
+    /// </summary>
+    public partial class MaineComm : XtraForm
+    {
+        public MaineComm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Replaces the screen in the content panel; the one it replaces is disposed.
+        /// </summary>
+        public void ShowScreen(Control screen)
+        {
+            foreach (Control old in pnlContent.Controls)
+                old.Dispose();
+            pnlContent.Controls.Clear();
+            screen.Dock = DockStyle.Fill;
+            pnlContent.Controls.Add(screen);
+        }
+    }
+}

@@ -1,11 +1,12 @@
 #!/usr/bin/env bash
-# Builds the program, starts the stand-ins it talks to and opens it (on $DISPLAY, or on a virtual
-# screen when there is none).
+# Builds the program, starts the stand-ins it talks to (databases kept in ./data) and opens it on
+# $DISPLAY, or on a virtual screen when there is none.
 set -euo pipefail
 cd "$(dirname "$0")"
 source stubs/start.sh
 
 dotnet build BravoTix.sln -c Debug
 [ -n "${DISPLAY:-}" ] || start_display
+start_standins "$PWD/data"
 cd src/bin/Debug/net48
 mono BravoTix.exe

@@ -30,6 +30,7 @@ class Session
     public Session(TcpClient client)
     {
         this.client = client;
+        client.NoDelay = true;
         net = client.GetStream();
     }
 
@@ -52,15 +53,25 @@ class Session
                 } while ((header[1] & 1) == 0);
                 w = new BinaryWriter(new MemoryStream(), Encoding.Unicode);
                 var r = new BinaryReader(new MemoryStream(data.ToArray()), Encoding.Unicode);
-                if ((status & 0x08) != 0) EndTransaction("ROLLBACK", 10, false);
-                switch (type)
+                try
                 {
-                    case 0x12: PreLogin(); break;
-                    case 0x10: Login(r); break;
-                    case 0x01: SkipHeaders(r); Execute(Encoding.Unicode.GetString(r.ReadBytes((int)r.BaseStream.Length)), null, false); break;
-                    case 0x03: Rpc(r); break;
-                    case 0x0E: TransactionRequest(r); break;
-                    case 0x06: Done(0xFD, 0x20, 0, 0); break;
+                    if ((status & 0x08) != 0) EndTransaction("ROLLBACK", 10, false);
+                    switch (type)
+                    {
+                        case 0x12: PreLogin(); break;
+                        case 0x10: Login(r); break;
+                        case 0x01: SkipHeaders(r); Execute(Encoding.Unicode.GetString(r.ReadBytes((int)r.BaseStream.Length)), null, false); break;
+                        case 0x03: Rpc(r); break;
+                        case 0x0E: TransactionRequest(r); break;
+                        case 0x06: Done(0xFD, 0x20, 0, 0); break;
+                    }
+                }
+                catch (Exception e) when (e is not IOException)
+                {
+                    Console.Error.WriteLine(e.Message);
+                    w = new BinaryWriter(new MemoryStream(), Encoding.Unicode);
+                    Error(e.Message, 16);
+                    Done(0xFD, 2, 0, 0);
                 }
                 Send();
             }
@@ -81,8 +92,10 @@ class Session
         {
             int n = Math.Min(4088, bytes.Length - pos), len = n + 8;
             bool last = pos + n >= bytes.Length;
-            net.Write(new byte[] { 4, (byte)(last ? 1 : 0), (byte)(len >> 8), (byte)len, 0, 0x35, ++packetId, 0 });
-            net.Write(bytes, pos, n);
+            var packet = new byte[len];
+            new byte[] { 4, (byte)(last ? 1 : 0), (byte)(len >> 8), (byte)len, 0, 0x35, ++packetId, 0 }.CopyTo(packet, 0);
+            Array.Copy(bytes, pos, packet, 8, n);
+            net.Write(packet);
             if (last) break;
         }
     }
@@ -160,7 +173,7 @@ class Session
         {
             case 5:
                 EndTransaction("ROLLBACK", 0, false);
-                Run("BEGIN IMMEDIATE");
+                Exec("BEGIN IMMEDIATE");
                 transaction = BitConverter.GetBytes(Interlocked.Increment(ref transactions));
                 Token(0xE3, b => { b.Write((byte)8); b.Write((byte)8); b.Write(transaction); b.Write((byte)0); });
                 break;
@@ -176,11 +189,11 @@ class Session
         if (transaction == null) return;
         var old = transaction;
         transaction = null;
-        try { Run(sql); } catch (SqliteException) { }
+        try { Exec(sql); } catch (SqliteException) { }
         if (tell) Token(0xE3, b => { b.Write(envChange); b.Write((byte)0); b.Write((byte)8); b.Write(old); });
     }
 
-    void Run(string sql)
+    void Exec(string sql)
     {
         using var cmd = db.CreateCommand();
         cmd.CommandText = sql;
@@ -380,7 +393,7 @@ class Session
         byte type = r.ReadByte();
         switch (type)
         {
-            case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
+            case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F:
                 r.ReadByte();
                 var b = r.ReadBytes(r.ReadByte());
                 if (b.Length == 0) return DBNull.Value;
@@ -390,7 +403,6 @@ class Session
                     case 0x68: return (long)b[0];
                     case 0x6D: return b.Length == 4 ? BitConverter.ToSingle(b) : BitConverter.ToDouble(b);
                     case 0x6E: return (b.Length == 4 ? BitConverter.ToInt32(b) : (long)BitConverter.ToInt32(b) << 32 | BitConverter.ToUInt32(b, 4)) / 10000.0;
-                    case 0x24: return new Guid(b).ToString();
                     default:
                         var date = b.Length == 4 ? Epoch.AddDays(BitConverter.ToUInt16(b)).AddMinutes(BitConverter.ToUInt16(b, 2))
                             : Epoch.AddDays(BitConverter.ToInt32(b)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0));

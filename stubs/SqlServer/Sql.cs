@@ -4,6 +4,7 @@ using System.Text.RegularExpressions;
 static class Sql
 {
     const RegexOptions I = RegexOptions.IgnoreCase;
+    static readonly Regex NewStatement = new Regex(@"\G([ \t\r]*(INSERT|UPDATE|DELETE|CREATE|USE)\b|[ \t\r]*\n\s*SELECT\b)", I);
 
     // Splits a batch into statements: at `;` and GO lines, before a line opening with INSERT, UPDATE, DELETE,
     // CREATE or USE, and before a SELECT after a blank line (LINQ to SQL sends an insert and its identity
@@ -28,8 +29,7 @@ static class Sql
             }
             else if (c == '(') depth++;
             else if (c == ')') depth--;
-            else if (depth == 0 && (c == ';' || c == '\n' && Regex.IsMatch(sql.Substring(i + 1),
-                @"^([ \t\r]*(INSERT|UPDATE|DELETE|CREATE|USE)\b|[ \t\r]*\n\s*SELECT\b)", I)))
+            else if (depth == 0 && (c == ';' || c == '\n' && NewStatement.IsMatch(sql, i + 1)))
             {
                 Add(list, sql.Substring(start, i - start));
                 start = i + 1;
@@ -74,7 +74,7 @@ static class Sql
     // the INTEGER PRIMARY KEY AUTOINCREMENT, text columns compare without case, storage options go.
     public static string CreateTable(string stmt)
     {
-        stmt = Regex.Replace(stmt, @"\[dbo\]\.|\bdbo\.", "", I);
+        stmt = Regex.Replace(stmt, @"\[dbo\]\.|\bdbo\.|--[^\r\n]*", "", I);
         int open = stmt.IndexOf('('), close = open, depth = 0;
         for (; close < stmt.Length; close++)
             if (stmt[close] == '(') depth++;

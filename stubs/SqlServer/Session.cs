@@ -88,16 +88,16 @@ class Session
     void Send()
     {
         var bytes = ((MemoryStream)w.BaseStream).ToArray();
-        for (int pos = 0; pos < bytes.Length || pos == 0; pos += 4088)
+        int pos = 0;
+        do
         {
             int n = Math.Min(4088, bytes.Length - pos), len = n + 8;
-            bool last = pos + n >= bytes.Length;
             var packet = new byte[len];
-            new byte[] { 4, (byte)(last ? 1 : 0), (byte)(len >> 8), (byte)len, 0, 0x35, ++packetId, 0 }.CopyTo(packet, 0);
+            new byte[] { 4, (byte)(pos + n == bytes.Length ? 1 : 0), (byte)(len >> 8), (byte)len, 0, 0x35, ++packetId, 0 }.CopyTo(packet, 0);
             Array.Copy(bytes, pos, packet, 8, n);
             net.Write(packet);
-            if (last) break;
-        }
+            pos += n;
+        } while (pos < bytes.Length);
     }
 
     void PreLogin()
@@ -112,16 +112,7 @@ class Session
         var bytes = ((MemoryStream)r.BaseStream).ToArray();
         int offset = BitConverter.ToUInt16(bytes, 68), length = BitConverter.ToUInt16(bytes, 70);
         string database = length > 0 ? Encoding.Unicode.GetString(bytes, offset, length * 2) : "master";
-        try
-        {
-            db = Program.Open(database);
-        }
-        catch (Exception e)
-        {
-            Error(e.Message, 14);
-            Done(0xFD, 2, 0, 0);
-            return;
-        }
+        db = Program.Open(database);
         Token(0xE3, b => { b.Write((byte)1); BVarChar(b, database); BVarChar(b, "master"); });
         Token(0xE3, b => { b.Write((byte)7); b.Write((byte)5); b.Write(Collation); b.Write((byte)0); });
         Token(0xAD, b =>
@@ -209,6 +200,7 @@ class Session
         {
             var text = Sql.Rewrite(statement);
             if (Regex.IsMatch(text, @"^SET\b", RegexOptions.IgnoreCase)) continue;
+            long start = w.BaseStream.Length;
             try
             {
                 using var cmd = db.CreateCommand();
@@ -241,6 +233,7 @@ class Session
             catch (Exception e)
             {
                 Console.Error.WriteLine(e.Message + " in: " + text);
+                w.BaseStream.SetLength(start);
                 Error(e.Message, 16);
                 ok = false;
                 break;

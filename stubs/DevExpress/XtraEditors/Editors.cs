@@ -80,12 +80,19 @@ namespace DevExpress.XtraEditors
         protected void Host(Control control)
         {
             inner = control;
-            control.Dock = DockStyle.Fill;
             control.Click += (s, e) => OnClick(e);
             control.DoubleClick += (s, e) => OnDoubleClick(e);
             control.KeyDown += (s, e) => OnKeyDown(e);
             Controls.Add(control);
             ApplyProperties();
+        }
+
+        /// <summary>Sized here rather than docked: a docked multiline TextBox falls back to one line under Mono.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (inner != null)
+                inner.Bounds = ClientRectangle;
         }
 
         protected override void OnGotFocus(EventArgs e)
@@ -99,10 +106,15 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : BaseEdit
     {
-        protected readonly TextBox box = new TextBox();
+        protected readonly TextBox box;
 
-        public TextEdit()
+        public TextEdit() : this(false)
         {
+        }
+
+        protected TextEdit(bool multiline)
+        {
+            box = new TextBox { Multiline = multiline, AutoSize = !multiline, AcceptsReturn = multiline, ScrollBars = multiline ? ScrollBars.Vertical : ScrollBars.None };
             box.TextChanged += (s, e) =>
             {
                 OnTextChanged(e);
@@ -142,16 +154,14 @@ namespace DevExpress.XtraEditors
             box.BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder ? BorderStyle.None : BorderStyle.Fixed3D;
             Properties.Appearance.ApplyTo(box);
             box.TextAlign = Properties.Appearance.TextOptions.HAlignment == Utils.HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            ShowValue();
         }
     }
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit()
+        public MemoEdit() : base(true)
         {
-            box.Multiline = true;
-            box.AcceptsReturn = true;
-            box.ScrollBars = ScrollBars.Vertical;
         }
     }
 
@@ -284,7 +294,7 @@ namespace DevExpress.XtraEditors
             EditValue = 0m;
         }
 
-        public decimal Value { get => spin.Value; set => EditValue = value; }
+        public decimal Value { get => Convert.ToDecimal(EditValue ?? 0m); set => EditValue = value; }
 
         protected override void ShowValue() => spin.Value = Math.Max(spin.Minimum, Math.Min(spin.Maximum, Convert.ToDecimal(EditValue ?? 0m)));
 

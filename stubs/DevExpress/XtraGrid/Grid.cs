@@ -29,6 +29,8 @@ namespace DevExpress.XtraGrid
         private object dataSource;
         private BaseView mainView;
         internal bool Initializing;
+        /// <summary>True while the grid handles a mouse press or key, so a move of its current cell is the user's.</summary>
+        internal bool UserInput;
 
         public GridControl()
         {
@@ -77,8 +79,27 @@ namespace DevExpress.XtraGrid
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            if (!(mainView is GridView view) || !view.OnGridMouse(0, e))
-                base.OnMouseDown(e);
+            UserInput = true;
+            try
+            {
+                if (!(mainView is GridView view) || !view.OnGridMouse(0, e))
+                    base.OnMouseDown(e);
+            }
+            finally { UserInput = false; }
+        }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            UserInput = true;
+            try { return base.ProcessDialogKey(keyData); }
+            finally { UserInput = false; }
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            UserInput = true;
+            try { base.OnKeyDown(e); }
+            finally { UserInput = false; }
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
@@ -392,11 +413,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             columnsDirty = true;
             grid.CellValueNeeded += (s, e) => e.Value = CellValue(e.RowIndex, e.ColumnIndex);
             grid.CellValuePushed += OnCellValuePushed;
-            grid.CellBeginEdit += (s, e) => e.Cancel = e.RowIndex >= rows.Count || rows[e.RowIndex] < 0 || shown[e.ColumnIndex] == null;
+            grid.CellBeginEdit += (s, e) => e.Cancel = HandleOfGridRow(e.RowIndex) < 0 || ShownColumn(e.ColumnIndex) == null;
             grid.CurrentCellChanged += (s, e) =>
             {
-                if (!building && grid.CurrentCell != null)
+                if (building || grid.CurrentCell == null)
+                    return;
+                if (grid.UserInput)
                     SetFocus(HandleOfGridRow(grid.CurrentCell.RowIndex), true);
+                else if (grid.IsHandleCreated)
+                    grid.BeginInvoke((Action)(() => SetFocus(focused, false)));
             };
             grid.CellMouseClick += (s, e) =>
             {
@@ -562,6 +587,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return prop == null || sourceIndex < 0 || sourceIndex >= list.Count ? null : prop.GetValue(list[sourceIndex]);
         }
 
+        private GridColumn ShownColumn(int gridColumn) => gridColumn >= 0 && gridColumn < shown.Count ? shown[gridColumn] : null;
+
         private int HandleOfGridRow(int gridRow) => gridRow >= 0 && gridRow < rows.Count ? rows[gridRow] : GridControl.InvalidRowHandle;
 
         private int GridRowOfHandle(int handle)
@@ -574,9 +601,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return null;
             var column = shown[gridColumn];
             if (column == null)
-                return gridRow < grid.RowCount && grid.Rows[gridRow].Selected;
+                return gridRow < rows.Count && grid.Rows[gridRow].Selected;
             if (gridRow >= rows.Count)
-                return FooterText(column);
+                return HasFooter ? FooterText(column) : null;
             int handle = rows[gridRow];
             if (handle < 0)
                 return null;
@@ -612,7 +639,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             int handle = HandleOfGridRow(e.RowIndex);
-            var column = shown[e.ColumnIndex];
+            var column = ShownColumn(e.ColumnIndex);
             var prop = column == null ? null : Prop(column);
             if (handle < 0 || prop == null)
                 return;
@@ -640,36 +667,37 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void SetFocus(int handle, bool fromGrid)
         {
             var row = GetRow(handle);
-            if (handle == focused && row == focusedRow)
-                return;
+            bool changed = handle != focused || row != focusedRow;
             int previous = focused;
             focused = handle;
             focusedRow = row;
-            if (handle >= 0 && (grid.DataSource as ICurrencyManagerProvider)?.CurrencyManager is CurrencyManager cm && cm.List == list)
+            if (changed && handle >= 0 && (grid.DataSource as ICurrencyManagerProvider)?.CurrencyManager is CurrencyManager cm && cm.List == list)
                 cm.Position = order[handle];
             int gridRow = GridRowOfHandle(handle);
-            if (!fromGrid && gridRow >= 0 && gridRow < grid.RowCount && grid.ColumnCount > 0)
+            if (!fromGrid && gridRow >= 0 && gridRow < grid.RowCount && grid.ColumnCount > 0 && grid.CurrentCell?.RowIndex != gridRow)
             {
                 building = true;
                 try
                 {
                     int col = grid.CurrentCell?.ColumnIndex ?? -1;
-                    if (col < 0 || col >= grid.ColumnCount || !grid.Columns[col].Visible)
-                        col = 0;
-                    grid.CurrentCell = grid[col, gridRow];
+                    grid.CurrentCell = grid[col >= 0 && col < grid.ColumnCount ? col : 0, gridRow];
                 }
                 catch (InvalidOperationException) { }
                 finally { building = false; }
             }
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
+            if (changed)
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
         }
 
-        /// <summary>Handles the grid's mouse events as the view's; true when a handler marked them handled.</summary>
+        /// <summary>
+        /// Raises the grid's mouse events as the view's; true when the grid must not handle the event itself:
+        /// a handler marked it handled, a right press (it keeps the selection) or a click on a row's check box.
+        /// </summary>
         internal bool OnGridMouse(int kind, MouseEventArgs e)
         {
             var args = new DXMouseEventArgs(e);
             (kind == 0 ? MouseDown : kind == 1 ? MouseMove : MouseUp)?.Invoke(this, args);
-            if (args.Handled)
+            if (args.Handled || (kind == 0 && e.Button == MouseButtons.Right))
                 return true;
             if (kind == 0 && CheckBoxSelect && e.Button == MouseButtons.Left)
             {
@@ -692,12 +720,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (hit.Type == DataGridViewHitTestType.ColumnHeader)
             {
                 info.HitTest = GridHitTest.Column;
-                info.Column = shown[hit.ColumnIndex];
+                info.Column = ShownColumn(hit.ColumnIndex);
             }
             else if ((hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader) && hit.RowIndex < rows.Count)
             {
                 info.RowHandle = rows[hit.RowIndex];
-                info.Column = hit.ColumnIndex >= 0 ? shown[hit.ColumnIndex] : null;
+                info.Column = ShownColumn(hit.ColumnIndex);
                 info.HitTest = hit.Type == DataGridViewHitTestType.Cell && info.RowHandle >= 0 ? GridHitTest.RowCell : GridHitTest.Row;
             }
             return info;

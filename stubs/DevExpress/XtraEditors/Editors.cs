@@ -37,26 +37,25 @@ namespace DevExpress.XtraEditors
         /// Sets the value, raising EditValueChanging (which may cancel) and EditValueChanged; a change
         /// made by the user is written to the EditValue bindings at once.
         /// </summary>
-        protected bool SetEditValue(object value, bool byUser)
+        protected void SetEditValue(object value, bool byUser)
         {
             if (Equals(editValue, value))
-                return true;
+                return;
             var e = new ChangingEventArgs(editValue, value);
             EditValueChanging?.Invoke(this, e);
             if (e.Cancel)
             {
                 Display();
-                return false;
+                return;
             }
             editValue = e.NewValue;
             if (!byUser)
                 Display();
-            if (byUser)
+            else
                 foreach (Binding b in DataBindings)
                     if (b.PropertyName == "EditValue")
                         b.WriteValue();
             OnEditValueChanged();
-            return true;
         }
 
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
@@ -80,9 +79,7 @@ namespace DevExpress.XtraEditors
         protected void Host(Control control)
         {
             inner = control;
-            control.Click += (s, e) => OnClick(e);
             control.DoubleClick += (s, e) => OnDoubleClick(e);
-            control.KeyDown += (s, e) => OnKeyDown(e);
             Controls.Add(control);
             ApplyProperties();
         }

@@ -421,7 +421,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (grid.UserInput)
                     SetFocus(HandleOfGridRow(grid.CurrentCell.RowIndex), true);
                 else if (grid.IsHandleCreated)
-                    grid.BeginInvoke((Action)(() => SetFocus(focused, false)));
+                    grid.BeginInvoke((Action)(() => { if (!grid.IsDisposed) SetFocus(focused, false); }));
             };
             grid.CellMouseClick += (s, e) =>
             {
@@ -467,6 +467,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 BuildRows();
                 if (columnsDirty)
                     LayoutColumns();
+                grid.RowCount = 0;
                 grid.RowCount = grid.ColumnCount == 0 ? 0 : rows.Count + (HasFooter ? 1 : 0);
                 if (HasFooter && grid.RowCount > 0)
                 {

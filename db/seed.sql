@@ -1,0 +1,17 @@
+-- Configuration rows that only configuration screens outside the program's first commit write.
+
+USE [TelvoZo]
+
+INSERT INTO SMSConfig (SMSAPIID, SMSAPIKey) VALUES ('bravotix-sms', 'sms-secret')
+
+INSERT INTO BranchConnections (BranchID, BranchCode, BranchName) VALUES (0, 'HO', 'Head Office')
+INSERT INTO BranchConnections (BranchID, BranchCode, BranchName) VALUES (1, 'BR1', 'Branch 1')
+
+USE [BravoTix]
+
+INSERT INTO Calibres (CalibreName) VALUES ('9mm Luger')
+INSERT INTO Calibres (CalibreName) VALUES ('.22 LR')
+INSERT INTO Calibres (CalibreName) VALUES ('.308 Win')
+
+USE [ECommSitesConfig]
+

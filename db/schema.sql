@@ -59,7 +59,6 @@ CREATE TABLE OCTO (
     InvType NVARCHAR(50) NULL,
     InvBrand NVARCHAR(50) NULL,
     WebPrice FLOAT NOT NULL DEFAULT 0,
-    restricted BIT NOT NULL DEFAULT 0,
     product_short_description NVARCHAR(MAX) NULL,
     product_description NVARCHAR(MAX) NULL,
     Picture IMAGE NULL,

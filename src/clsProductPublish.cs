@@ -23,6 +23,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Category = eCommLib.Category;
 
 namespace BravoTix
 {

@@ -22,6 +22,7 @@ using DevExpress.Utils;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using static eCommLib.RestClasses.GetProductResponse;
+using static eCommLib.Classes.clsInventoryProcessing;
 using System.Net.Http.Headers;
 using System.ComponentModel;
 using eCommLib.RestClasses.newModels;

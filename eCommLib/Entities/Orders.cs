@@ -85,8 +85,8 @@ namespace eCommLib
         [Column] public bool added_by_user { get; set; }
     }
 
-    /// <summary>The name, company and street of an address; the billing ones add email and phone.</summary>
-    public abstract class Address
+    [Table(Name = "OrderShippingAdds")]
+    public class OrderShippingAdd
     {
         [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int id { get; set; }
         [Column] public string first_name { get; set; }
@@ -98,17 +98,22 @@ namespace eCommLib
         [Column] public string province { get; set; }
         [Column] public string country { get; set; }
         [Column] public string postcode { get; set; }
-    }
-
-    [Table(Name = "OrderShippingAdds")]
-    public class OrderShippingAdd : Address
-    {
         [Column] public int OrderId { get; set; }
     }
 
     [Table(Name = "OrderBillingAdds")]
-    public class OrderBillingAdd : Address
+    public class OrderBillingAdd
     {
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int id { get; set; }
+        [Column] public string first_name { get; set; }
+        [Column] public string last_name { get; set; }
+        [Column] public string company { get; set; }
+        [Column] public string address_1 { get; set; }
+        [Column] public string address_2 { get; set; }
+        [Column] public string city { get; set; }
+        [Column] public string province { get; set; }
+        [Column] public string country { get; set; }
+        [Column] public string postcode { get; set; }
         [Column] public int OrderId { get; set; }
         [Column] public string email { get; set; }
         [Column] public string phone { get; set; }
@@ -132,14 +137,34 @@ namespace eCommLib
     }
 
     [Table(Name = "CustShippingAdds")]
-    public class CustShippingAdd : Address
+    public class CustShippingAdd
     {
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int id { get; set; }
+        [Column] public string first_name { get; set; }
+        [Column] public string last_name { get; set; }
+        [Column] public string company { get; set; }
+        [Column] public string address_1 { get; set; }
+        [Column] public string address_2 { get; set; }
+        [Column] public string city { get; set; }
+        [Column] public string province { get; set; }
+        [Column] public string country { get; set; }
+        [Column] public string postcode { get; set; }
         [Column] public int cust_id { get; set; }
     }
 
     [Table(Name = "CustBillingAdds")]
-    public class CustBillingAdd : Address
+    public class CustBillingAdd
     {
+        [Column(IsPrimaryKey = true, IsDbGenerated = true)] public int id { get; set; }
+        [Column] public string first_name { get; set; }
+        [Column] public string last_name { get; set; }
+        [Column] public string company { get; set; }
+        [Column] public string address_1 { get; set; }
+        [Column] public string address_2 { get; set; }
+        [Column] public string city { get; set; }
+        [Column] public string province { get; set; }
+        [Column] public string country { get; set; }
+        [Column] public string postcode { get; set; }
         [Column] public int cust_id { get; set; }
         [Column] public string email { get; set; }
         [Column] public string phone { get; set; }

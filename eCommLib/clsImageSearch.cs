@@ -17,7 +17,7 @@ namespace eCommLib
             public byte[] Pic1 { get; set; }
             public byte[] Pic2 { get; set; }
             /// <summary>Picture 1's file type, from its header bytes.</summary>
-            public string extension => PictureHelper.TryGetExtension(Pic1);
+            public string extension { get; set; }
         }
 
         /// <summary>
@@ -40,8 +40,12 @@ namespace eCommLib
             if (brand) conditions.Add("InvBrand = " + Value(item.InvBrand));
 
             using (var db = new BravoTixDataContext(connection))
-                return db.ExecuteQuery<ImageFound>("SELECT id, ItemCode, Barcode, Description, Picture AS Pic1, Picture2 AS Pic2 FROM ImageLibrary WHERE "
+            {
+                var found = db.ExecuteQuery<ImageFound>("SELECT id, ItemCode, Barcode, Description, Picture AS Pic1, Picture2 AS Pic2 FROM ImageLibrary WHERE "
                     + string.Join(" AND ", conditions) + " ORDER BY ItemCode", values.ToArray()).ToList();
+                found.ForEach(f => f.extension = PictureHelper.TryGetExtension(f.Pic1));
+                return found;
+            }
         }
     }
 }

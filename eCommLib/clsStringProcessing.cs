@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Net;
 
@@ -19,11 +18,18 @@ namespace eCommLib
             public string PropertyType { get; set; }
         }
 
-        /// <summary>Each word capitalised, the rest lower case: "9MM LUGER ammo" gives "9mm Luger Ammo".</summary>
+        /// <summary>
+        /// Lower case with each word's first letter capitalised; a letter after a digit or an
+        /// apostrophe stays small: "9MM LUGER (ammo) o'neil" gives "9mm Luger (Ammo) O'neil".
+        /// </summary>
         public static string TitleCaseString(string text)
         {
             if (string.IsNullOrEmpty(text)) return text;
-            return CultureInfo.InvariantCulture.TextInfo.ToTitleCase(text.ToLowerInvariant());
+            char[] chars = text.ToLowerInvariant().ToCharArray();
+            for (int i = 0; i < chars.Length; i++)
+                if (i == 0 || !char.IsLetterOrDigit(chars[i - 1]) && chars[i - 1] != '\'')
+                    chars[i] = char.ToUpperInvariant(chars[i]);
+            return new string(chars);
         }
 
         public static string UpperCaseString(string text)

@@ -20,7 +20,7 @@ CREATE TABLE Inventory (
     is_featured BIT NOT NULL DEFAULT 0,
     BranchID INT NOT NULL DEFAULT 0,
     product_short_description NVARCHAR(MAX) NULL,
-    product_description NVARCHAR(MAX) NULL,
+    product_description NVARCHAR(MAX) NULL DEFAULT '',
     PublisedDate DATETIME NULL,
     PublishedBy NVARCHAR(50) NULL,
     Picture IMAGE NULL,

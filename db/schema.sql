@@ -1,0 +1,9 @@
+USE [ECommSitesConfig]
+
+CREATE TABLE SiteConfigurations (
+    ID INT IDENTITY(1,1) PRIMARY KEY,
+    SiteName NVARCHAR(100) NULL,
+    SiteURL NVARCHAR(255) NOT NULL,
+    JWTUserName NVARCHAR(100) NULL,
+    JWTPassword NVARCHAR(100) NULL
+)

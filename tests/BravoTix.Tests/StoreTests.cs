@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Net;
+using eCommLib;
+using eCommLib.Classes;
+using eCommLib.RestClasses;
+using Newtonsoft.Json;
+using Xunit;
+using Category = eCommLib.Category;
+
+namespace BravoTix.Tests
+{
+    /// <summary>The store client against the store and AI stand-ins, with the store's address from the sites-configuration row.</summary>
+    public class StoreTests
+    {
+        private readonly string unique = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public StoreTests()
+        {
+            DbContexts.Initialize(ConfigurationManager.ConnectionStrings["BravoTix.Properties.Settings.NewDataSQLConnectionString"].ConnectionString);
+        }
+
+        private static T Request<T>() where T : StoreRequest, new() => new T { ApiKey = Constants.ApiKey, UserName = PubClass.UserName };
+
+        [Fact]
+        public void ProductIsAddedUpdatedListedAndDeleted()
+        {
+            string sku = "T" + unique;
+            string json = JsonConvert.SerializeObject(new ProductAdd { name = "Hunting+Knife", sku = WebUtility.UrlEncode(sku), regular_price = "12.50", stock_quantity = 3, status = "publish" });
+            AddProductResponse added = RestService.SubmitAddProductSync(json);
+            Assert.True(added.IsSuccess);
+            Assert.Equal("Hunting Knife", added.product.name);
+
+            AddProductResponse again = RestService.SubmitAddProductSync(json);
+            Assert.False(again.IsSuccess);
+            Assert.Equal("Invalid or duplicated SKU.", again.Message);
+
+            GetUpdateProductResponse updated = RestService.SubmitProductUpdate(added.product.id, "{\"status\":\"pending\"}").Result;
+            Assert.Equal(CallStatusFlag.Success, updated.CallStatusFlag);
+            Assert.Equal(CallStatusFlag.Failure, RestService.SubmitProductUpdate(-1, "{}").Result.CallStatusFlag);
+            Assert.Equal("pending", RestService.GetProductList(Request<GetAllProductsRequest>()).Result.allProducts.Single(p => p.sku == sku).status);
+            Assert.Equal(12.5, RestService.GetBranchSellingOHList(new GetBranchItemSellingOHRequest { ApiKey = Constants.ApiKey, UserName = PubClass.UserName, ItemCode = sku }).Result.branchItems.Single().SellingPrice);
+
+            using (var db = DbContexts.CreateECommContext())
+            {
+                db.ExecuteCommand("INSERT INTO Inventory (ItemCode, WCId, PublishWeb) VALUES ({0}, {1}, 1)", sku, added.product.id);
+                clsInventoryProcessing.DeleteProductsFromeComm(DbContexts.eCommDataConnString, new List<string> { added.product.id.ToString() });
+                Assert.Equal(0, db.Inventories.Single(i => i.ItemCode == sku).WCId);
+            }
+            Assert.DoesNotContain(RestService.GetProductList(Request<GetAllProductsRequest>()).Result.allProducts, p => p.sku == sku);
+            Assert.Equal(CallStatusFlag.Failure, RestService.GetProductList(new GetAllProductsRequest { ApiKey = "wrong", UserName = PubClass.UserName }).Result.CallStatusFlag);
+        }
+
+        [Fact]
+        public void CategoryIsAddedUnderItsParentAndRenamed()
+        {
+            var group = new Category { CatName = "Group " + unique, Description = "Group", Display = "default" };
+            var type = new Category { CatName = "Type " + unique, Description = "Type", Display = "subcategories" };
+            Assert.True(clsInventoryProcessing.AddCategorySync(DbContexts.BravoTixConnString, null, group, false));
+            Assert.True(clsInventoryProcessing.AddCategorySync(DbContexts.BravoTixConnString, group, type, true));
+            Assert.False(clsInventoryProcessing.AddCategorySync(DbContexts.BravoTixConnString, group, new Category { CatName = type.CatName }, true));
+
+            using (var db = DbContexts.CreateBravoTixContext())
+            {
+                Category local = db.Categories.Single(c => c.CatName == type.CatName);
+                Assert.True(local.Published);
+                Assert.Equal((int)group.CatID, local.ParentID);
+                Assert.Equal(type.CatID, local.CatID);
+            }
+
+            Assert.Equal(CallStatusFlag.Success, RestService.SubmitCategoryUpdate((int)type.CatID, "{\"name\":\"Knives %26 Tools " + unique + "\"}").Result.CallStatusFlag);
+            eCommLib.RestClasses.Category stored = RestService.GetCategoryList(Request<GetCategoryListRequest>()).Result.categories.Single(c => c.id == type.CatID);
+            Assert.Equal("Knives & Tools " + unique, stored.name);
+            Assert.Equal(group.CatID, stored.parent);
+        }
+
+        [Fact]
+        public void TagAndBrandAreAddedAndTheTagDeleted()
+        {
+            var tag = new Tag { TagName = "Brand " + unique, Description = "Brand" };
+            Assert.True(clsInventoryProcessing.AddUpdateTagSync(DbContexts.BravoTixConnString, tag));
+            Assert.Contains(RestService.GetTagList(Request<GetTagListRequest>()).Result.tags, t => t.id == tag.TagID && t.name == tag.TagName);
+            using (var db = DbContexts.CreateBravoTixContext())
+                Assert.True(db.Tags.Single(t => t.TagName == tag.TagName).Published);
+
+            clsInventoryProcessing.DeleteTagsFromeComm(new List<string> { tag.TagID.ToString() });
+            Assert.DoesNotContain(RestService.GetTagList(Request<GetTagListRequest>()).Result.tags, t => t.id == tag.TagID);
+
+            var brand = new Brand { BrandName = "Brand " + unique, Description = "Brand" };
+            Assert.True(clsInventoryProcessing.AddUpdateBrand(DbContexts.BravoTixConnString, brand).Result);
+            Assert.Contains(RestService.GetBrandList(Request<GetBrandListRequest>()).Result.brands, b => b.id == brand.BrandID);
+        }
+
+        [Fact]
+        public void AttributeTermIsAddedToTheStoreAndLocally()
+        {
+            ProductAttribute caliber = RestService.GetAttributeList(Request<GetAttributeListRequest>()).Result.productAttributes.Single(a => a.name == "Caliber");
+            string term = "7mm " + unique;
+            Assert.True(clsInventoryProcessing.AddAttributeTerm(DbContexts.BravoTixConnString, caliber.id, term).Result.IsSuccess);
+            Assert.False(clsInventoryProcessing.AddAttributeTerm(DbContexts.BravoTixConnString, -1, term).Result.IsSuccess);
+
+            var request = Request<GetAttributeTermsRequest>();
+            request.AttributeID = caliber.id.ToString();
+            Assert.Contains(RestService.GetAAttributeTerms(request).Result.productAttributeTerms, t => t.name == term);
+            using (var db = DbContexts.CreateBravoTixContext())
+                Assert.Equal(caliber.id, db.AttributeTerms.Single(t => t.Name == term).AttributeID);
+            Assert.NotEmpty(RestService.GetShippingClassList(Request<GetShippingClassListRequest>()).Result.productShippingClasses);
+        }
+
+        [Fact]
+        public void ImageIsUploadedOnceAndServedBack()
+        {
+            string token = clsJTWAuthenticate.GetTokenString();
+            Assert.NotEqual("Token Error", token);
+            string name = unique + "-1.png";
+            byte[] image = File.ReadAllBytes("stubs/WebServices/ai-products/6001234500017/knife-1.png");
+
+            Assert.Equal("0", clsJTWAuthenticate.CheckIfImageUploadedSync(token, name).mediaItemId);
+            clsJTWAuthenticate.ImageUploadResponse uploaded = clsJTWAuthenticate.UploadProductImageSync(token, image, name, "png");
+            Assert.Equal(uploaded.mediaItemId, clsJTWAuthenticate.CheckIfImageUploadedSync(token, name).mediaItemId);
+            Assert.Null(clsJTWAuthenticate.CheckIfImageUploadedSync("not-a-token", name));
+            using (var client = new WebClient())
+                Assert.Equal(image, client.DownloadData(uploaded.mediaItemUrl));
+        }
+
+        [Fact]
+        public void AiProductComesFromItsFolderAndAnUnknownBarcodeGetsDetail()
+        {
+            clsJTWAuthenticate.AITokenMessage token = clsJTWAuthenticate.GetAITokenAsync(Constants.AIJTWUser, Constants.AIJTWPassword).Result;
+            Assert.Equal("bearer", token.token_type);
+
+            clsJTWAuthenticate.AIProductResponse product = clsJTWAuthenticate.GetAIProduct(token.access_token, "6009876500021").Result;
+            Assert.Null(product.detail);
+            Assert.Equal("Cleaning Kit .22", product.title);
+            string url = clsJTWAuthenticate.GetAIProductImage(token.access_token, "6009876500021").Result.image_urls.Single();
+            using (var client = new WebClient())
+                Assert.Equal(File.ReadAllBytes("stubs/WebServices/ai-products/6009876500021/kit-1.jpg"), client.DownloadData(url));
+
+            Assert.Equal("No product found for barcode 000", clsJTWAuthenticate.GetAIProduct(token.access_token, "000").Result.detail);
+            Assert.NotNull(clsJTWAuthenticate.GetAIProduct("not-a-token", "6009876500021").Result.detail);
+        }
+    }
+}

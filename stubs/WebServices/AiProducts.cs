@@ -14,9 +14,9 @@ public static class AiProducts
             folder => (string)JsonNode.Parse(File.ReadAllText(Path.Combine(folder, "product.json")))["barcode"],
             folder => folder);
 
-        app.MapPost("/ai/token", (HttpRequest request) =>
+        app.MapPost("/ai/token", async (HttpRequest request) =>
         {
-            var form = request.ReadFormAsync().Result;
+            var form = await request.ReadFormAsync();
             if (string.IsNullOrEmpty(form["username"]) || string.IsNullOrEmpty(form["password"]))
                 return Results.Json(new JsonObject { ["detail"] = "Incorrect username or password" }, statusCode: 401);
             string token = Guid.NewGuid().ToString("N");

@@ -32,6 +32,7 @@ namespace BravoTix
             ECommSitesConfigConnString = ConfigurationManager
                 .ConnectionStrings["BravoTix.Properties.Settings.ECommSitesConfigConnectionString"]
                 .ConnectionString;
+            RestService.SitesConfigContext = CreateECommSitesConfigContext;
         }
         public static BranchDataContext CreateBranchContext()
             => new BranchDataContext(BranchConnString);

@@ -36,7 +36,7 @@ namespace CourierAPI.UserControls
             table.Controls.Add(Group("Delivery Address", new PropertyGrid { SelectedObject = DeliveryAddress, ToolbarVisible = false }), 1, 0);
             table.Controls.Add(Group("Collection Contact", new PropertyGrid { SelectedObject = CollectionContact, ToolbarVisible = false }), 0, 1);
             table.Controls.Add(Group("Delivery Contact", new PropertyGrid { SelectedObject = DeliveryContact, ToolbarVisible = false }), 1, 1);
-            var parcels = Group("Parcels", new DataGridView { DataSource = new BindingList<CourierClient.Parcels>(ParcelsList) });
+            var parcels = Group("Parcels", new DataGridView { DataSource = new BindingList<CourierClient.Parcels>(ParcelsList), AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill });
             table.Controls.Add(parcels, 0, 2);
             table.SetColumnSpan(parcels, 2);
 

@@ -44,7 +44,7 @@ namespace BravoTix.Classes
         {
             double balance = 0;
 
-            var client = new RestClient("https://rest.smsportal.com");
+            var client = new RestClient(eCommLib.Constants.SMSBaseURL);
             var request = new RestRequest("/v1/Balance");
             string authValue = "Bearer " + authToken;
             request.AddHeader("Authorization", authValue);
@@ -135,7 +135,7 @@ namespace BravoTix.Classes
         public static SendResponse SendSMSPortal(string authToken, string Message, string CellNumber)
         {
             var apiResponse = new SendResponse();
-            var client = new RestClient("https://rest.smsportal.com");
+            var client = new RestClient(eCommLib.Constants.SMSBaseURL);
             var request = new RestRequest("/v1/bulkmessages", Method.Post);
             string authValue = "Bearer " + authToken;
             request.AddHeader("Authorization", authValue);

@@ -15,10 +15,10 @@ namespace BravoTix.Classes
             switch (RT)
             {
                 case RequestType.Message:
-                    Url = $"https://rest.smsportal.com/v1";
+                    Url = $"{eCommLib.Constants.SMSBaseURL}/v1";
                     break;
                 case RequestType.Balance:
-                    Url = $"https://rest.smsportal.com/v1";
+                    Url = $"{eCommLib.Constants.SMSBaseURL}/v1";
                     break;
             }
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(Url);
@@ -50,10 +50,10 @@ namespace BravoTix.Classes
             switch (RT)
             {
                 case RequestType.Message:
-                    Url = $"https://rest.smsportal.com/v1";
+                    Url = $"{eCommLib.Constants.SMSBaseURL}/v1";
                     break;
                 case RequestType.Balance:
-                    Url = $"https://rest.smsportal.com/v1";
+                    Url = $"{eCommLib.Constants.SMSBaseURL}/v1";
                     break;
             }
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(Url);

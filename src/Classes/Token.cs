@@ -72,7 +72,7 @@ namespace BravoTix.Classes
 
         public static string GetToken(string APIKey, string APISecret)
         {
-            var client = new RestClient("https://rest.smsportal.com");
+            var client = new RestClient(eCommLib.Constants.SMSBaseURL);
             string strToken = "";
 
             string strApiKey = APIKey;

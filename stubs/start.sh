@@ -26,7 +26,8 @@ start_standins() {
         --schema db/schema.sql --seed db/seed.sql >"$1/sqlserver.log" 2>&1 &
     PIDS+=($!)
     dotnet stubs/WebServices/bin/Debug/net10.0/WebServices.dll --urls http://127.0.0.1:5080 \
-        --ai-products stubs/WebServices/ai-products >"$1/webservices.log" 2>&1 &
+        --ai-products stubs/WebServices/ai-products --courier-key bravotix-courier-key \
+        --sms-account bravotix-sms --sms-secret sms-secret --sms-credits 100 >"$1/webservices.log" 2>&1 &
     PIDS+=($!)
     wait_port 1433
     wait_port 5080

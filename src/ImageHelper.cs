@@ -3,10 +3,27 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 public static class ImageHelper
 {
+    [DllImport("libdl.so.2")]
+    private static extern IntPtr dlopen(string file, int mode);
+
+    /// <summary>
+    /// Under Mono on Linux the native Magick library must be loaded after System.Drawing and with
+    /// RTLD_NOW | RTLD_DEEPBIND, before the first Magick call, or the process aborts beside WinForms.
+    /// </summary>
+    static ImageHelper()
+    {
+        if (Environment.OSVersion.Platform != PlatformID.Unix)
+            return;
+        new Bitmap(1, 1).Dispose();
+        string arch = RuntimeInformation.ProcessArchitecture == Architecture.Arm64 ? "arm64" : "x64";
+        dlopen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libMagick.Native-Q8-" + arch + ".dll.so"), 2 | 8);
+    }
+
     /// <summary>
     /// Scales the image so it fits inside maxWidth × maxHeight, enlarging it as well when it is
     /// smaller. For example, 4000×3000 into 1024×1024 gives ratios 0.256 and 0.341; the smaller one

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Threading.Tasks;
+using RestClasses = eCommLib.RestClasses;
 
 namespace BravoTix
 {

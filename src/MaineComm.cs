@@ -13,6 +13,7 @@ namespace BravoTix
         public MaineComm()
         {
             InitializeComponent();
+            ucInventoryMenu.aceMaintainInventory.Click += (s, e) => ShowScreen(new UserControls.ctrlInventoryItemMaintenance());
         }
 
         /// <summary>

@@ -52,9 +52,7 @@ namespace BravoTix
             // casing is applied; whitespace is kept as it is.
             var cleanedDescription = JsonSanitizer.SanitizeAndTrim(
                 inventory.Description,
-                maxLength: 800,
-                removeControlChars: true,
-                replaceWhitespaceWithSpace: false
+                maxLength: 800
             );
 
             // PubClass.DescriptionUppercase affects only the name; the short and long descriptions
@@ -70,9 +68,7 @@ namespace BravoTix
             item.Property = "short_description";
             var cleanedShortDescription = JsonSanitizer.SanitizeAndTrim(
                 inventory.product_short_description,
-                maxLength: 800,
-                removeControlChars: true,
-                replaceWhitespaceWithSpace: false
+                maxLength: 800
             );
             item.PropertyValue = clsStringProcessing.TitleCaseString(cleanedShortDescription);
             item.PropertyType = "string";
@@ -84,9 +80,7 @@ namespace BravoTix
             // name and short description.
             var cleanedLongDescription = JsonSanitizer.SanitizeAndTrim(
                 inventory.product_description,
-                maxLength: 1100,
-                removeControlChars: true,
-                replaceWhitespaceWithSpace: false
+                maxLength: 1100
             );
             item.PropertyValue = clsStringProcessing.TitleCaseString(cleanedLongDescription);
             item.PropertyType = "string";

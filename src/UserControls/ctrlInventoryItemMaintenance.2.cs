@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Controls;
@@ -10,8 +9,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using DevExpress.XtraEditors.Filtering;
-using BravoTix.Helpers;
 using BravoTix.Forms;
 using RestSharp;
 using Newtonsoft.Json;
@@ -27,7 +24,6 @@ using System.Net.Http.Headers;
 using System.ComponentModel;
 using eCommLib.RestClasses.newModels;
 using ImageMagick;
-using DevExpress.XtraEditors.DXErrorProvider.Internal;
 using System.Reflection.Emit;
 using eCommLib.RestClasses.ModelClasses;
 

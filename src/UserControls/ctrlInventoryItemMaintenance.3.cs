@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.ImageEditor;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Services;
 using DevExpress.XtraGrid.Views.Base;
 using eCommLib;
 using eCommLib.Classes;

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraSplashScreen;
 using eCommLib;
 using eCommLib.Classes;
 using eCommLib.RestClasses;
@@ -169,7 +167,7 @@ namespace BravoTix.UserControls
     {
       // Picture must hold data or ToArray throws. This only replaces the value on the entity; no
       // SubmitChanges call follows here.
-      byte[] enhanced = ImageHelper.EnhanceImage(inventory.Picture.ToArray(), maxWidth: 1024, maxHeight: 768, gamma: 4, gain: 12);
+      byte[] enhanced = ImageHelper.EnhanceImage(inventory.Picture.ToArray(), maxWidth: 1024, maxHeight: 768, brightness: 4, contrast: 12);
       inventory.Picture = enhanced;
     }
 
@@ -318,7 +316,7 @@ namespace BravoTix.UserControls
         db.SubmitChanges();
         // The progress bar is shown and hidden once per item.
         pgbPublishingProduct.Visible = true;
-        bool flag = await clsProductPublish.UpdateDescriptions(inventory);
+        bool flag = (await clsProductPublish.UpdateDescriptions(inventory))?.IsSuccess == true;
         pgbPublishingProduct.Visible = false;
     }
 

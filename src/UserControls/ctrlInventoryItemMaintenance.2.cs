@@ -295,7 +295,9 @@ namespace BravoTix.UserControls
         {
             GetSelectedPartNumber();
 
-            LoadInventoryDetail(PartNumber);
+            // An empty list leaves no row to load; the last item stays shown.
+            if (PartNumber != string.Empty)
+                LoadInventoryDetail(PartNumber);
 
         }
 

@@ -31,7 +31,7 @@ namespace eCommLib.Classes
             {
                 if (category.Id == 0)
                     db.ExecuteCommand("INSERT INTO Categories (CatID, CatName, ParentID, Description, Display, Published, Deleted) VALUES ({0}, {1}, {2}, {3}, {4}, 1, 0)",
-                        response.category.id, category.CatName, parentID, category.Description, category.Display);
+                        response.category.id, category.CatName, parentID, category.Description ?? "", category.Display ?? "");
                 else
                     db.ExecuteCommand("UPDATE Categories SET CatID = {0}, ParentID = {1}, Published = 1 WHERE Id = {2}", response.category.id, parentID, category.Id);
             }

@@ -484,8 +484,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.Invalidate();
         }
 
+        /// <summary>A schema change is followed by a reset (the binding source's position is stale until then).</summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+                return;
             if (e.ListChangedType == ListChangedType.ItemChanged)
                 grid?.Invalidate();
             else

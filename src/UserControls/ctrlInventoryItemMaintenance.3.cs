@@ -658,7 +658,7 @@ namespace BravoTix.UserControls
                         foreach (string url in aiProductResponse.image_urls)
                         {
                             string tempFolder = Path.GetDirectoryName(Application.ExecutablePath);
-                            tempFolder += @"\Temp\";
+                            tempFolder = Path.Combine(tempFolder, "Temp");
                             Uri uri = new Uri(url);
                             string fileName = Path.GetFileName(uri.LocalPath);
 

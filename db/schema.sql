@@ -153,6 +153,7 @@ CREATE TABLE Orders (
     OrderId INT PRIMARY KEY,
     customer_id INT NOT NULL,
     status NVARCHAR(20) NULL,
+    date_created DATETIME NULL,
     cancelled BIT NOT NULL DEFAULT 0,
     failed BIT NOT NULL DEFAULT 0,
     payment_method_title NVARCHAR(100) NULL,

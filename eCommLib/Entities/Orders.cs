@@ -13,6 +13,7 @@ namespace eCommLib
         [Column(IsPrimaryKey = true)] public int OrderId { get; set; }
         [Column] public int customer_id { get; set; }
         [Column] public string status { get; set; }
+        [Column] public DateTime? date_created { get; set; }
         [Column] public bool cancelled { get; set; }
         [Column] public bool failed { get; set; }
         [Column] public string payment_method_title { get; set; }

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using BravoTix.Forms;
 using CourierAPI.Classes;
 using CourierAPI.UserControls;
 using DevExpress.XtraEditors;

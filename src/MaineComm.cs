@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using CefSharp.WinForms;
 using DevExpress.XtraEditors;
 
 namespace BravoTix
@@ -13,6 +15,18 @@ namespace BravoTix
         public MaineComm()
         {
             InitializeComponent();
+            ucInventoryMenu.aceViewSite.Click += (s, e) => ShowScreen(new ChromiumWebBrowser(SiteAddress()));
+        }
+
+        /// <summary>
+        /// The store's address, from the sites configuration.
+        /// </summary>
+        private static string SiteAddress()
+        {
+            using (var db = DbContexts.CreateECommSitesConfigContext())
+            {
+                return db.SiteConfigurations.First().SiteURL;
+            }
         }
 
         /// <summary>

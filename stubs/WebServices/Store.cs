@@ -114,6 +114,12 @@ public static class Store
         });
         app.MapGet("/store/media/files/{id:int}/{name}", (int id) => Locked(() =>
             Media.FirstOrDefault(m => m.Id == id) is var m && m.Bytes != null ? Results.Bytes(m.Bytes, m.Type) : Results.NotFound()));
+
+        // The shop's front page (what the program's View Site shows): the published products.
+        app.MapGet("/store", () => Locked(() => Results.Content("<html><head><title>Online store</title></head><body><h1>Online store</h1><ul>"
+            + string.Concat(Lists["products"].Where(p => (string)p["status"] == "publish")
+                .Select(p => $"<li>{WebUtility.HtmlEncode((string)p["name"])} {p["regular_price"]}</li>"))
+            + "</ul></body></html>", "text/html")));
     }
 
     static bool Authorized(HttpRequest request)

@@ -1,5 +1,7 @@
+using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
+using CefSharp.WinForms;
 using Xunit;
 
 namespace BravoTix.Tests
@@ -21,6 +23,22 @@ namespace BravoTix.Tests
                 Assert.Equal(new[] { "Configuration", "User Accounts", "Branch Information", "eComm Site Configurations", "Maintain Postal Codes", "SMS Configuration" },
                     form.ctrlConfigMenu.accConfiguration.GetRows().Select(r => r.Element.Text));
                 Assert.NotNull(form.ctrlConfigMenu.acePostalCodes.ImageOptions.Image);
+            }
+        }
+    
+        [Fact]
+        public void ViewSiteShowsTheConfiguredStorePage()
+        {
+            DbContexts.Initialize(ConfigurationManager.ConnectionStrings["BravoTix.Properties.Settings.NewDataSQLConnectionString"].ConnectionString);
+            using (var form = new MaineComm())
+            {
+                form.Show();
+                form.ucInventoryMenu.aceViewSite.PerformClick();
+                var browser = form.Controls.Find("pnlContent", false)[0].Controls.OfType<ChromiumWebBrowser>().Single();
+                browser.LoadTask.Wait();
+
+                Assert.Equal("http://127.0.0.1:5080/store", browser.Address);
+                Assert.Equal("Online store", browser.Title);
             }
         }
     }

@@ -27,7 +27,7 @@ start_standins() {
     PIDS+=($!)
     dotnet stubs/WebServices/bin/Debug/net10.0/WebServices.dll --urls http://127.0.0.1:5080 \
         --ai-products stubs/WebServices/ai-products --courier-key bravotix-courier-key \
-        --sms-account bravotix-sms --sms-secret sms-secret --sms-credits 100 >"$1/webservices.log" 2>&1 &
+        --sms-account bravotix-sms --sms-secret sms-secret --sms-credits 1000 >"$1/webservices.log" 2>&1 &
     PIDS+=($!)
     wait_port 1433
     wait_port 5080

@@ -16,6 +16,7 @@ namespace BravoTix
         {
             InitializeComponent();
             ucInventoryMenu.aceViewSite.Click += (s, e) => ShowScreen(new ChromiumWebBrowser(SiteAddress()));
+            ucOrderMenu.aceOrdersList.Click += (s, e) => ShowScreen(new UserControls.ctrlOrdersList());
         }
 
         /// <summary>

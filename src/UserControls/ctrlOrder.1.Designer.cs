@@ -315,6 +315,14 @@ namespace BravoTix.UserControls
             InitializeComponentPart3();
             InitializeComponentPart4();
             InitializeComponentPart5();
+            // Under Mono a BindingSource drops its DataMember when DataSource is set after it and
+            // does not follow its parent's current item: the lists are typed here, LoadOrder hands them on.
+            this.bsOrderLineItems.DataSource = typeof(eCommLib.OrderLineItem);
+            this.bsOrderShippingLine.DataSource = typeof(eCommLib.OrderShippingLine);
+            this.bsOrderShippingAdds.DataSource = typeof(eCommLib.OrderShippingAdd);
+            this.bsOrderBillingAdd.DataSource = typeof(eCommLib.OrderBillingAdd);
+            this.bsCustShippingAdd.DataSource = typeof(eCommLib.CustShippingAdd);
+            this.bsCustBillingAdd.DataSource = typeof(eCommLib.CustBillingAdd);
             this.lblCustBillingStreetAddressText.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsCustBillingAdd, "address_1", true));
             this.lblCustBillingStreetAddressText.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblCustBillingStreetAddressText.Location = new System.Drawing.Point(100, 164);
@@ -777,6 +785,7 @@ namespace BravoTix.UserControls
             this.lblShipmentStatus.Dock = System.Windows.Forms.DockStyle.Top;
             this.lblShipmentStatus.Name = "lblShipmentStatus";
             this.lblShipmentStatus.Padding = new System.Windows.Forms.Padding(3, 3, 0, 3);
+            this.lblShipmentStatus.Size = new System.Drawing.Size(291, 25);
             this.lblShipmentStatus.Text = "Shipment Status";
             // 
             // tblShipmentStatus
@@ -791,9 +800,10 @@ namespace BravoTix.UserControls
             this.tblShipmentStatus.Controls.Add(this.lblStatusShipmentCancelled);
             this.tblShipmentStatus.Controls.Add(this.lblShipmentReturned);
             this.tblShipmentStatus.Controls.Add(this.lblStatusShipmentReturned);
-            this.tblShipmentStatus.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblShipmentStatus.Dock = System.Windows.Forms.DockStyle.Top;
             this.tblShipmentStatus.Name = "tblShipmentStatus";
             this.tblShipmentStatus.Padding = new System.Windows.Forms.Padding(5);
+            this.tblShipmentStatus.Size = new System.Drawing.Size(291, 114);
             this.tblShipmentStatus.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
             new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
             new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
@@ -893,6 +903,7 @@ namespace BravoTix.UserControls
             this.lblShipmentActions.Dock = System.Windows.Forms.DockStyle.Top;
             this.lblShipmentActions.Name = "lblShipmentActions";
             this.lblShipmentActions.Padding = new System.Windows.Forms.Padding(3, 3, 0, 3);
+            this.lblShipmentActions.Size = new System.Drawing.Size(291, 25);
             this.lblShipmentActions.Text = "Shipment Actions";
             // 
             // btnCreateShipment

@@ -381,6 +381,12 @@ namespace BravoTix.UserControls
                     // binding sources.
                     bsOrder.DataSource = order;
                     bsCustomer.DataSource = _customer;
+                    bsOrderLineItems.DataSource = order.OrderLineItems;
+                    bsOrderShippingLine.DataSource = order.OrderShippingLines;
+                    bsOrderShippingAdds.DataSource = order.OrderShippingAdds;
+                    bsOrderBillingAdd.DataSource = order.OrderBillingAdds;
+                    bsCustShippingAdd.DataSource = _customer.CustShippingAdds;
+                    bsCustBillingAdd.DataSource = _customer.CustBillingAdds;
 
                     _orderNotes = new List<OrderNote>();
                     // Notes are fetched by the requested id, not by the id on the loaded order.

@@ -41,7 +41,7 @@ namespace BravoTix.UserControls
         private void OpenOrder(int orderId)
         {
             var ctrl = new ctrlOrder { Dock = DockStyle.Fill };
-            using (var frm = new XtraForm { Text = $"Order {orderId}", Size = new Size(900, 680), StartPosition = FormStartPosition.CenterParent })
+            using (var frm = new XtraForm { Text = $"Order {orderId}", Size = new Size(1120, 760), StartPosition = FormStartPosition.CenterParent })
             {
                 frm.Controls.Add(ctrl);
                 ctrl.LoadOrder(orderId);

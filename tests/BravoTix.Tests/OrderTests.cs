@@ -161,6 +161,7 @@ namespace BravoTix.Tests
             using (var form = new Form())
             {
                 var screen = Show(form, orderId);
+                Find<TabControl>(screen, "tabMain").SelectedIndex = 2;
                 Click(screen, "btnCreateShipment", f =>
                 {
                     if (f.Name == "FrmCreateShipment")

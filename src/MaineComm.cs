@@ -13,6 +13,7 @@ namespace BravoTix
         public MaineComm()
         {
             InitializeComponent();
+            ctrlConfigMenu.acePostalCodes.Click += (s, e) => new frmImportPostalCodes().ShowDialog(this);
         }
 
         /// <summary>

@@ -419,8 +419,8 @@ namespace BravoTix
 						{
 							eCommLib.PostalCode poCode = new eCommLib.PostalCode();
 							poCode = dcBravoTix.PostalCodes.Where(x => x.poId == BIF.poid).FirstOrDefault();
-							// The else branch runs both when no record has this poId and when one
-							// exists but updates are off. In both cases it inserts a new row.
+							// An existing record is updated only when updates are allowed; a new poId is
+							// inserted.
 							if (poCode != null && AllowUpdate)
 							{
 								poCode.poId = BIF.poid;
@@ -438,7 +438,7 @@ namespace BravoTix
 
 								dcBravoTix.SubmitChanges();
 							}
-							else
+							else if (poCode == null)
 							{
 								poCode = new PostalCode();
 								poCode.poId = BIF.poid;

@@ -110,8 +110,15 @@ namespace DevExpress.Spreadsheet
         }
     }
 
+    /// <summary>Starts as one empty sheet, as a new spreadsheet does.</summary>
     public class Workbook
     {
+        public Workbook()
+        {
+            Worksheets.Add(new Worksheet("Sheet1"));
+            Worksheets.ActiveWorksheet = Worksheets[0];
+        }
+
         public WorksheetCollection Worksheets { get; } = new WorksheetCollection();
 
         public void LoadDocument(string fileName)

@@ -16,6 +16,7 @@ namespace BravoTix
         {
             InitializeComponent();
             ucInventoryMenu.aceViewSite.Click += (s, e) => ShowScreen(new ChromiumWebBrowser(SiteAddress()));
+            ctrlConfigMenu.acePostalCodes.Click += (s, e) => new frmImportPostalCodes().ShowDialog(this);
         }
 
         /// <summary>

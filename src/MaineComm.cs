@@ -17,6 +17,7 @@ namespace BravoTix
             InitializeComponent();
             ucInventoryMenu.aceViewSite.Click += (s, e) => ShowScreen(new ChromiumWebBrowser(SiteAddress()));
             ctrlConfigMenu.acePostalCodes.Click += (s, e) => new frmImportPostalCodes().ShowDialog(this);
+            ucOrderMenu.aceOrdersList.Click += (s, e) => ShowScreen(new UserControls.ctrlOrdersList());
         }
 
         /// <summary>

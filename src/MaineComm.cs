@@ -15,6 +15,7 @@ namespace BravoTix
         public MaineComm()
         {
             InitializeComponent();
+            ucInventoryMenu.aceMaintainInventory.Click += (s, e) => ShowScreen(new UserControls.ctrlInventoryItemMaintenance());
             ucInventoryMenu.aceViewSite.Click += (s, e) => ShowScreen(new ChromiumWebBrowser(SiteAddress()));
             ctrlConfigMenu.acePostalCodes.Click += (s, e) => new frmImportPostalCodes().ShowDialog(this);
             ucOrderMenu.aceOrdersList.Click += (s, e) => ShowScreen(new UserControls.ctrlOrdersList());

@@ -13,6 +13,8 @@ namespace BravoTix
         public MaineComm()
         {
             InitializeComponent();
+            ucInventoryMenu.aceMaintainCatsTags.Click += (s, e) => ShowScreen(new UserControls.ctrlMaintainCategories());
+            ucInventoryMenu.aceDataExport.Click += (s, e) => ShowScreen(new UserControls.ctrlExportProductData());
         }
 
         /// <summary>

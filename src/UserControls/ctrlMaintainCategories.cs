@@ -14,8 +14,6 @@ using Newtonsoft.Json;
 using System.Drawing;
 using DevExpress.Utils;
 using eCommLib.Classes;
-using DevExpress.Data.Filtering;
-using DevExpress.Spreadsheet.Functions;
 using System.Security.Cryptography;
 using static eCommLib.clsStringProcessing;
 using Category = eCommLib.Category;

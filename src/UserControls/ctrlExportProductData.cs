@@ -168,8 +168,8 @@ namespace BravoTix.UserControls
                 foreach (eCommLib.clsImagesExport.ProductImageData productImageData in productData.imageDatas)
                 {
                     MemoryStream stream = new MemoryStream();
-                    string sfilename= sDirPath + IGroup + "\\";
-                    sfilename += productImageData.file_name;
+                    string sfilename = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Temp", IGroup);
+                    sfilename = Path.Combine(sfilename, productImageData.file_name);
                     try
                     {
                         // Extensions match exactly and case-sensitively. Any other value writes no

@@ -16,6 +16,8 @@ namespace BravoTix
         {
             InitializeComponent();
             ucInventoryMenu.aceMaintainInventory.Click += (s, e) => ShowScreen(new UserControls.ctrlInventoryItemMaintenance());
+            ucInventoryMenu.aceMaintainCatsTags.Click += (s, e) => ShowScreen(new UserControls.ctrlMaintainCategories());
+            ucInventoryMenu.aceDataExport.Click += (s, e) => ShowScreen(new UserControls.ctrlExportProductData());
             ucInventoryMenu.aceViewSite.Click += (s, e) => ShowScreen(new ChromiumWebBrowser(SiteAddress()));
             ctrlConfigMenu.acePostalCodes.Click += (s, e) => new frmImportPostalCodes().ShowDialog(this);
             ucOrderMenu.aceOrdersList.Click += (s, e) => ShowScreen(new UserControls.ctrlOrdersList());
@@ -30,6 +32,8 @@ namespace BravoTix
             {
                 return db.SiteConfigurations.First().SiteURL;
             }
+            ucInventoryMenu.aceMaintainCatsTags.Click += (s, e) => ShowScreen(new UserControls.ctrlMaintainCategories());
+            ucInventoryMenu.aceDataExport.Click += (s, e) => ShowScreen(new UserControls.ctrlExportProductData());
         }
 
         /// <summary>

@@ -32,8 +32,6 @@ namespace BravoTix
             {
                 return db.SiteConfigurations.First().SiteURL;
             }
-            ucInventoryMenu.aceMaintainCatsTags.Click += (s, e) => ShowScreen(new UserControls.ctrlMaintainCategories());
-            ucInventoryMenu.aceDataExport.Click += (s, e) => ShowScreen(new UserControls.ctrlExportProductData());
         }
 
         /// <summary>

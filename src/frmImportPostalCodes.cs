@@ -348,6 +348,7 @@ namespace BravoTix
 			// The grid is bound to the same list that ProcessList later enumerates, so
 			// bsPCodes.Count equals pCodes.Count.
 			bsPCodes.DataSource = this.pCodes;
+			bsPCodes.ResetBindings(false);
 
 			this.progressPanel2.Visible = false;
 		}

@@ -286,6 +286,12 @@ namespace DevExpress.XtraEditors
                 if (!showing)
                     SetEditValue(spin.Value, true);
             };
+            // Mono's NumericUpDown keeps typed text uncommitted when the focus leaves it.
+            spin.Leave += (s, e) =>
+            {
+                if (decimal.TryParse(spin.Text, out var typed))
+                    spin.Value = Math.Max(spin.Minimum, Math.Min(spin.Maximum, typed));
+            };
             Host(spin);
             Size = new Size(100, 20);
             EditValue = 0m;

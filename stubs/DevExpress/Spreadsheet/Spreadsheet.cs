@@ -20,9 +20,9 @@ namespace DevExpress.Spreadsheet
 
         public static readonly CellValue Empty = new CellValue(null);
 
-        public static CellValue FromObject(object value) => value == null || value is DBNull ? Empty : new CellValue(value);
+        internal static CellValue FromObject(object value) => value == null || value is DBNull ? Empty : new CellValue(value);
 
-        public bool IsEmpty => value == null;
+        internal bool IsEmpty => value == null;
         public bool IsNumeric => value is double;
         public bool IsText => value is string;
         public double NumericValue => value is double d ? d : 0;
@@ -40,29 +40,28 @@ namespace DevExpress.Spreadsheet
     public class CellRange
     {
         private readonly Worksheet sheet;
+        private readonly int top;
 
-        internal CellRange(Worksheet sheet, int topRowIndex, int leftColumnIndex, int rowCount, int columnCount)
+        internal CellRange(Worksheet sheet, int top, int left, int rowCount, int columnCount)
         {
             this.sheet = sheet;
-            TopRowIndex = topRowIndex;
-            LeftColumnIndex = leftColumnIndex;
+            this.top = top;
+            ColumnIndex = left;
             RowCount = rowCount;
             ColumnCount = columnCount;
         }
 
-        public int TopRowIndex { get; }
-        public int LeftColumnIndex { get; }
         public int RowCount { get; }
         public int ColumnCount { get; }
-        public int RowIndex => TopRowIndex;
-        public int ColumnIndex => LeftColumnIndex;
+        /// <summary>The sheet column of the range's left edge.</summary>
+        public int ColumnIndex { get; }
 
         /// <summary>The index-th cell, counting across rows.</summary>
         public CellRange this[int index] => this[index / ColumnCount, index % ColumnCount];
 
-        public CellRange this[int row, int column] => new CellRange(sheet, TopRowIndex + row, LeftColumnIndex + column, 1, 1);
+        public CellRange this[int row, int column] => new CellRange(sheet, top + row, ColumnIndex + column, 1, 1);
 
-        public CellValue Value => sheet.GetValue(TopRowIndex, LeftColumnIndex);
+        public CellValue Value => sheet.GetValue(top, ColumnIndex);
     }
 
     public class Worksheet

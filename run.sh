@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Builds the program, starts the stand-ins it talks to (databases kept in ./data) and opens it on
+# Builds the program, starts the stand-ins it talks to (databases kept in ./data, new ones with the
+# sample rows of db/sample.sql) and opens it on
 # $DISPLAY, or on a virtual screen when there is none.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -7,6 +8,6 @@ source stubs/start.sh
 
 dotnet build BravoTix.sln -c Debug
 [ -n "${DISPLAY:-}" ] || start_display
-start_standins "$PWD/data"
+start_standins "$PWD/data" db/seed.sql,db/sample.sql
 cd src/bin/Debug/net48
 mono BravoTix.exe

@@ -19,11 +19,11 @@ wait_port() {
     return 1
 }
 
-# $1: the folder that keeps the SQL Server stand-in's databases.
+# $1: the folder that keeps the SQL Server stand-in's databases; $2: the seed files for new databases.
 start_standins() {
     mkdir -p "$1"
     dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 1433 --data "$1" \
-        --schema db/schema.sql --seed db/seed.sql >"$1/sqlserver.log" 2>&1 &
+        --schema db/schema.sql --seed "${2:-db/seed.sql}" >"$1/sqlserver.log" 2>&1 &
     PIDS+=($!)
     dotnet stubs/WebServices/bin/Debug/net10.0/WebServices.dll --urls http://127.0.0.1:5080 \
         --ai-products stubs/WebServices/ai-products --courier-key bravotix-courier-key \

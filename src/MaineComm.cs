@@ -15,7 +15,11 @@ namespace BravoTix
         public MaineComm()
         {
             InitializeComponent();
+            ucInventoryMenu.aceMaintainInventory.Click += (s, e) => ShowScreen(new UserControls.ctrlInventoryItemMaintenance());
+            ucInventoryMenu.aceMaintainCatsTags.Click += (s, e) => ShowScreen(new UserControls.ctrlMaintainCategories());
+            ucInventoryMenu.aceDataExport.Click += (s, e) => ShowScreen(new UserControls.ctrlExportProductData());
             ucInventoryMenu.aceViewSite.Click += (s, e) => ShowScreen(new ChromiumWebBrowser(SiteAddress()));
+            ctrlConfigMenu.acePostalCodes.Click += (s, e) => new frmImportPostalCodes().ShowDialog(this);
             ucOrderMenu.aceOrdersList.Click += (s, e) => ShowScreen(new UserControls.ctrlOrdersList());
         }
 

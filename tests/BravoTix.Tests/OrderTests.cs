@@ -175,7 +175,7 @@ namespace BravoTix.Tests
                 var shipment = Task.Run(() => CourierClient.GetOneShipmentAsync(reference)).Result.ShipmentList.Single();
                 Assert.Equal(("BravoTix", "Durban", "Holster"), (shipment.CollectionAddress.Company, shipment.DeliveryAddress.City, shipment.Parcels[0].ParcelDescription));
 
-                Click(screen, "btnCancelShipment", f => { }, () => Find<TextBox>(screen, "txtShipment").Text.Contains("Status: cancelled"));
+                Click(screen, "btnCancelShipment", f => { }, () => screen.Controls.Find("txtShipment", true).Any(t => t.Text.Contains("Status: cancelled")));
                 Assert.Equal("cancelled", Task.Run(() => CourierClient.GetOneShipmentAsync(reference)).Result.ShipmentList.Single().Status);
             }
         }

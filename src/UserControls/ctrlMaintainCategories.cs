@@ -212,7 +212,7 @@ namespace BravoTix.UserControls
         /// </summary>
         private void gvCategories_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            if (e.Column.FieldName == "ParentID")
+            if (e.Column.FieldName == "parent")
             {
                 try
                 {

@@ -63,6 +63,9 @@ namespace eCommLib
         public static Task<GetUpdateCategoryResponse> SubmitCategoryUpdate(int id, string json)
             => Send<GetUpdateCategoryResponse>(HttpMethod.Put, "categories/" + id, null, json);
 
+        internal static Task<StoreResponse> DeleteCategory(string id)
+            => Send<StoreResponse>(HttpMethod.Delete, "categories/" + id, null);
+
         public static Task<GetTagListResponse> GetTagList(GetTagListRequest request)
             => Send<GetTagListResponse>(HttpMethod.Get, "tags", request);
 

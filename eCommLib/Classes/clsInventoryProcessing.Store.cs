@@ -104,6 +104,12 @@ namespace eCommLib.Classes
             }
         }
 
+        public static void DeleteCategoriesFromeComm(List<string> categoryIDs)
+        {
+            foreach (string id in categoryIDs)
+                RestService.DeleteCategory(id).GetAwaiter().GetResult();
+        }
+
         public static void DeleteTagsFromeComm(List<string> tagIDs)
         {
             foreach (string id in tagIDs)

@@ -794,7 +794,14 @@ namespace BravoTix.UserControls
 
         private void btnDeleteSelectedCategoriesWeb_Click(object sender, EventArgs e)
         {
+            if (DevExpress.XtraEditors.XtraMessageBox.Show("Continue to Delete selected Items?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                categoryIDs = new List<string>();
+                foreach (var item in gvCategories.GetSelectedRows())
+                    categoryIDs.Add(gvCategories.GetRowCellValue(item, "id").ToString());
 
+                clsInventoryProcessing.DeleteCategoriesFromeComm(categoryIDs);
+            }
         }
 
         private void btnGetBrands_Click(object sender, EventArgs e)

@@ -194,7 +194,7 @@ namespace BravoTix.Tests
         }
 
         [Fact]
-        public void StoreCategoriesAreRenamedAndCopiedToTheLookups()
+        public void StoreCategoriesAreRenamedCopiedToTheLookupsAndDeleted()
         {
             Start();
             int id = TopCategory("Tools " + u).CatID.Value;
@@ -212,6 +212,10 @@ namespace BravoTix.Tests
             Click("btnUpdateLookUpCategories", () => true);
             Category copied = Local(LocalId("Tools & Parts " + u));
             Assert.Equal((id, 0, true), (copied.CatID.Value, copied.ParentID, copied.Published));
+
+            Select(view, Row("gvCategories", "id", id));
+            Click("btnDeleteSelectedCategoriesWeb", () => true);
+            Assert.DoesNotContain(StoreCategories(), c => c.id == id);
         }
 
         [Fact]

@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using CefSharp.WinForms;
 using DevExpress.XtraEditors;
 
 namespace BravoTix
@@ -14,6 +16,22 @@ namespace BravoTix
         {
             InitializeComponent();
             ucInventoryMenu.aceMaintainInventory.Click += (s, e) => ShowScreen(new UserControls.ctrlInventoryItemMaintenance());
+            ucInventoryMenu.aceMaintainCatsTags.Click += (s, e) => ShowScreen(new UserControls.ctrlMaintainCategories());
+            ucInventoryMenu.aceDataExport.Click += (s, e) => ShowScreen(new UserControls.ctrlExportProductData());
+            ucInventoryMenu.aceViewSite.Click += (s, e) => ShowScreen(new ChromiumWebBrowser(SiteAddress()));
+            ctrlConfigMenu.acePostalCodes.Click += (s, e) => new frmImportPostalCodes().ShowDialog(this);
+            ucOrderMenu.aceOrdersList.Click += (s, e) => ShowScreen(new UserControls.ctrlOrdersList());
+        }
+
+        /// <summary>
+        /// The store's address, from the sites configuration.
+        /// </summary>
+        private static string SiteAddress()
+        {
+            using (var db = DbContexts.CreateECommSitesConfigContext())
+            {
+                return db.SiteConfigurations.First().SiteURL;
+            }
         }
 
         /// <summary>

@@ -14,8 +14,6 @@ using Newtonsoft.Json;
 using System.Drawing;
 using DevExpress.Utils;
 using eCommLib.Classes;
-using DevExpress.Data.Filtering;
-using DevExpress.Spreadsheet.Functions;
 using System.Security.Cryptography;
 using static eCommLib.clsStringProcessing;
 using Category = eCommLib.Category;
@@ -214,7 +212,7 @@ namespace BravoTix.UserControls
         /// </summary>
         private void gvCategories_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            if (e.Column.FieldName == "ParentID")
+            if (e.Column.FieldName == "parent")
             {
                 try
                 {
@@ -796,7 +794,14 @@ namespace BravoTix.UserControls
 
         private void btnDeleteSelectedCategoriesWeb_Click(object sender, EventArgs e)
         {
+            if (DevExpress.XtraEditors.XtraMessageBox.Show("Continue to Delete selected Items?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                categoryIDs = new List<string>();
+                foreach (var item in gvCategories.GetSelectedRows())
+                    categoryIDs.Add(gvCategories.GetRowCellValue(item, "id").ToString());
 
+                clsInventoryProcessing.DeleteCategoriesFromeComm(categoryIDs);
+            }
         }
 
         private void btnGetBrands_Click(object sender, EventArgs e)

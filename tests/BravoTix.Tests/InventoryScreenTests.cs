@@ -129,6 +129,7 @@ namespace BravoTix.Tests
             answerer.Dispose();
             form.Dispose();
             SynchronizationContext.SetSynchronizationContext(previous);
+            WindowsFormsSynchronizationContext.AutoInstall = true;
         }
 
         /// <summary>Adds an item of the group with stock at the head office (0) and branch 1.</summary>

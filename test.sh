@@ -8,5 +8,5 @@ source stubs/start.sh
 dotnet build BravoTix.sln -c Debug
 start_display
 start_standins "$(mktemp -d)"
-mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+timeout 1200 mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
     tests/BravoTix.Tests/bin/Debug/net48/BravoTix.Tests.dll -parallel none "$@"

@@ -19,28 +19,6 @@ using Category = eCommLib.Category;
 
 namespace BravoTix.Tests
 {
-    /// <summary>
-    /// Posts to the thread that installs it, as Application.Run's context does. Mono's own posts to one control made on
-    /// whichever thread first used it, so awaits on a later test thread would never come back.
-    /// </summary>
-    internal sealed class UiContext : SynchronizationContext
-    {
-        private readonly Control control = new Control();
-
-        private UiContext() => _ = control.Handle;
-
-        public override void Post(SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
-
-        /// <summary>Until <see cref="Remove"/>, new controls leave it in place.</summary>
-        public static void Install()
-        {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SetSynchronizationContext(new UiContext());
-        }
-
-        public static void Remove() => WindowsFormsSynchronizationContext.AutoInstall = true;
-    }
-
     /// <summary>The Maintain Categories &amp; Tags screen worked as a user does, against the store stand-in and the database.</summary>
     public class CategoriesScreenTests : IDisposable
     {

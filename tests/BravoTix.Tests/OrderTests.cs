@@ -99,6 +99,7 @@ namespace BravoTix.Tests
         public void AnOrderOpensWithItsCustomerLinesNotesAndShipmentState()
         {
             int orderId = NewOrder();
+            using (UiContext.Install())
             using (var form = new Form())
             {
                 var screen = Show(form, orderId);
@@ -119,6 +120,7 @@ namespace BravoTix.Tests
         public void ProcessingACancelledOrderRecordsTheUser()
         {
             int orderId = NewOrder();
+            using (UiContext.Install())
             using (var form = new Form())
             {
                 var screen = Show(form, orderId);
@@ -134,6 +136,7 @@ namespace BravoTix.Tests
         public void StockCheckShowsTheShippingMethodAndEachLineOnHand()
         {
             int orderId = NewOrder();
+            using (UiContext.Install())
             using (var form = new Form())
             {
                 var screen = Show(form, orderId);
@@ -158,6 +161,7 @@ namespace BravoTix.Tests
         public void ShipmentCreatedStoresItsReferenceAndIsCancelled()
         {
             int orderId = NewOrder();
+            using (UiContext.Install())
             using (var form = new Form())
             {
                 var screen = Show(form, orderId);

@@ -24,6 +24,7 @@ namespace BravoTix.Tests
                 + Row(id, 0, "Suburb", town, "Main Road", "8001", -33.92) + Row(null, 5, "Street", town, "Nowhere", "1", 1)
                 + Row(id + 1, id, "Street", town, "Long Street", "8000", -33.5);
 
+            using (UiContext.Install())
             using (var form = new frmImportPostalCodes())
             {
                 form.Show();

@@ -11,6 +11,7 @@ namespace BravoTix.Tests
         [Fact]
         public void MainFormOpensWithTheThreeMenus()
         {
+            using (UiContext.Install())
             using (var form = new MaineComm())
             {
                 form.Show();
@@ -30,6 +31,7 @@ namespace BravoTix.Tests
         public void ViewSiteShowsTheConfiguredStorePage()
         {
             DbContexts.Initialize(ConfigurationManager.ConnectionStrings["BravoTix.Properties.Settings.NewDataSQLConnectionString"].ConnectionString);
+            using (UiContext.Install())
             using (var form = new MaineComm())
             {
                 form.Show();

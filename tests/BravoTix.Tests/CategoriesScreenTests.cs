@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using BravoTix.UserControls;
@@ -15,6 +14,7 @@ using eCommLib;
 using eCommLib.Classes;
 using eCommLib.RestClasses;
 using Xunit;
+using static BravoTix.Tests.UiContext;
 using Category = eCommLib.Category;
 
 namespace BravoTix.Tests
@@ -68,17 +68,6 @@ namespace BravoTix.Tests
         }
 
         private static int NewCategory(string name) => Insert(new Category { CatName = name, Description = name, Display = "default" }).Id;
-
-        private static void Until(Func<bool> done)
-        {
-            var end = DateTime.Now.AddSeconds(30);
-            while (!done())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         /// <summary>Does the action answering Yes (or OK) to each box it opens, until done and no box is open.</summary>
         private static void Answering(Action act, Func<bool> done)

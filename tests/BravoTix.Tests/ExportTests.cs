@@ -5,13 +5,13 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using BravoTix.UserControls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static BravoTix.Tests.UiContext;
 
 namespace BravoTix.Tests
 {
@@ -21,17 +21,6 @@ namespace BravoTix.Tests
         private static readonly string AiProducts = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/WebServices/ai-products/6001234500017/");
 
         private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
-        private static void Until(Func<bool> done)
-        {
-            var end = DateTime.Now.AddSeconds(30);
-            while (!done())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         [Fact]
         public void TwoProductsWithPicturesExportToTheCsvRowsAndImageFiles()

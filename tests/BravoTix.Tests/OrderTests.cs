@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using BravoTix.Forms;
@@ -14,6 +13,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using eCommLib;
 using eCommLib.Classes;
 using Xunit;
+using static BravoTix.Tests.UiContext;
 using Timer = System.Windows.Forms.Timer;
 
 namespace BravoTix.Tests
@@ -53,17 +53,6 @@ namespace BravoTix.Tests
         }
 
         static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-
-        static void Until(Func<bool> done)
-        {
-            var end = DateTime.Now.AddSeconds(30);
-            while (!done())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
 
         /// <summary>Shows the order screen with the order loaded, the courier lookup included.</summary>
         static ctrlOrder Show(Form form, int orderId)

@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 namespace BravoTix.Tests
 {
@@ -30,6 +31,18 @@ namespace BravoTix.Tests
         }
 
         public void Dispose() => Remove();
+
+        /// <summary>Runs the thread's messages until done, for at most 30 seconds.</summary>
+        public static void Until(Func<bool> done)
+        {
+            var end = DateTime.Now.AddSeconds(30);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
 
         /// <summary>Puts the thread's earlier context back, so later tests on the thread don't post to this one.</summary>
         public static void Remove()

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using CourierAPI.Classes;
 
@@ -22,6 +23,8 @@ namespace CourierAPI.UserControls
         public bool FromOrder { get; set; }
         public CourierClient.Shipment Response { get; private set; }
 
+        private readonly DataGridView gridParcels;
+
         public CtrlCreateShipmentRequest()
         {
             var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 3 };
@@ -36,7 +39,8 @@ namespace CourierAPI.UserControls
             table.Controls.Add(Group("Delivery Address", new PropertyGrid { SelectedObject = DeliveryAddress, ToolbarVisible = false }), 1, 0);
             table.Controls.Add(Group("Collection Contact", new PropertyGrid { SelectedObject = CollectionContact, ToolbarVisible = false }), 0, 1);
             table.Controls.Add(Group("Delivery Contact", new PropertyGrid { SelectedObject = DeliveryContact, ToolbarVisible = false }), 1, 1);
-            var parcels = Group("Parcels", new DataGridView { DataSource = new BindingList<CourierClient.Parcels>(ParcelsList), AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill });
+            gridParcels = new DataGridView { Name = "gridParcels", DataSource = new BindingList<CourierClient.Parcels>(ParcelsList), AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            var parcels = Group("Parcels", gridParcels);
             table.Controls.Add(parcels, 0, 2);
             table.SetColumnSpan(parcels, 2);
 
@@ -58,6 +62,9 @@ namespace CourierAPI.UserControls
         {
             try
             {
+                // The grid's new row puts an empty parcel in the list once it is entered; only the rows filled in are parcels.
+                ParcelsList = ((BindingList<CourierClient.Parcels>)gridParcels.DataSource).Where(p => !string.IsNullOrEmpty(p.ParcelDescription) ||
+                    p.SubmittedLengthCm != 0 || p.SubmittedWidthCm != 0 || p.SubmittedHeightCm != 0 || p.SubmittedWeightKg != 0).ToList();
                 Response = await CourierClient.CreateShipmentAsync(new CourierClient.CreateShipmentRequest
                 {
                     CollectionAddress = CollectionAddress,

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using eCommLib;
+using ImageMagick;
 using Newtonsoft.Json;
 using RestSharp;
 using System.Collections.Generic;
@@ -23,8 +24,8 @@ namespace BravoTix.UserControls
     partial class ctrlOrder
     {
         /// <summary>
-        /// Shipping labels bind through bsCustShippingAdd, which follows the current bsCustomer
-        /// item's CustShippingAdds member; billing latitude and longitude labels stay unbound and
+        /// Shipping labels bind through bsCustShippingAdd, which LoadOrder hands the loaded
+        /// customer's CustShippingAdds list; billing latitude and longitude labels stay unbound and
         /// show "-".
         /// </summary>
         private void InitializeComponentPart4()

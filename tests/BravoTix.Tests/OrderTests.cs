@@ -102,6 +102,9 @@ namespace BravoTix.Tests
                 Assert.Equal("Cancelled by customer", Grid(screen, "gridOrder").GetRowCellValue(0, "note"));
                 Assert.Equal("Not Created", Find<LabelControl>(screen, "lblStatusShipmentCreated").Text);
                 Assert.True(Find<SimpleButton>(screen, "btnProcessCancelOrFail").Visible);
+
+                form.Close();
+                Assert.True(form.IsDisposed, "the order's window stays open");
             }
         }
 
@@ -158,7 +161,11 @@ namespace BravoTix.Tests
                 Click(screen, "btnCreateShipment", f =>
                 {
                     if (f.Name == "FrmCreateShipment")
-                        ((Button)f.Controls.Find("btnCreate", true).Single()).PerformClick();
+                    {
+                        var parcels = Find<DataGridView>(f, "gridParcels");
+                        parcels.CurrentCell = parcels.Rows[parcels.NewRowIndex].Cells[0];
+                        Find<Button>(f, "btnCreate").PerformClick();
+                    }
                     else
                         f.DialogResult = DialogResult.OK;
                 }, () => Find<LabelControl>(screen, "lblStatusShipmentCreated").Text == "Created");
@@ -167,6 +174,7 @@ namespace BravoTix.Tests
                 Assert.Equal(reference, Find<LabelControl>(screen, "lblShipment").Text);
                 var shipment = Task.Run(() => CourierClient.GetOneShipmentAsync(reference)).Result.ShipmentList.Single();
                 Assert.Equal(("BravoTix", "Durban", "Holster"), (shipment.CollectionAddress.Company, shipment.DeliveryAddress.City, shipment.Parcels[0].ParcelDescription));
+                Assert.Equal(2, shipment.Parcels.Count);
 
                 Click(screen, "btnCancelShipment", f => { }, () => screen.Controls.Find("txtShipment", true).Any(t => t.Text.Contains("Status: cancelled")));
                 Assert.Equal("cancelled", Task.Run(() => CourierClient.GetOneShipmentAsync(reference)).Result.ShipmentList.Single().Status);

@@ -23,6 +23,12 @@ namespace DevExpress.XtraEditors
         public BaseEdit()
         {
             Properties.Changed = ApplyProperties;
+            // An empty value is DBNull; Mono's Binding would write it back as is and fail, where .NET writes null.
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add)
+                    ((Binding)e.Element).Parse += (b, a) => { if (a.Value is DBNull) a.Value = null; };
+            };
         }
 
         public RepositoryItem Properties { get; } = new RepositoryItem();

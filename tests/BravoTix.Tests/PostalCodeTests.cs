@@ -25,9 +25,11 @@ namespace BravoTix.Tests
                 + Row(id + 1, id, "Street", town, "Long Street", "8000", -33.5);
 
             using (UiContext.Install())
-            using (var form = new frmImportPostalCodes())
+            using (var main = new MaineComm())
             {
-                form.Show();
+                main.Show();
+                main.ctrlConfigMenu.acePostalCodes.PerformClick();
+                var form = Application.OpenForms.OfType<frmImportPostalCodes>().Single();
                 Import(form, Xlsx(rows("Cape Town")), false);
                 Assert.Equal(new[] { $"{id} 0 Suburb Cape Town Main Road 8001 -33.92 18.5", $"{id + 1} {id} Street Cape Town Long Street 8000 -33.5 18.5" }, Stored(id));
 
@@ -36,6 +38,9 @@ namespace BravoTix.Tests
 
                 Import(form, Xlsx(rows("Paarl")), true);
                 Assert.Equal(new[] { $"{id} 0 Suburb Paarl Main Road 8001 -33.92 18.5", $"{id + 1} {id} Street Paarl Long Street 8000 -33.5 18.5" }, Stored(id));
+
+                ((DevExpress.XtraEditors.SimpleButton)form.Controls.Find("btnClose", true).Single()).PerformClick();
+                Assert.True(form.IsDisposed && main.Enabled, "the main window takes no more clicks");
             }
         }
 

@@ -26,7 +26,7 @@ namespace BravoTix.Tests
         public void TwoProductsWithPicturesExportToTheCsvRowsAndImageFiles()
         {
             DbContexts.Initialize(ConfigurationManager.ConnectionStrings["BravoTix.Properties.Settings.NewDataSQLConnectionString"].ConnectionString);
-            string group = DataTests.NewCode().ToUpperInvariant();
+            string group = InventoryScreen.NewCode().ToUpperInvariant();
             byte[] png = File.ReadAllBytes(AiProducts + "knife-1.png"), jpg = File.ReadAllBytes(AiProducts + "knife-2.jpg");
             using (var db = DbContexts.CreateECommContext())
             {

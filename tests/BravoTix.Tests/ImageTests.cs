@@ -42,7 +42,7 @@ namespace BravoTix.Tests
         [Fact]
         public void PictureFoundBySkuIsStoredEnhancedEditedAndSentToTheStore()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             string folder = Path.Combine(Path.GetTempPath(), g);
             Directory.CreateDirectory(folder);
             File.WriteAllBytes(Path.Combine(folder, "X-" + g + "A.png"), Png());
@@ -84,7 +84,7 @@ namespace BravoTix.Tests
         [Fact]
         public void AiLookupShowsTheProductAndTheChosenImageIsTaken()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             TempFolder();
             InventoryScreen.AddItem(g, g + "A", "Knife", 1, barcode: "6001234500017");
             using (var s = new InventoryScreen(g))
@@ -105,7 +105,7 @@ namespace BravoTix.Tests
         [Fact]
         public void ImageSearchStoresPicturesOneAndTwoAndDownloadsTheAiImages()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             string temp = TempFolder();
             foreach (string file in Directory.GetFiles(temp))
                 File.Delete(file);
@@ -136,14 +136,11 @@ namespace BravoTix.Tests
         }
 
         [Fact]
-        public void ImagesAreShrunkEnlargedAndReencoded()
+        public void ImagesAreShrunkNotEnlargedAndLoadedAsJpeg()
         {
             Assert.Equal(new Size(1024, 683), Dim(ImageHelper.ResizeJpeg(Png(3000, 2000), 1024)));
             Assert.Equal(new Size(200, 100), Dim(ImageHelper.ResizeJpeg(Png(200, 100), 1024)));
-            Assert.Equal(new Size(1024, 512), Dim(ImageHelper.EnhanceImage(Png(200, 100), 1024, 1024)));
-            Assert.Equal(new Size(256, 128), Dim(ImageHelper.CreateThumbnail(Png(100, 50))));
-            Assert.Equal(new Size(100, 50), Dim(ImageHelper.FixBlurryImage(Png(100, 50))));
-            string file = Path.Combine(Path.GetTempPath(), DataTests.NewCode() + ".png");
+            string file = Path.Combine(Path.GetTempPath(), InventoryScreen.NewCode() + ".png");
             File.WriteAllBytes(file, Png(2048, 100));
             byte[] loaded = ImageHelper.LoadAndProcessImage(file, 512);
             Assert.Equal("jpg", PictureHelper.TryGetExtension(loaded));

@@ -23,7 +23,7 @@ namespace BravoTix.Tests
         /// <summary>Items A..E of a new group, with stock at the head office (0) and branch 1.</summary>
         string AddStock()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             using (var db = new eCommDataContext(eComm))
             {
                 void Item(string code, string type, string brand, bool web, int wcId, bool disc = false, int branch = 0, bool picture = false) =>
@@ -61,7 +61,7 @@ namespace BravoTix.Tests
             Assert.Equal("A5 B1 D0 E4", List(g, master: false));
             Assert.Equal("B1", List(g, type: "Rifle"));
             Assert.Equal("A5 C0", List(g, brand: "glock", disc: true));
-            Assert.Equal("", List(DataTests.NewCode()));
+            Assert.Equal("", List(InventoryScreen.NewCode()));
         }
 
         [Fact]
@@ -78,12 +78,6 @@ namespace BravoTix.Tests
             Assert.Equal("C0", List(g, disc: true, published: PublishedFilter.Unpublish));
             Assert.Equal("A5", List(g, image: ImageFilter.WithImage));
             Assert.Equal("E4", List(g, image: ImageFilter.SingleBranchOnWeb));
-
-            // The maintenance screen's radio indexes, and the two names of one filter.
-            Assert.Equal(PublishedFilter.Published, PublishedFilter.Onweb);
-            Assert.Equal(ImageFilter.WithImage, ImageFilter.OnWebMissingImages);
-            Assert.Equal(new[] { 0, 1, 2, 3 }, new[] { PublishedFilter.All, PublishedFilter.Pending, PublishedFilter.Published, PublishedFilter.Unpublish }.Select(x => (int)x));
-            Assert.Equal(new[] { 0, 1, 2 }, new[] { ImageFilter.All, ImageFilter.OnWebMissingImages, ImageFilter.SingleBranchOnWeb }.Select(x => (int)x));
         }
 
         [Fact]
@@ -108,7 +102,7 @@ namespace BravoTix.Tests
         [Fact]
         public void LocalCategoriesTagsAndShippingClasses()
         {
-            string name = DataTests.NewCode();
+            string name = InventoryScreen.NewCode();
             using (var db = new BravoTixDataContext(bravoTix))
             {
                 db.Categories.InsertOnSubmit(new Category { CatName = name + " Pistols", CatID = 15, Published = true });

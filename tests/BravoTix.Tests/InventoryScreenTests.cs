@@ -5,7 +5,6 @@ using System.Data.Linq;
 using System.Linq;
 using System.Net.Http;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using BravoTix.UserControls;
 using DevExpress.XtraEditors;
@@ -13,6 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using eCommLib;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static BravoTix.Tests.UiContext;
 
 namespace BravoTix.Tests
 {
@@ -23,30 +23,16 @@ namespace BravoTix.Tests
     internal sealed class InventoryScreen : IDisposable
     {
         internal const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+        /// <summary>Installed before the controls are made, so workers and awaits post back to the test's thread.</summary>
+        readonly IDisposable context = UiContext.Install();
         readonly Form form = new Form { Width = 1300, Height = 800 };
         readonly System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer { Interval = 30 };
         public readonly ctrlInventoryItemMaintenance Screen = new ctrlInventoryItemMaintenance();
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.Yes;
 
-        readonly SynchronizationContext previous = SynchronizationContext.Current;
-
-        /// <summary>
-        /// Workers and awaits post back to the test's thread, as to the program's UI thread. (Mono's
-        /// Windows Forms context posts to the first thread that made one, which here may be another test's,
-        /// and installs itself on each new control unless AutoInstall is off.)
-        /// </summary>
-        sealed class UiContext : SynchronizationContext
-        {
-            public static readonly System.Collections.Concurrent.ConcurrentQueue<Action> Posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
-            public override void Post(SendOrPostCallback d, object state) => Posted.Enqueue(() => d(state));
-            public override SynchronizationContext CreateCopy() => this;
-        }
-
         public InventoryScreen(string group)
         {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(new UiContext());
             answerer.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
@@ -85,7 +71,7 @@ namespace BravoTix.Tests
             int seen = Messages.Count;
             typeof(Control).GetMethod(onEvent, Hidden).Invoke(control, new object[] { EventArgs.Empty });
             try { Until(until ?? (() => message == null || Messages.Skip(seen).Any(m => m.StartsWith(message)))); }
-            catch (TimeoutException) { throw new TimeoutException(onEvent + " " + control.Name + ": " + string.Join(" | ", Messages.Skip(seen))); }
+            catch (Xunit.Sdk.TrueException) { throw new TimeoutException(onEvent + " " + control.Name + ": " + string.Join(" | ", Messages.Skip(seen))); }
             Until(() => !Loading);
         }
 
@@ -110,27 +96,15 @@ namespace BravoTix.Tests
             Until(() => Get<InventoryOnly>("inventory")?.ItemCode == partNumber);
         }
 
-        public static void Until(Func<bool> done, int seconds = 30)
-        {
-            var end = DateTime.Now.AddSeconds(seconds);
-            while (!done())
-            {
-                if (DateTime.Now > end)
-                    throw new TimeoutException();
-                Application.DoEvents();
-                while (UiContext.Posted.TryDequeue(out Action posted))
-                    posted();
-                Thread.Sleep(10);
-            }
-        }
-
         public void Dispose()
         {
             answerer.Dispose();
             form.Dispose();
-            SynchronizationContext.SetSynchronizationContext(previous);
-            WindowsFormsSynchronizationContext.AutoInstall = true;
+            context.Dispose();
         }
+
+        /// <summary>A code no other test uses, for items, groups and names.</summary>
+        internal static string NewCode() => "T" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
         /// <summary>Adds an item of the group with stock at the head office (0) and branch 1.</summary>
         public static void AddItem(string group, string code, string description, double onHand, double branchOnHand = 0, byte[] picture = null,
@@ -198,7 +172,7 @@ namespace BravoTix.Tests
         [Fact]
         public void ListIsOrderedSortedAndFiltered()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             InventoryScreen.AddItem(g, g + "C", "Rifle scope black", 7, day: 15);
             InventoryScreen.AddItem(g, g + "A", "Pistol holster", 1, barcode: "Z" + g, day: 20);
             InventoryScreen.AddItem(g, g + "B", "Rifle sling", 3, day: 10);
@@ -236,7 +210,7 @@ namespace BravoTix.Tests
         [Fact]
         public void ItemShowsItsStockButtonsAndDescriptionLength()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             InventoryScreen.AddItem(g, g + "A", "Unverified knife", 2, branchOnHand: 1.5, verified: false);
             InventoryScreen.AddItem(g, g + "B", "Published knife", 0, web: true, wcId: 5);
             using (var s = new InventoryScreen(g))
@@ -263,7 +237,7 @@ namespace BravoTix.Tests
         [Fact]
         public void EditedItemIsSavedAndVerified()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             InventoryScreen.AddItem(g, g + "A", "Torch", 1, verified: false);
             using (var s = new InventoryScreen(g))
             {

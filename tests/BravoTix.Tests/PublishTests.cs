@@ -53,7 +53,7 @@ namespace BravoTix.Tests
         [Fact]
         public void ItemIsPublishedUnpublishedAndPublishedFromPending()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             InventoryScreen.AddItem(g, g + "A", "glock holster", 2.5, picture: Png(), price: 12.5);
             using (var s = new InventoryScreen(g))
             {
@@ -98,7 +98,7 @@ namespace BravoTix.Tests
         [Fact]
         public void PublishedItemSendsPriceStockDescriptionsAndCalibre()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             int id = StoreAdd(g + "A", "Ammo");
             InventoryScreen.AddItem(g, g + "A", "Ammo 9mm", 3, branchOnHand: 0.5, web: true, wcId: id, restricted: true);
             using (var s = new InventoryScreen(g))
@@ -126,7 +126,7 @@ namespace BravoTix.Tests
         [Fact]
         public void StoreListRelinksItemsAndActsOnTheSelectedProducts()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             byte[] png = Png();
             var upload = clsJTWAuthenticate.UploadProductImageSync(clsJTWAuthenticate.GetTokenString(), png, g + ".png", "png");
             int id = StoreAdd(g + "A", "hunting knife", new List<ProductAddImage> { new ProductAddImage { id = int.Parse(upload.mediaItemId), src = upload.mediaItemUrl } });
@@ -188,7 +188,7 @@ namespace BravoTix.Tests
         [Fact]
         public void MissingCategoriesAndBrandTagAreCreatedOnce()
         {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             var first = clsProductPublish.CheckCatsAndTags(g, g + " type", g + " brand");
             Assert.True(first.CatIDGroup > 0 && first.CatIDType > 0 && first.TagIDBrand > 0);
             var again = clsProductPublish.CheckCatsAndTags(g, g + " type", g + " brand");

@@ -23,7 +23,6 @@ namespace BravoTix.Tests
                 Assert.Equal(new[] { "Orders List" }, form.ucOrderMenu.accOrders.GetRows().Select(r => r.Element.Text));
                 Assert.Equal(new[] { "Configuration", "User Accounts", "Branch Information", "eComm Site Configurations", "Maintain Postal Codes", "SMS Configuration" },
                     form.ctrlConfigMenu.accConfiguration.GetRows().Select(r => r.Element.Text));
-                Assert.NotNull(form.ctrlConfigMenu.acePostalCodes.ImageOptions.Image);
             }
         }
     

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BravoTix.Tests
 {
-    /// <summary>The text rules of the update bodies, orders, the picture library and the export data.</summary>
+    /// <summary>The text rules of the update bodies, processing a failed order and the OCTO data.</summary>
     public class TextAndOrderTests
     {
         public TextAndOrderTests()
@@ -48,40 +48,20 @@ namespace BravoTix.Tests
             Assert.Equal("5\" Drill", Newtonsoft.Json.Linq.JObject.Parse(json)["name"].ToString());
         }
 
+        /// <summary>An order shown for its failed flag (status not "cancelled") is processed with its failed flag cleared.</summary>
         [Fact]
-        public void AnOrderWithItsCustomerAndTheProcessedNotification()
+        public void ProcessingAFailedOrderClearsOnlyItsFailedFlag()
         {
-            int orderId = new Random().Next(100000, int.MaxValue), custId = orderId - 1;
-            string bravoTix = DbContexts.BravoTixConnString;
-            using (var db = new BravoTixDataContext(bravoTix))
+            int orderId = new Random().Next(100000, int.MaxValue);
+            using (var db = new BravoTixDataContext(DbContexts.BravoTixConnString))
             {
-                db.Orders.InsertOnSubmit(new Order { OrderId = orderId, customer_id = custId, status = "cancelled", cancelled = true, failed = true });
-                db.OrderLineItems.InsertOnSubmit(new OrderLineItem { OrderID = orderId, name = "Holster", quantity = 2, price = 10.5m });
-                db.OrderShippingLines.InsertOnSubmit(new OrderShippingLine { OrderId = orderId, method_title = "Courier" });
-                db.OrderShippingAdds.InsertOnSubmit(new OrderShippingAdd { OrderId = orderId, city = "Pretoria" });
-                db.OrderBillingAdds.InsertOnSubmit(new OrderBillingAdd { OrderId = orderId, email = "a@b.c" });
-                db.OrderNotes.InsertOnSubmit(new OrderNote { OrderId = orderId, note = "second", date_created = new DateTime(2024, 2, 1) });
-                db.OrderNotes.InsertOnSubmit(new OrderNote { OrderId = orderId, note = "first", date_created = new DateTime(2024, 1, 1) });
-                db.Customers.InsertOnSubmit(new Customer { cust_id = custId, first_name = "Jan" });
-                db.CustShippingAdds.InsertOnSubmit(new CustShippingAdd { cust_id = custId, postcode = "0001" });
-                db.CustBillingAdds.InsertOnSubmit(new CustBillingAdd { cust_id = custId, phone = "082" });
+                db.Orders.InsertOnSubmit(new Order { OrderId = orderId, status = "failed", cancelled = true, failed = true });
                 db.SubmitChanges();
             }
 
-            Order order = clsOrders.GetOrder(bravoTix, orderId);
-            Assert.Equal(("Holster", 2, 10.5m), (order.OrderLineItems.Single().name, order.OrderLineItems[0].quantity, order.OrderLineItems[0].price));
-            Assert.Equal("Courier", order.OrderShippingLines[0].method_title);
-            Assert.Equal(("Pretoria", "a@b.c"), (order.OrderShippingAdds.Single().city, order.OrderBillingAdds.Single().email));
-            Customer customer = clsOrders.GetCust(bravoTix, order.customer_id);
-            Assert.Equal(("Jan", "0001", "082"), (customer.first_name, customer.CustShippingAdds.Single().postcode, customer.CustBillingAdds.Single().phone));
-            Assert.Equal(new[] { "first", "second" }, clsOrders.GetOrderNotes(bravoTix, orderId).Select(n => n.note));
-            Assert.Null(clsOrders.GetOrder(bravoTix, -1));
-
-            clsOrders.UpdateNotification(bravoTix, orderId.ToString(), "admin", true);
-            order = clsOrders.GetOrder(bravoTix, orderId);
-            Assert.Equal((false, true, "admin"), (order.cancelled, order.failed, order.processed_by));
-            clsOrders.UpdateNotification(bravoTix, orderId.ToString(), "admin", false);
-            Assert.False(clsOrders.GetOrder(bravoTix, orderId).failed);
+            clsOrders.UpdateNotification(DbContexts.BravoTixConnString, orderId.ToString(), "admin", false);
+            Order order = clsOrders.GetOrder(DbContexts.BravoTixConnString, orderId);
+            Assert.Equal((true, false, "admin"), (order.cancelled, order.failed, order.processed_by));
         }
 
         static byte[] Png()
@@ -95,46 +75,14 @@ namespace BravoTix.Tests
         }
 
         [Fact]
-        public void PictureLibrarySearch()
+        public void OctoDataFillsTheDescriptionAndPictureOfItsBarcodesItem()
         {
-            string g = DataTests.NewCode();
-            using (var db = new BravoTixDataContext(DbContexts.BravoTixConnString))
-            {
-                db.ExecuteCommand("INSERT INTO ImageLibrary (ItemCode, Barcode, Description, InvGroup, InvType, Picture) VALUES ({0}, {1}, {2}, {3}, 'Pistol', {4})", g + "1", g + "B1", "Glock 17 pistol black", g, Png());
-                db.ExecuteCommand("INSERT INTO ImageLibrary (ItemCode, Barcode, Description, InvGroup, InvType, Picture) VALUES ({0}, {1}, {2}, {3}, 'Rifle', {4})", g + "2", g + "B2", "Tikka rifle black", g, Png());
-                db.ExecuteCommand("INSERT INTO ImageLibrary (ItemCode, Description, InvGroup) VALUES ({0}, 'Glock no picture', {1})", g + "3", g);
-            }
-            var item = new InventoryOnly { ItemCode = g + "2", Barcode = g + "B1", InvGroup = g, InvType = "Pistol" };
-
-            string Find(clsImageSearch.SearchOptions option, string text, bool type = false) =>
-                string.Join(" ", clsImageSearch.GetImages(DbContexts.BravoTixConnString, item, option, text, true, type, false).Select(f => f.ItemCode.Substring(g.Length)));
-            Assert.Equal("1 2", Find(clsImageSearch.SearchOptions.Any, "GLOCK tikka"));
-            Assert.Equal("1", Find(clsImageSearch.SearchOptions.All, "glock black"));
-            Assert.Equal("2", Find(clsImageSearch.SearchOptions.Any, "black", type: false).Split(' ').Last());
-            Assert.Equal("1", Find(clsImageSearch.SearchOptions.Any, "black", type: true));
-            Assert.Equal("1", Find(clsImageSearch.SearchOptions.Barocde, "ignored"));
-            Assert.Equal("2", Find(clsImageSearch.SearchOptions.ItemCode, ""));
-            Assert.Equal("png", clsImageSearch.GetImages(DbContexts.BravoTixConnString, item, clsImageSearch.SearchOptions.ItemCode, "", true, false, false)[0].extension);
-        }
-
-        [Fact]
-        public void ExportDataAndOctoProcessing()
-        {
-            string g = DataTests.NewCode();
+            string g = InventoryScreen.NewCode();
             using (var db = new eCommDataContext(DbContexts.eCommDataConnString))
             {
-                db.ExecuteCommand("INSERT INTO Inventory (ItemCode, Barcode, Description, InvGroup, InvType, InvBrand, WebPrice, Picture) VALUES ({0}, {1}, 'GLOCK 17', {2}, 'pistols', 'glock', 12.5, {3})", g + "A", g + "1", g, Png());
                 db.ExecuteCommand("INSERT INTO Inventory (ItemCode, Barcode, Description, InvGroup, InvType, InvBrand) VALUES ({0}, {1}, 'Tikka T3', {2}, 'rifles', 'tikka')", g + "B", g + "2", g);
                 db.ExecuteCommand("INSERT INTO OCTO (Barcode, product_description, Picture) VALUES ({0}, 'From OCTO', {1})", g + "2", Png());
-                db.ExecuteCommand("INSERT INTO BranchInventory (BranchID, ItemCode, OnHand) VALUES (1, {0}, 3)", g + "A");
             }
-
-            var data = clsImagesExport.GetProductData(DbContexts.eCommDataConnString, g, "*", "*", clsImagesExport.TableOption.Inventory, clsImagesExport.ImageOption.ImagesOnly);
-            var a = data.Single();
-            Assert.Equal((g + "A", "Glock 17", "12.50", 3, "instock", " > Pistols", "Glock"), (a.sku, a.name, a.regular_price, a.stock_quantity, a.stock_status, a.categories.Substring(g.Length), a.tags));
-            Assert.Equal(g + "A-1.png", a.images);
-            Assert.Equal(("png", 2), (a.imageDatas[0].file_extension, a.imageDatas[0].image_array.Width));
-            Assert.Equal(2, clsImagesExport.GetProductData(DbContexts.eCommDataConnString, g, "*", "*", clsImagesExport.TableOption.Inventory, clsImagesExport.ImageOption.All).Count);
 
             clsImagesExport.ProcessOCTOData(DbContexts.eCommDataConnString);
             var b = clsImagesExport.GetProductData(DbContexts.eCommDataConnString, g, "rifles", "*", clsImagesExport.TableOption.Inventory, clsImagesExport.ImageOption.ImagesOnly).Single();

@@ -1,4 +1,3 @@
-using System;
 using System.Configuration;
 using System.Linq;
 using System.Threading.Tasks;

@@ -115,7 +115,9 @@ namespace eCommLib
                     message.Content = new StringContent(json, Encoding.UTF8, "application/json");
                 using (HttpResponseMessage response = await Client.SendAsync(message).ConfigureAwait(false))
                 {
-                    return JsonConvert.DeserializeObject<T>(await response.Content.ReadAsStringAsync().ConfigureAwait(false));
+                    // An empty body reads as null; with failureOnError it is a failure like any other.
+                    return JsonConvert.DeserializeObject<T>(await response.Content.ReadAsStringAsync().ConfigureAwait(false))
+                        ?? (failureOnError ? new T { CallStatusFlag = CallStatusFlag.Failure, Message = response.ReasonPhrase } : null);
                 }
             }
             catch (Exception ex)

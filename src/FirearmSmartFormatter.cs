@@ -201,7 +201,7 @@ namespace BravoTix
 
         private static bool IsMagnification(string s)
         {
-            if (s.IndexOf('x') > 0 && s.IndexOf('-') > 0)
+            if (ContainsDigit(s) && s.IndexOf('x') > 0 && s.IndexOf('-') > 0)
                 return true;
             return false;
         }

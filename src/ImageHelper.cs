@@ -149,11 +149,10 @@ public static class ImageHelper
 
     public static System.Drawing.Image ToDisplayImage(byte[] bytes)
     {
-        using (var ms = new MemoryStream(bytes))
-        {
-            var img = System.Drawing.Image.FromStream(ms);
-            return img;
-        }
+        // The stream is left open: GDI+ reads the image from it for as long as the image lives.
+        var ms = new MemoryStream(bytes);
+        var img = System.Drawing.Image.FromStream(ms);
+        return img;
     }
 
     public static byte[] CreateThumbnail(byte[] inputBytes, int size = 256)

@@ -8,7 +8,8 @@ namespace BravoTix
     {
         /// <summary>
         /// Folder mode prefixes the product id, e.g. 42_front.jpg, so products sharing a file name
-        /// don't collide. db is used only in Database mode and targetFolder only in Folder mode.
+        /// don't collide. db is used only in Database mode and targetFolder only in Folder mode, where
+        /// a null targetFolder saves to DefaultFolderPath.
         /// </summary>
         public static void SaveImage(
         ImageDownloadOption option,
@@ -45,7 +46,7 @@ namespace BravoTix
         /// </summary>
         private static void SaveToFolder(byte[] imageBytes, string fileName, string targetFolder)
         {
-            var filePath = Path.Combine(targetFolder, fileName);
+            var filePath = Path.Combine(targetFolder ?? DefaultFolderPath, fileName);
             if (!File.Exists(filePath))
             {
                 File.WriteAllBytes(filePath, imageBytes);

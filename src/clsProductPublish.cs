@@ -701,8 +701,8 @@ namespace BravoTix
         /// <summary>
         /// Blocking description update with a different cleaning chain from UpdateDescriptions.
         /// Quotes are escaped, HTML entities decoded, URL special characters encoded, special
-        /// characters replaced, and the result title-cased. A null Description or short description
-        /// throws at the first Replace, and nothing here catches it.
+        /// characters replaced, and the result title-cased. A null text is sent empty, as
+        /// UpdateDescriptions sends it.
         /// </summary>
         public static bool UpdateDescriptionsSync(InventoryOnly inventory)
         {
@@ -715,13 +715,13 @@ namespace BravoTix
             // Existing \" sequences are first turned back into plain quotes, then every quote is
             // escaped, so quotes never end up double-escaped: both 5" Drill and 5\" Drill become
             // 5\" Drill before the remaining steps.
-            item.PropertyValue = clsStringProcessing.TitleCaseString(clsStringProcessing.ReplaceSpecialChars(clsStringProcessing.EncodeUrlSpecialCharacters(clsStringProcessing.DecodeHtmlEntities(inventory.Description.Replace("\\\"", "\"").Replace("\"", "\\\"")))));
+            item.PropertyValue = clsStringProcessing.TitleCaseString(clsStringProcessing.ReplaceSpecialChars(clsStringProcessing.EncodeUrlSpecialCharacters(clsStringProcessing.DecodeHtmlEntities((inventory.Description ?? string.Empty).Replace("\\\"", "\"").Replace("\"", "\\\"")))));
             item.PropertyType = "string";
             properties.Add(item);
 
             item = new clsStringProcessing.PropertyItem();
             item.Property = "short_description";
-            item.PropertyValue = clsStringProcessing.TitleCaseString(clsStringProcessing.ReplaceSpecialChars(clsStringProcessing.EncodeUrlSpecialCharacters(clsStringProcessing.DecodeHtmlEntities(inventory.product_short_description.Replace("\\\"", "\"").Replace("\"", "\\\"")))));
+            item.PropertyValue = clsStringProcessing.TitleCaseString(clsStringProcessing.ReplaceSpecialChars(clsStringProcessing.EncodeUrlSpecialCharacters(clsStringProcessing.DecodeHtmlEntities((inventory.product_short_description ?? string.Empty).Replace("\\\"", "\"").Replace("\"", "\\\"")))));
             item.PropertyType = "string";
             properties.Add(item);
 
@@ -730,7 +730,7 @@ namespace BravoTix
             // The long description is trimmed to 1100 characters before escaping, so the escapes
             // can make the final text longer. Unlike the name and short description, it is not
             // title-cased.
-            item.PropertyValue = clsStringProcessing.ReplaceSpecialChars(clsStringProcessing.EncodeUrlSpecialCharacters(clsStringProcessing.DecodeHtmlEntities(clsStringProcessing.TrimDescription(inventory.product_description, 1100).Replace("\\\"", "\"").Replace("\"", "\\\""))));
+            item.PropertyValue = clsStringProcessing.ReplaceSpecialChars(clsStringProcessing.EncodeUrlSpecialCharacters(clsStringProcessing.DecodeHtmlEntities(clsStringProcessing.TrimDescription(inventory.product_description ?? string.Empty, 1100).Replace("\\\"", "\"").Replace("\"", "\\\""))));
             item.PropertyType = "string";
             properties.Add(item);
 

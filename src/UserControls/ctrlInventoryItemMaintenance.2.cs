@@ -197,7 +197,14 @@ namespace BravoTix.UserControls
         //Proces when finished loading the list
         private void bgwInventoryList_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-
+            // A failed load keeps the list shown before it and says why.
+            if (e.Error != null)
+            {
+                pgpInventory.Visible = false;
+                IsLoading = false;
+                XtraMessageBox.Show("Could not load the inventory list - " + e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // This runs on the UI thread, so the list loaded by the worker is sorted and bound
             // here, in the order chosen by OptionIndex.
@@ -611,6 +618,7 @@ namespace BravoTix.UserControls
                 // The button is disabled before starting so a second click cannot start another
                 // sync while the worker runs.
                 btnGetAllProductsWeb.Enabled = false;
+                syncOptions = options;
                 backgroundWorker.RunWorkerAsync(options);
             }
 

@@ -67,7 +67,8 @@ namespace BravoTix.UserControls
                         DevExpress.XtraEditors.XtraMessageBox.Show("Could not connect to WooCommerce.", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     else
                         DevExpress.XtraEditors.XtraMessageBox.Show("Could not process inventory - " + allProductsResponse.Message + ".", "Connection", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    // Returning here leaves e.Result null.
+                    // Returning here leaves e.Result null, and RunWorkerCompleted then leaves the
+                    // grid as it was.
                     return;
                 }
 
@@ -147,7 +148,7 @@ namespace BravoTix.UserControls
             catch (Exception ex)
             {
                 // Exceptions are stored in e.Result instead of being rethrown. RunWorkerCompleted
-                // therefore receives them through Result, not Error.
+                // therefore receives them through Result, not Error, and shows them.
                 e.Result = ex;
             }
         }
@@ -170,6 +171,16 @@ namespace BravoTix.UserControls
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("An error occurred: " + e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            else if (e.Result is Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("An error occurred: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            else if (e.Result == null)
+            {
+                // DoWork has already shown why the shop's list could not be read.
+                return;
+            }
             else
             {
                 // On success, Result is expected to be the List<Product> from DoWork.
@@ -191,7 +202,7 @@ namespace BravoTix.UserControls
             }
 
             // Only show the second message if images were downloaded
-            var options = e.UserState as WorkerOptions;
+            var options = syncOptions;
             string finalMsg = "Sync finished successfully.";
 
             if (options != null && options.EnableImageDownload)
@@ -311,18 +322,10 @@ namespace BravoTix.UserControls
                 if (ImgNumber == 1)
                 {
                     picImage.Image = ImageHelper.ToDisplayImage(optimized);
-                    using (MemoryStream ms = new MemoryStream(optimized))
-                    {
-                        picImage.Image = System.Drawing.Image.FromStream(ms);
-                    }
                 }
                 else
                 {
                     picImage2.Image = ImageHelper.ToDisplayImage(optimized);
-                    using (MemoryStream ms = new MemoryStream(optimized))
-                    {
-                        picImage2.Image = System.Drawing.Image.FromStream(ms);
-                    }
                 }
             }
             catch (Exception)
@@ -349,7 +352,7 @@ namespace BravoTix.UserControls
                 using (Bitmap bmp = new Bitmap(picImage.Image))
                 {
                     thumbImage = ImageHelper.ConvertToJpeg(bmp);
-                    thumbImage = ImageHelper.ResizeJpeg(image, 1024);
+                    thumbImage = ImageHelper.CreateThumbnail(thumbImage);
                 }
 
                 UpdateImageData(image, thumbImage, 1);
@@ -357,7 +360,7 @@ namespace BravoTix.UserControls
             }
             catch (Exception ex1)
             {
-
+                XtraMessageBox.Show("Image update failed - " + ex1.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -378,8 +381,9 @@ namespace BravoTix.UserControls
                 UpdateImageData(image, null, 2);
                 btnUpdateImage2.Visible = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show("Image update failed - " + ex.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -571,7 +575,7 @@ namespace BravoTix.UserControls
                     bool response2 = response.CallStatusFlag.ToString() == "Success" ? true : false;
                     if (response2)
                     {
-                        inventory.PublishWeb = false;
+                        db.ExecuteCommand("UPDATE Inventory SET PublishWeb = 0 WHERE WCId = {0}", id);
                         UpdateItem();
                     }
 
@@ -689,9 +693,9 @@ namespace BravoTix.UserControls
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show("AI product search failed - " + ex.Message, "Ai Products", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             }
         }
@@ -732,9 +736,9 @@ namespace BravoTix.UserControls
                 this.FileNameOnly = fileName;
                 string[] fileOptions = new string[2];
                 // FileExt takes the text between the first and second dot. For example, "shoe.jpg"
-                // gives "jpg".
+                // gives "jpg", and a name with no dot gives an empty one.
                 fileOptions = this.FileNameOnly.Split('.');
-                this.FileExt = fileOptions[1];
+                this.FileExt = fileOptions.Length > 1 ? fileOptions[1] : string.Empty;
                 UpdateImage();
 
             }
@@ -775,7 +779,7 @@ namespace BravoTix.UserControls
         {
             if (XtraMessageBox.Show("Continue to publish all Items in this list?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                int[] rows = gvInventoryList.GetSelectedRows();
+                int[] rows = Enumerable.Range(0, gvInventoryList.RowCount).ToArray();
                 foreach (int row in rows)
                 {
                     string partNumber = gvInventoryList.GetRowCellValue(row, "PartNumber").ToString();
@@ -853,14 +857,14 @@ namespace BravoTix.UserControls
                 GetUpdateProductResponse getUpdateProductResponse = new GetUpdateProductResponse();
 
                 getUpdateProductResponse = await eCommLib.RestService.SubmitProductUpdate(inventory.WCId, putData);
-                if (response.CallStatusFlag.ToString() == "Success")
+                if (getUpdateProductResponse.CallStatusFlag.ToString() == "Success")
                 {
                     XtraMessageBox.Show("Calibre update successful.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
                 else
                 {
-                    XtraMessageBox.Show("Calibre update failed - " + response.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("Calibre update failed - " + getUpdateProductResponse.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
 

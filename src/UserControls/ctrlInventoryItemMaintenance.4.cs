@@ -31,8 +31,9 @@ namespace BravoTix.UserControls
           LoadInventoryDetail(i.PartNumber);
           try
           {
-            // A failure on one item is dropped so the remaining items are still published.
-            await PublishPendingAsync();
+            // A failure on one item is shown, and the remaining items are still published.
+            if (!await PublishPendingAsync())
+              XtraMessageBox.Show("Publish of " + i.PartNumber + " failed.", "Publish", MessageBoxButtons.OK, MessageBoxIcon.Error);
           }
           catch (Exception)
           {
@@ -42,10 +43,10 @@ namespace BravoTix.UserControls
       }
     }
 
-    private async Task PublishPendingAsync()
+    private async Task<bool> PublishPendingAsync()
     {
       // Runs on a thread-pool thread so the UI stays responsive during the publish.
-      await Task.Run(() => clsProductPublish.PublishPending(inventory.InvGroup, 
+      return await Task.Run(() => clsProductPublish.PublishPending(inventory.InvGroup, 
           inventory.InvType, 
           inventory.InvBrand, 
           inventory.restricted, 

@@ -58,6 +58,7 @@ namespace BravoTix.UserControls
         byte[] ThumbImageData;
         private double OnHandQty = 0;
         ImageStorageService.ImageDownloadOption downloadOption = ImageStorageService.ImageDownloadOption.Folder;
+        ImageStorageService.WorkerOptions syncOptions;
         private GetAllProductsResponse allProductsResponse = new GetAllProductsResponse();
 
         public bool Discontinued = false;
@@ -105,7 +106,7 @@ namespace BravoTix.UserControls
             GTBCS.cmbTypes.Closed +=cmbTypes_Closed;
             GTBCS.cmbBrands.Closed +=cmbBrands_Closed;
             
-            for (var i = 0; i < this.pnlGTB.Controls.Count; i++) this.pnlGTB.Controls.RemoveAt(i);
+            for (var i = this.pnlGTB.Controls.Count - 1; i >= 0; i--) this.pnlGTB.Controls.RemoveAt(i);
             
             GTBCS.Dock = DockStyle.Fill;
             
@@ -120,7 +121,7 @@ namespace BravoTix.UserControls
             // and the group/type/brand panel is in place.
             tmrWaitGTB.Enabled = true;
 
-            for (var i = 0; i < this.pnlImageSearch.Controls.Count; i++) this.pnlImageSearch.Controls.RemoveAt(i);
+            for (var i = this.pnlImageSearch.Controls.Count - 1; i >= 0; i--) this.pnlImageSearch.Controls.RemoveAt(i);
             
             imageSearch.Dock = DockStyle.Fill;
             

@@ -140,7 +140,7 @@ namespace BravoTix.UserControls
             BindDataSources();
 
             // Changing these values raises their own handlers, so the Types handler then reloads
-            // Brands again using the type filter "*".
+            // the group's Brands again for the type filter "*".
             cmbTypes.EditValue  = "*";
             cmbBrands.EditValue = "*";
             cmbSize.EditValue   = "*";
@@ -201,9 +201,10 @@ namespace BravoTix.UserControls
 
         private void LoadTypeBrands()
         {
+            // Every type of the chosen group: the group's brands, or all of them for group "*".
             if (SelectedInvType == "*")
             {
-                BrandList = clsInventoryProcessing.GetGTBList(DbContexts.eCommDataConnString, clsInventoryProcessing.GTBOption.Brand);
+                LoadGroupBrands();
                 return;
             }
 

@@ -46,7 +46,7 @@ namespace BravoTix.Tests
             string folder = Path.Combine(Path.GetTempPath(), g);
             Directory.CreateDirectory(folder);
             File.WriteAllBytes(Path.Combine(folder, "X-" + g + "A.png"), Png());
-            File.WriteAllBytes(Path.Combine(folder, g + "A.png"), Png(256, 192));
+            File.WriteAllBytes(Path.Combine(folder, g + "A.png"), Png(512, 384));
             int id = StoreAdd(g + "A", "Knife");
             InventoryScreen.AddItem(g, g + "A", "Knife", 1, web: true, wcId: id);
             SetImageFolder(folder);
@@ -60,7 +60,9 @@ namespace BravoTix.Tests
                     Assert.Equal(Path.Combine(folder, g + "A.png"), s.Get<TextEdit>("txtImagePath").Text);
                     s.Click("btnUpdateImage");
                     var item = InventoryScreen.Item(g + "A");
-                    Assert.Equal(new Size(256, 192), Dim(item.Picture.ToArray()));
+                    Assert.Equal(new Size(512, 384), Dim(item.Picture.ToArray()));
+                    using (var db = DbContexts.CreateECommContext())
+                        Assert.Equal(new Size(256, 192), Dim(db.Inventories.Single(i => i.ItemCode == g + "A").Picture4.ToArray()));
                     Assert.Equal("jpg", PictureHelper.TryGetExtension(item.Picture.ToArray()));
 
                     s.Click("btnEnhanceImage");
@@ -71,7 +73,7 @@ namespace BravoTix.Tests
                     using (var edited = Stored(InventoryScreen.Item(g + "A").Picture.ToArray()))
                     {
                         Assert.Equal(ImageFormat.Bmp, edited.RawFormat);
-                        Assert.Equal(new Size(192, 256), edited.Size);
+                        Assert.Equal(new Size(384, 512), edited.Size);
                     }
 
                     s.Click("btnReplaceeCommImage", "Image update successful.");

@@ -103,6 +103,12 @@ namespace BravoTix.Tests
             context.Dispose();
         }
 
+        /// <summary>Points the stock database at a port where nothing answers; null puts the configured one back.</summary>
+        public static void StockDatabase(string connection) => typeof(DbContexts).GetProperty("eCommDataConnString").SetValue(null,
+            connection ?? ConfigurationManager.ConnectionStrings["BravoTix.Properties.Settings.TelvoZoConnectionString"].ConnectionString);
+
+        internal const string Unreachable = "Data Source=127.0.0.1,9;Initial Catalog=TelvoZo;User ID=sa;Password=x;Connect Timeout=3";
+
         /// <summary>A code no other test uses, for items, groups and names.</summary>
         internal static string NewCode() => "T" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
@@ -204,6 +210,17 @@ namespace BravoTix.Tests
 
                 s.Select("rgPublished", 2);
                 Assert.Equal("", s.Rows("PartNumber"));
+
+                InventoryScreen.StockDatabase(InventoryScreen.Unreachable);
+                try { s.Select("rgPublished", 0); }
+                finally { InventoryScreen.StockDatabase(null); }
+                Assert.StartsWith("Could not load the inventory list", s.Messages.Last());
+
+                // A group picked while a type is chosen offers only that group's brands.
+                var gtb = s.Get<ucGTB>("GTBCS");
+                gtb.cmbTypes.EditValue = g + " Type";
+                gtb.cmbGroups.EditValue = g;
+                Assert.Equal("* " + g + " Brand", string.Join(" ", ((List<eCommLib.Classes.clsInventoryProcessing.InvGTB>)typeof(ucGTB).GetField("BrandList", InventoryScreen.Hidden).GetValue(gtb)).Select(b => b.GTB)));
             }
         }
 

@@ -112,6 +112,8 @@ namespace BravoTix.Tests
                 var calibre = s.Get<LookUpEdit>("txtCalibre").Controls.OfType<System.Windows.Forms.ComboBox>().Single();
                 calibre.SelectedIndex = calibre.Items.IndexOf(".308 Win");
                 s.Click("btnUpdateCalibre", "Calibre update successful.");
+                s.Get<InventoryOnly>("inventory").WCId = id + 100000;
+                s.Click("btnUpdateCalibre", "Calibre update failed");
 
                 JObject product = InventoryScreen.StoreProduct(id);
                 Assert.Equal("100.00", (string)product["regular_price"]);
@@ -131,11 +133,15 @@ namespace BravoTix.Tests
             var upload = clsJTWAuthenticate.UploadProductImageSync(clsJTWAuthenticate.GetTokenString(), png, g + ".png", "png");
             int id = StoreAdd(g + "A", "hunting knife", new List<ProductAddImage> { new ProductAddImage { id = int.Parse(upload.mediaItemId), src = upload.mediaItemUrl } });
             InventoryScreen.AddItem(g, g + "A", "Knife", 1, restricted: true);
+            InventoryScreen.AddItem(g, g + "0", "Sheath", 1);
             using (var s = new InventoryScreen(g))
             {
                 s.Get<CheckEdit>("chkEnableImageDownload").Checked = true;
                 s.Select("rgImageDownloadOption", 1);
-                s.Click("btnGetAllProductsWeb", "Sync finished successfully.");
+                InventoryScreen.StockDatabase(InventoryScreen.Unreachable);
+                try { s.Click("btnGetAllProductsWeb", "An error occurred"); }
+                finally { InventoryScreen.StockDatabase(null); }
+                s.Click("btnGetAllProductsWeb", "Sync finished successfully. Images were saved into the database.");
                 var item = InventoryScreen.Item(g + "A");
                 Assert.Equal(id, item.WCId);
                 Assert.True(item.PublishWeb);
@@ -146,7 +152,8 @@ namespace BravoTix.Tests
                 Assert.Equal(new[] { id }, products.GetSelectedRows().Select(h => (int)products.GetRowCellValue(h, "id")));
                 s.Click("btnUpdateProdName", until: () => (string)InventoryScreen.StoreProduct(id)["name"] == "Hunting Knife");
                 s.Click("btnUpdateShippingClass", until: () => (string)InventoryScreen.StoreProduct(id)["shipping_class"] == ShippingClass(true));
-                s.Click("btnUnpublishProducts", until: () => (string)InventoryScreen.StoreProduct(id)["status"] == "pending");
+                s.Click("btnUnpublishProducts", until: () => !InventoryScreen.Item(g + "A").PublishWeb);
+                Assert.Equal("pending", (string)InventoryScreen.StoreProduct(id)["status"]);
                 s.Click("btnDeleteSelectedProductsFromWeb", until: () => InventoryScreen.Item(g + "A").WCId == 0);
                 Assert.Null(InventoryScreen.StoreProduct(id));
             }

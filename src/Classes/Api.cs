@@ -58,7 +58,14 @@ namespace BravoTix.Classes
             else
             {
                 var oErrorResponse = new SendResponse();
-                oErrorResponse = JsonConvert.DeserializeObject<SendResponse>(response.Content);
+                try
+                {
+                    oErrorResponse = JsonConvert.DeserializeObject<SendResponse>(response.Content) ?? oErrorResponse;
+                }
+                catch (Exception)
+                {
+                    // No body after a transport failure, or a body that is not JSON: the balance stays 0.
+                }
                 // The error body's status code binds to StatusCode by name, since Newtonsoft
                 // matches property names without regard to case.
                 if (oErrorResponse.StatusCode == "401")

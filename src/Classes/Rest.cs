@@ -15,7 +15,7 @@ namespace BravoTix.Classes
             switch (RT)
             {
                 case RequestType.Message:
-                    Url = $"{eCommLib.Constants.SMSBaseURL}/v1";
+                    Url = $"{eCommLib.Constants.SMSBaseURL}/v1/bulkmessages";
                     break;
                 case RequestType.Balance:
                     Url = $"{eCommLib.Constants.SMSBaseURL}/v1";
@@ -53,7 +53,7 @@ namespace BravoTix.Classes
                     Url = $"{eCommLib.Constants.SMSBaseURL}/v1";
                     break;
                 case RequestType.Balance:
-                    Url = $"{eCommLib.Constants.SMSBaseURL}/v1";
+                    Url = $"{eCommLib.Constants.SMSBaseURL}/v1/Balance";
                     break;
             }
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(Url);

@@ -43,9 +43,9 @@ namespace BravoTix.Classes
                     // The stored ID is sent as the key and the stored key as the secret.
                     TKN = GetToken(SMSConf.SMSAPIID, SMSConf.SMSAPIKey);
                     SMSConf.Token = TKN;
-                    // The sign-in result is stored and dated whatever it is, so an empty string
-                    // from a failed call is handed out until this date passes.
-                    SMSConf.TokenDate = DateTime.Now.AddDays(1);
+                    // An empty string from a failed sign-in is stored as already expired, so the
+                    // next call signs in again.
+                    SMSConf.TokenDate = TKN == "" ? DateTime.Now : DateTime.Now.AddDays(1);
                     DBC.SubmitChanges();
                 }
             }
@@ -65,7 +65,7 @@ namespace BravoTix.Classes
                 var SMSConf = DBC.SMSConfigs.FirstOrDefault();
                 TKN = GetToken(SMSConf.SMSAPIID, SMSConf.SMSAPIKey);
                 SMSConf.Token = TKN;
-                SMSConf.TokenDate = DateTime.Now.AddDays(1);
+                SMSConf.TokenDate = TKN == "" ? DateTime.Now : DateTime.Now.AddDays(1);
                 DBC.SubmitChanges();
             }
         }

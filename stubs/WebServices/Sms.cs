@@ -1,6 +1,6 @@
 // Stand-in for the SMS gateway's REST service, under /sms: a token for the configured account's Basic
-// key:secret (--sms-account, --sms-secret), the balance (starting at --sms-credits) and the sends, the
-// bulk messages and the plain /v1 post with a "to" list and "content"; each 160-character part of a
+// key:secret (--sms-account, --sms-secret), the balance (starting at --sms-credits) and the sends to
+// bulkmessages, as a "messages" list or as a "to" list with one "content"; each 160-character part of a
 // message costs one credit. A token it did not issue gets 401. Kept in memory.
 using System.Collections.Concurrent;
 using System.Globalization;
@@ -43,20 +43,14 @@ public static class Sms
         });
 
         app.MapGet("/sms/v1/Balance", (HttpRequest r) => Authorized(r) ? Results.Json(new { balance }) : Unauthorized());
-        app.MapGet("/sms/v1", (HttpRequest r) => Authorized(r) ? Results.Json(new { balance }) : Unauthorized());
 
         app.MapPost("/sms/v1/bulkmessages", async (HttpRequest r) =>
         {
             if (!Authorized(r)) return Unauthorized();
             var body = await JsonNode.ParseAsync(r.Body);
-            return Send(body["messages"].AsArray().Select(m => ((string)m["destination"], (string)m["content"])).ToList());
-        });
-
-        app.MapPost("/sms/v1", async (HttpRequest r) =>
-        {
-            if (!Authorized(r)) return Unauthorized();
-            var body = await JsonNode.ParseAsync(r.Body);
-            return Send(body["to"].AsArray().Select(to => ((string)to, (string)body["content"])).ToList());
+            return Send(body["messages"] is JsonArray messages
+                ? messages.Select(m => ((string)m["destination"], (string)m["content"])).ToList()
+                : body["to"].AsArray().Select(to => ((string)to, (string)body["content"])).ToList());
         });
     }
 }

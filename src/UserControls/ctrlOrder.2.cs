@@ -118,6 +118,7 @@ namespace BravoTix.UserControls
                     LoadOrder(this.order.OrderId);
                     XtraMessageBox.Show("Shipment created successfully.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
+                dia_frmCreate.Dispose();
             }
             catch (Exception ex)
             {

@@ -419,6 +419,8 @@ namespace BravoTix.UserControls
 
         private void btnProcessCancelOrFail_Click(object sender, EventArgs e)
         {
+            // A load that found no order leaves nothing to process.
+            if (order == null) return;
             // Nothing is written unless the user answers Yes.
             if (XtraMessageBox.Show("Continue to process cancelled order?", "Confirmation", MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question) == DialogResult.Yes)
@@ -444,6 +446,7 @@ namespace BravoTix.UserControls
 
         private void btnCheckStock_Click(object sender, EventArgs e)
         {
+            if (order == null) return;
             frmOrderStockCheck frm = new frmOrderStockCheck();
             frm.order = order;
 
@@ -483,8 +486,8 @@ namespace BravoTix.UserControls
             // views or placeholders.
             pnlShipmentMain.Controls.Clear();
             // With no tracking reference the courier service is never called. A placeholder is
-            // shown, and the cancel, update and return actions stay off because there is no
-            // shipment to act on.
+            // shown, create is turned on, and the cancel, update and return actions stay off
+            // because there is no shipment to act on.
             if (string.IsNullOrEmpty(thisOrder.TrackingReference))
             {
                 // Temporary holder that centres the not-found view. It is rebuilt on each call.
@@ -495,12 +498,12 @@ namespace BravoTix.UserControls
                 pnlHolder.Height = 100;
                 pnlHolder.Width = 250;
                 pnlHolder.Anchor = AnchorStyles.None;
-                // The offsets are half the difference between the hosting parent's size and this
-                // control's own size. For example, a parent 1000 wide holding a control 800 wide
-                // gives x = 100. Anchor None keeps that relative position when the panel resizes.
+                // The offsets are half the difference between the shipment panel's size and the
+                // holder's. For example, a panel 1000 wide holding the 250 wide holder gives
+                // x = 375. Anchor None keeps that relative position when the panel resizes.
                 pnlHolder.Location = new Point(
-                    (Parent.Width - Width) / 2,
-                    (Parent.Height - Height) / 2);
+                    (pnlShipmentMain.Width - pnlHolder.Width) / 2,
+                    (pnlShipmentMain.Height - pnlHolder.Height) / 2);
 
                 ctrlShipmentNotFound ctrlShipmentNotFound = new ctrlShipmentNotFound();
                 // Fills the holder, so the holder's 250 x 100 size decides the placeholder's size.
@@ -509,9 +512,11 @@ namespace BravoTix.UserControls
 
                 // Text and colour must change together. The created branch below sets the matching
                 // pair.
+                lblShipment.Text = "-";
                 lblStatusShipmentCreated.Text = "Not Created";
                 lblStatusShipmentCreated.ForeColor = _statusFalseColor;
 
+                btnCreateShipment.Enabled = true;
                 btnCancelShipment.Enabled = false;
                 btnUpdateShipment.Enabled = false;
                 btnReturnShipment.Enabled = false;

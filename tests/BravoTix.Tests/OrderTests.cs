@@ -121,6 +121,10 @@ namespace BravoTix.Tests
 
                 Order order = clsOrders.GetOrder(DbContexts.BravoTixConnString, orderId);
                 Assert.Equal((false, "admin"), (order.cancelled, order.processed_by));
+
+                // A load that finds no order leaves nothing to process.
+                screen.LoadOrder(0);
+                Click(screen, "btnProcessCancelOrFail", f => f.DialogResult = DialogResult.Yes, () => true);
             }
         }
 
@@ -146,6 +150,9 @@ namespace BravoTix.Tests
 
                 Assert.Equal("Courier", method);
                 Assert.Equal(new[] { $"H{orderId} 5", $"S{orderId} 0" }, onHand);
+
+                screen.LoadOrder(0);
+                Click(screen, "btnCheckStock", f => f.Close(), () => true);
             }
         }
 
@@ -178,6 +185,10 @@ namespace BravoTix.Tests
 
                 Click(screen, "btnCancelShipment", f => { }, () => screen.Controls.Find("txtShipment", true).Any(t => t.Text.Contains("Status: cancelled")));
                 Assert.Equal("cancelled", Task.Run(() => CourierClient.GetOneShipmentAsync(reference)).Result.ShipmentList.Single().Status);
+
+                screen.LoadOrder(NewOrder());
+                Until(() => Find<LabelControl>(screen, "lblStatusShipmentCreated").Text == "Not Created");
+                Assert.True(Find<SimpleButton>(screen, "btnCreateShipment").Enabled, "no shipment can be created for the next order");
             }
         }
     }

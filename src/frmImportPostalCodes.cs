@@ -188,9 +188,13 @@ namespace BravoTix
 		#region Load File Contents
 		private void btnProcessFile_Click(object sender, EventArgs e)
 		{
-			// The worker clears the list again before it fills it.
-			this.pCodes.Clear();
+			// A new list, so the grid keeps reading the last one until the load is done. The worker
+			// clears the list again before it fills it.
+			this.pCodes = new List<PCodes>();
 
+			// Both off until the load is done, so neither worker starts while it runs.
+			btnProcessFile.Enabled = false;
+			btnUpdate.Enabled = false;
 			progressPanel2.Visible = true;
 			// The bar's maximum is the whole used range, even when the start row skips some rows.
 			pgbExcel.Properties.Maximum = CurRange.RowCount;
@@ -234,7 +238,7 @@ namespace BravoTix
 
 				int iPercent = 0;
 				// Any exception ends the loop at that row. Rows read before it stay in pCodes and
-				// are shown in the grid, and no message is raised.
+				// are shown in the grid, and a message names the row.
 				try
 				{
 					Current = 1;
@@ -331,8 +335,12 @@ namespace BravoTix
 						});
 					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					this.Invoke((MethodInvoker)delegate
+					{
+						XtraMessageBox.Show($"Loading stopped at row {(int)this.RowToStart + Current - 1}: {ex.Message}", "Load Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					});
 				}
 			}
 			return Result;
@@ -350,6 +358,8 @@ namespace BravoTix
 			bsPCodes.DataSource = this.pCodes;
 			bsPCodes.ResetBindings(false);
 
+			this.btnProcessFile.Enabled = true;
+			this.btnUpdate.Enabled = true;
 			this.progressPanel2.Visible = false;
 		}
 		#endregion
@@ -367,6 +377,7 @@ namespace BravoTix
 				pgbProcessList.Properties.Maximum = bsPCodes.Count;
 				pgbProcessList.EditValue = 0;
 				btnUpdate.Enabled = false;
+				btnProcessFile.Enabled = false;
 				bgwProcessList.RunWorkerAsync(bsPCodes.Count);
 			}
 		}
@@ -405,8 +416,8 @@ namespace BravoTix
 				{
 					Current = 1;
 
-					// The catch below ends the whole run at the first failing record. Records
-					// after it are not attempted.
+					// The catch below ends the whole run at the first failing record and says
+					// so. Records after it are not attempted.
 					foreach (PCodes BIF in pCodes)
 					{
 						lblCountProcess.BeginInvoke((MethodInvoker)delegate
@@ -467,8 +478,12 @@ namespace BravoTix
 						});
 					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					this.Invoke((MethodInvoker)delegate
+					{
+						XtraMessageBox.Show($"Import stopped at record {Current} of {bsPCodes.Count}: {ex.Message}", "Import Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					});
 				}
 			}
 			return Result;
@@ -482,6 +497,7 @@ namespace BravoTix
 		private void bgwProcessList_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			this.btnUpdate.Enabled = true;
+			this.btnProcessFile.Enabled = true;
 			this.progressPanel1.Visible = false;
 		}
 		#endregion

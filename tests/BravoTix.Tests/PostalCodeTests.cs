@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
 using System.IO;
@@ -30,6 +31,7 @@ namespace BravoTix.Tests
                 main.Show();
                 main.ctrlConfigMenu.acePostalCodes.PerformClick();
                 var form = Application.OpenForms.OfType<frmImportPostalCodes>().Single();
+                Assert.Equal(new[] { "Load Failed" }, Import(form, Xlsx(rows("Cape Town")), false, 0));
                 Import(form, Xlsx(rows("Cape Town")), false);
                 Assert.Equal(new[] { $"{id} 0 Suburb Cape Town Main Road 8001 -33.92 18.5", $"{id + 1} {id} Street Cape Town Long Street 8000 -33.5 18.5" }, Stored(id));
 
@@ -51,33 +53,40 @@ namespace BravoTix.Tests
                     .Select(p => $"{p.poId} {p.parent} {p.place_type} {p.town} {p.street_box} {p.box_code} {Math.Round(p.latitude, 4)} {p.longitude}").ToArray();
         }
 
-        /// <summary>Opens the file in the form's spreadsheet, picks the second sheet, maps the columns in order, loads from row 1, imports from the second tab.</summary>
-        static void Import(frmImportPostalCodes form, string file, bool allowUpdate)
+        /// <summary>
+        /// Opens the file in the form's spreadsheet, picks the second sheet, maps the columns in order, loads from the start row
+        /// (Process clicked twice), imports from the second tab (Process clicked meanwhile); gives the captions of the messages shown.
+        /// </summary>
+        static string[] Import(frmImportPostalCodes form, string file, bool allowUpdate, int startRow = 1)
         {
             T Field<T>(string name) => (T)typeof(frmImportPostalCodes).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            var captions = new List<string>();
+            var answer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
+            // Answers Yes to the question the import asks first, and closes each message.
+            answer.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Modal && f.DialogResult == DialogResult.None);
+                if (box != null) { captions.Add(box.Text); box.DialogResult = DialogResult.Yes; }
+            };
             Field<DevExpress.XtraSpreadsheet.SpreadsheetControl>("ExclControl").LoadDocument(file);
             form.PopulateSheetListBox();
             form.lstExcelIndex.SelectedIndex = 1;
             var combos = new[] { form.cmbID, form.cmbParent, form.cmbPlaceType, form.cmbCityTown, form.cmbStreetBox, form.cmbBoxCode, form.cmbLatitude, form.cmbLongitude };
             for (int i = 0; i < combos.Length; i++)
                 combos[i].SelectedIndex = i;
-            form.seRowStart.Value = 1;
+            form.seRowStart.Value = startRow;
+            form.btnProcessFile.PerformClick();
             form.btnProcessFile.PerformClick();
             WaitFor(Field<BackgroundWorker>("bgwLoadExcel"));
 
             form.chkUpdateAllowed.Checked = allowUpdate;
             Field<DevExpress.XtraTab.XtraTabControl>("xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>("xtraTabPage2");
-            using (var answer = new System.Windows.Forms.Timer { Interval = 50, Enabled = true })
-            {
-                // Answers Yes to the question the import asks first.
-                answer.Tick += (s, e) =>
-                {
-                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Modal);
-                    if (box != null) { answer.Stop(); box.DialogResult = DialogResult.Yes; }
-                };
-                Field<DevExpress.XtraEditors.SimpleButton>("btnUpdate").PerformClick();
-            }
+            Field<DevExpress.XtraEditors.SimpleButton>("btnUpdate").PerformClick();
+            form.btnProcessFile.PerformClick();
             WaitFor(Field<BackgroundWorker>("bgwProcessList"));
+            WaitFor(Field<BackgroundWorker>("bgwLoadExcel"));
+            answer.Dispose();
+            return captions.Where(c => c != "Update").ToArray();
         }
 
         static void WaitFor(BackgroundWorker worker)

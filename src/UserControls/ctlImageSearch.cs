@@ -119,9 +119,8 @@ namespace BravoTix.UserControls
                     {
                         using (var stream = new MemoryStream())
                         {
-                            // Matching is exact and case-sensitive. An extension outside these
-                            // five writes nothing, so ImageData becomes a zero-length array and is
-                            // stored as such.
+                            // Matching is exact and case-sensitive. Any other extension, or
+                            // none, is saved as JPEG.
                             switch (img.extension)
                             {
                                 case "jpg":
@@ -140,7 +139,7 @@ namespace BravoTix.UserControls
                                     img1.Save(stream, ImageFormat.Gif);
                                     break;
                                 default:
-
+                                    img1.Save(stream, ImageFormat.Jpeg);
                                     break;
                             }
 
@@ -149,6 +148,9 @@ namespace BravoTix.UserControls
                     }
                     catch (Exception ex)
                     {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("Could not save the picture - " + ex.Message, "Picture",
+                                                                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                     UpdateImageData(ImageData, 1);
                     simpleButton1_Click(null, null);
@@ -158,7 +160,8 @@ namespace BravoTix.UserControls
 
         /// <summary>
         /// Fetches the row by Inventoryitem.ItemCode in a fresh context and changes only the first
-        /// match. ImgNumber 1 writes Picture; any other value writes Picture2.
+        /// match; an unknown item code writes nothing. ImgNumber 1 writes Picture; any other value
+        /// writes Picture2.
         /// </summary>
         public void UpdateImageData(byte[] image, int ImgNumber)
         {
@@ -166,6 +169,8 @@ namespace BravoTix.UserControls
             using (var dc = new eCommDataContext(DbContexts.eCommDataConnString))
             {
                 Mufrit = dc.Inventories.Where(T => T.ItemCode == Inventoryitem.ItemCode).FirstOrDefault();
+                if (Mufrit == null)
+                    return;
                 if (ImgNumber == 1)
                 {
                     Mufrit.Picture = image;
@@ -210,7 +215,7 @@ namespace BravoTix.UserControls
                                 img1.Save(stream, ImageFormat.Gif);
                                 break;
                             default:
-
+                                img1.Save(stream, ImageFormat.Jpeg);
                                 break;
                         }
 
@@ -255,21 +260,29 @@ namespace BravoTix.UserControls
                         string appPath = Path.GetDirectoryName(Application.ExecutablePath);
                         string destinationFolderPath = appPath + "\\Temp\\";
 
-                        // This throws UriFormatException for a relative or malformed URL, which
-                        // ends the whole loop.
-                        Uri uri = new Uri(a);
-                        string fileName = Path.GetFileName(uri.LocalPath);
-
-                        using (WebClient wc = new WebClient())
+                        try
                         {
-                            // The file name is the last segment of the URL path, so two URLs
-                            // ending in the same name overwrite one file. The Temp folder must
-                            // already exist, because DownloadFile does not create it.
-                            string fileUrl = Path.Combine(destinationFolderPath, fileName);
-                            // DownloadFile is synchronous, so each image blocks the UI thread
-                            // until it finishes.
-                            wc.DownloadFile(a, fileUrl);
-                            Console.WriteLine("File downloaded to " + fileUrl);
+                            // This throws UriFormatException for a relative or malformed URL; like
+                            // a failed download, it is shown and the next URL is tried.
+                            Uri uri = new Uri(a);
+                            string fileName = Path.GetFileName(uri.LocalPath);
+
+                            using (WebClient wc = new WebClient())
+                            {
+                                // The file name is the last segment of the URL path, so two URLs
+                                // ending in the same name overwrite one file. The Temp folder must
+                                // already exist, because DownloadFile does not create it.
+                                string fileUrl = Path.Combine(destinationFolderPath, fileName);
+                                // DownloadFile is synchronous, so each image blocks the UI thread
+                                // until it finishes.
+                                wc.DownloadFile(a, fileUrl);
+                                Console.WriteLine("File downloaded to " + fileUrl);
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            DevExpress.XtraEditors.XtraMessageBox.Show("Could not download image - " + ex.Message, "Ai Products",
+                                                                        MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         imgnum++;
                     }

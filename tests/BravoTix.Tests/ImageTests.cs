@@ -112,6 +112,8 @@ namespace BravoTix.Tests
             using (var db = new BravoTixDataContext(DbContexts.BravoTixConnString))
                 db.ExecuteCommand("INSERT INTO ImageLibrary (ItemCode, Barcode, Description, InvBrand, Picture, Picture2) VALUES ({0}, '6001234500017', 'Library knife', {1}, {2}, {3})",
                     g + "L", g + " Brand", Png(60, 40), Png(30, 30));
+            using (var db = new BravoTixDataContext(DbContexts.BravoTixConnString))
+                db.ExecuteCommand("INSERT INTO ImageLibrary (ItemCode, Description, InvBrand, Picture2) VALUES ({0}, 'Library knife', {1}, {2})", g + "A", g + " Brand", Png(20, 20));
             InventoryScreen.AddItem(g, g + "A", "Knife", 1, barcode: "6001234500017");
             using (var s = new InventoryScreen(g))
             {
@@ -132,6 +134,14 @@ namespace BravoTix.Tests
                 var download = search.Controls.OfType<SimpleButton>().Single(b => b.Name == "simpleButton1");
                 s.Raise(download, "OnClick", until: () => Directory.GetFiles(temp).Length == 2);
                 Assert.Equal(new[] { "knife-1.png", "knife-2.jpg" }, Directory.GetFiles(temp).Select(Path.GetFileName).OrderBy(f => f));
+
+                // A library row with picture 2 only; a download that fails (no Temp folder) is told.
+                search.Controls.OfType<RadioGroup>().Single().SelectedIndex = 3;
+                s.Raise(search.picImage2, "OnDoubleClick", "Continue to replace Inventory Picture-2?");
+                using (var db = DbContexts.CreateECommContext())
+                    Assert.Equal(new Size(20, 20), Dim(db.Inventories.Single(i => i.ItemCode == g + "A").Picture2.ToArray()));
+                Directory.Delete(temp, true);
+                s.Raise(download, "OnClick", "Could not download");
             }
         }
 

@@ -28,7 +28,7 @@ namespace BravoTix.UserControls
             GTBCS.cmbTypes.Closed += cmbTypes_Closed;
             GTBCS.cmbBrands.Closed += cmbBrands_Closed;
 
-            for (int i = 0; i < pnlGTB.Controls.Count; ++i)
+            for (int i = pnlGTB.Controls.Count - 1; i >= 0; --i)
             {
                 pnlGTB.Controls.RemoveAt(i);
             }
@@ -128,9 +128,9 @@ namespace BravoTix.UserControls
                 }
                 catch (Exception)
                 {
-                    // A rethrown exception surfaces in RunWorkerCompleted as e.Error. The progress
-                    // panel is still hidden, and the grid gets whatever productDatas held when the
-                    // failure happened.
+                    // A rethrown exception surfaces in RunWorkerCompleted as e.Error, which is
+                    // shown there. The progress panel is still hidden, and the grid gets whatever
+                    // productDatas held when the failure happened.
                     throw;
                 }
             }
@@ -143,6 +143,10 @@ namespace BravoTix.UserControls
         private void bgwInventoryList_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             pgpInventory.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             // This runs on the UI thread only after DoWork has finished, so reading productDatas
             // here does not race the worker.
             bsProductData.DataSource = productDatas;
@@ -153,13 +157,15 @@ namespace BravoTix.UserControls
             string sDirPath = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
             sDirPath += @"\Temp\";
             // Everything goes to one folder per group. With the executable in C:\App and IGroup
-            // "A1", the CSV is C:\App\Temp\A1\A1.csv and images sit beside it.
-            string filenametemp = sDirPath+IGroup+"\\";
+            // "A1", the CSV is C:\App\Temp\A1\A1.csv and images sit beside it. All groups ("*")
+            // go to the folder All, as "*" cannot be part of a path.
+            string sGroup = IGroup == "*" ? "All" : IGroup;
+            string filenametemp = sDirPath+sGroup+"\\";
             if (!Directory.Exists(filenametemp))
             {
                 Directory.CreateDirectory(filenametemp);
             }
-            string filename = filenametemp + IGroup + ".csv";
+            string filename = filenametemp + sGroup + ".csv";
             // The CSV comes from the grid view, so it follows any view filtering and sorting. The
             // images come from the whole productDatas list.
             gvExportInv.ExportToCsv(filename);
@@ -168,7 +174,7 @@ namespace BravoTix.UserControls
                 foreach (eCommLib.clsImagesExport.ProductImageData productImageData in productData.imageDatas)
                 {
                     MemoryStream stream = new MemoryStream();
-                    string sfilename = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Temp", IGroup);
+                    string sfilename = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Temp", sGroup);
                     sfilename = Path.Combine(sfilename, productImageData.file_name);
                     try
                     {
@@ -177,8 +183,8 @@ namespace BravoTix.UserControls
                         switch (productImageData.file_extension)
                             {
                                 case "jpg":
-                                System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(productImageData.image_array);
-                                bitmap.Save(sfilename, System.Drawing.Imaging.ImageFormat.Jpeg);
+                                using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(productImageData.image_array))
+                                    bitmap.Save(sfilename, System.Drawing.Imaging.ImageFormat.Jpeg);
                                 break;
                                     case "png":
                                         productImageData.image_array.Save(sfilename, System.Drawing.Imaging.ImageFormat.Png);

@@ -56,6 +56,17 @@ namespace BravoTix.Tests
                     All(screen).OfType<SimpleButton>().Single(b => b.Name == "btnProcessStock").PerformClick();
                     Until(() => !screen.bgwInventoryList.IsBusy && grid.RowCount > 0);
                     screen.btnExport.PerformClick();
+
+                    // A load with the database down is told of, not shown as an empty list.
+                    typeof(DbContexts).GetProperty("eCommDataConnString").SetValue(null, "Data Source=127.0.0.1,1;Connect Timeout=1");
+                    bool told = false;
+                    using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+                    {
+                        timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { told = true; f.DialogResult = DialogResult.OK; });
+                        timer.Start();
+                        All(screen).OfType<SimpleButton>().Single(b => b.Name == "btnProcessStock").PerformClick();
+                        Until(() => told);
+                    }
                 }
 
                 string[] csv = File.ReadAllLines(Path.Combine(folder, group + ".csv"));
@@ -74,6 +85,7 @@ namespace BravoTix.Tests
             finally
             {
                 UiContext.Remove();
+                DbContexts.Initialize(ConfigurationManager.ConnectionStrings["BravoTix.Properties.Settings.NewDataSQLConnectionString"].ConnectionString);
                 if (Directory.Exists(folder))
                     Directory.Delete(folder, true);
             }

@@ -133,8 +133,9 @@ namespace BravoTix.UserControls
                     response = await RestService.SubmitCategoryUpdate(ID, jsonString);
                     if (response != null)
                     {
-                        if (response.CallStatusFlag.ToString() == "Success")
+                        if (response.CallStatusFlag.ToString() != "Success")
                         {
+                            DevExpress.XtraEditors.XtraMessageBox.Show("An Error has occured. Please contact the System Administrator", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
@@ -206,9 +207,9 @@ namespace BravoTix.UserControls
         }
 
         /// <summary>
-        /// Caption is one value for the whole column. It ends up holding the parent name of
-        /// whichever cell was formatted last. Where throws while response.categories is null; the
-        /// catch leaves the caption unchanged.
+        /// The store's list is grouped by parent. Only group rows get the parent's name; cells keep
+        /// the raw number. Where throws while response.categories is null; the catch leaves the
+        /// default text.
         /// </summary>
         private void gvCategories_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
@@ -222,7 +223,10 @@ namespace BravoTix.UserControls
                         Where(x => x.id == ParentID).
                         Select(x => x.name).FirstOrDefault();
 
-                    e.Column.Caption = string.Format("Group - {0} ", CatName);
+                    if (e.IsForGroupRow)
+                    {
+                        e.DisplayText = string.Format("Group - {0} ", CatName);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -309,6 +313,7 @@ namespace BravoTix.UserControls
             DevExpress.XtraGrid.Views.Grid.GridView gridView = gridControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
 
             DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hitInfo = e.Data.GetData(typeof(DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo)) as DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo;
+            if (hitInfo == null) return;
             DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo info = gridView.CalcHitInfo(gridControl.PointToClient(new Point(e.X, e.Y)));
             int sourceHandle = hitInfo.RowHandle; 
             int targetHandle = info.RowHandle;
@@ -356,11 +361,11 @@ namespace BravoTix.UserControls
 
                     request.JsonString = Json;
 
-                    // The web store is called first, and the local table changes only when a
-                    // response comes back. A null response leaves both sides as they were.
+                    // The web store is called first, and the local table changes only when it
+                    // reports success. Otherwise both sides stay as they were.
                     responseAdd = await RestService.AddCategory(request);
 
-                    if (responseAdd != null)
+                    if (responseAdd != null && responseAdd.CallStatusFlag.ToString() == "Success")
                     {
                         using (BravoTixDataContext db = new BravoTixDataContext(DbContexts.BravoTixConnString))
                         {
@@ -420,7 +425,7 @@ namespace BravoTix.UserControls
                     if (response != null)
                     {
                         // A non-null response whose status is not "Success" changes nothing
-                        // locally and shows no message.
+                        // locally and shows an error.
                         if (response.CallStatusFlag.ToString() == "Success")
                         {
                             using (BravoTixDataContext db = new BravoTixDataContext(DbContexts.BravoTixConnString))
@@ -437,6 +442,10 @@ namespace BravoTix.UserControls
 
                             LoadLocalCategories();
 
+                        }
+                        else
+                        {
+                            DevExpress.XtraEditors.XtraMessageBox.Show("An Error has occured. Please contact the System Administrator", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
@@ -600,6 +609,7 @@ namespace BravoTix.UserControls
             DevExpress.XtraGrid.Views.Grid.GridView gridView = gridControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
 
             DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hitInfo = e.Data.GetData(typeof(DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo)) as DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo;
+            if (hitInfo == null) return;
             DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo info = gridView.CalcHitInfo(gridControl.PointToClient(new Point(e.X, e.Y)));
             int sourceHandle = hitInfo.RowHandle;
             int targetHandle = info.RowHandle;
@@ -644,7 +654,7 @@ namespace BravoTix.UserControls
 
                 responseAddTag = await RestService.AddTag(request);
 
-                if (responseAddTag != null)
+                if (responseAddTag != null && responseAddTag.CallStatusFlag.ToString() == "Success")
                 {
                     using (BravoTixDataContext db = new BravoTixDataContext(DbContexts.BravoTixConnString))
                     {

@@ -69,6 +69,9 @@ namespace BravoTix.Tests
 
         private static int NewCategory(string name) => Insert(new Category { CatName = name, Description = name, Display = "default" }).Id;
 
+        /// <summary>The captions of the boxes answered.</summary>
+        private static readonly List<string> captions = new List<string>();
+
         /// <summary>Does the action answering Yes (or OK) to each box it opens, until done and no box is open.</summary>
         private static void Answering(Action act, Func<bool> done)
         {
@@ -76,6 +79,7 @@ namespace BravoTix.Tests
             {
                 timer.Tick += (s, e) =>
                 {
+                    captions.AddRange(Application.OpenForms.Cast<Form>().Where(f => f.Modal).Select(f => f.Text));
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                         box.DialogResult = DialogResult.Yes;
                 };
@@ -200,6 +204,12 @@ namespace BravoTix.Tests
             Assert.Equal(top.CatID, published.ParentID);
             Assert.Equal(("Revolvers " + u, top.CatID.Value), StoreCategories().Where(c => c.id == published.CatID).Select(c => (c.name, c.parent)).Single());
 
+            // One more of that name under that parent is refused by the store, and told.
+            int twin = NewCategory("revolvers " + u), seen = captions.Count;
+            Click("btnGetLocalCategories", () => Row("gvLocalCategoriesUnpublished", "Id", twin) >= 0);
+            Answering(() => Drag("gvLocalCategoriesUnpublished", Row("gvLocalCategoriesUnpublished", "Id", twin), "SelectedCat",
+                "gvLocalCategories", Row("gvLocalCategories", "Id", topId), OnDragDrop), () => captions.Skip(seen).Contains("Error"));
+
             // "Change to Sub Categorie" from the popup menu of the checked rows.
             Select(Field<GridView>("gvLocalCategories"), Row("gvLocalCategories", "Id", topId));
             Answering(() => Field<DevExpress.XtraBars.BarButtonItem>("bbtnChangeToSubCategory").PerformClick(), () => Local(topId).Display == "subcategories");
@@ -232,7 +242,7 @@ namespace BravoTix.Tests
         }
 
         [Fact]
-        public void GroupRowsShowTheParentsNameAndTheStoreListTheParentInItsCaption()
+        public void GroupRowsOfTheLocalAndTheStoreListsShowTheParentsName()
         {
             Start();
             var knives = Insert(new Category { CatName = "Knives " + u, CatID = -int.Parse(u), Published = true });
@@ -248,8 +258,8 @@ namespace BravoTix.Tests
             }
             Assert.Equal(new[] { "Knives " + u + " ", " ", knives.CatID.ToString() },
                 new[] { Text("gvLocalCategories", "ParentID", knives.CatID.Value, true), Text("gvLocalCategories", "ParentID", int.MinValue, true), Text("gvLocalCategories", "ParentID", knives.CatID.Value, false) });
-            Text("gvCategories", "parent", axes.CatID.Value, false);
-            Assert.Equal("Group - Axes " + u + " ", Field<GridView>("gvCategories").Columns["parent"].Caption);
+            Assert.Equal(new[] { "Group - Axes " + u + " ", axes.CatID.ToString(), "Parent" },
+                new[] { Text("gvCategories", "parent", axes.CatID.Value, true), Text("gvCategories", "parent", axes.CatID.Value, false), Field<GridView>("gvCategories").Columns["parent"].GetCaption() });
         }
 
         [Fact]
@@ -264,6 +274,10 @@ namespace BravoTix.Tests
             using (var db = Db())
                 tagID = db.Tags.Single(t => t.id == local && t.Published).TagID.Value;
             Assert.Contains(StoreTags(), t => t.id == tagID && t.name == "Holsters & Belts " + u);
+            int twin = Insert(new Tag { TagName = "holsters &amp; belts " + u, Description = "holsters" }).id, seen = captions.Count;
+            Click("btnGetLocalTags", () => Row("gvTagsUnpublished", "id", twin) >= 0);
+            Answering(() => Drag("gvTagsUnpublished", Row("gvTagsUnpublished", "id", twin), "SelectedTag", "gvTagsPublished", -1, OnDragDrop),
+                () => captions.Skip(seen).Contains("Error"));
 
             using (var db = Db())
                 db.ExecuteCommand("DELETE FROM Tags WHERE id = {0}", local);

@@ -58,7 +58,7 @@ namespace BravoTix.Tests
                     screen.btnExport.PerformClick();
 
                     // A load with the database down is told of, not shown as an empty list.
-                    typeof(DbContexts).GetProperty("eCommDataConnString").SetValue(null, "Data Source=127.0.0.1,1;Connect Timeout=1");
+                    InventoryScreen.StockDatabase(InventoryScreen.Unreachable);
                     bool told = false;
                     using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
                     {
@@ -85,7 +85,7 @@ namespace BravoTix.Tests
             finally
             {
                 UiContext.Remove();
-                DbContexts.Initialize(ConfigurationManager.ConnectionStrings["BravoTix.Properties.Settings.NewDataSQLConnectionString"].ConnectionString);
+                InventoryScreen.StockDatabase(null);
                 if (Directory.Exists(folder))
                     Directory.Delete(folder, true);
             }

@@ -277,14 +277,14 @@ namespace BravoTix.UserControls
 
             try
             {
-                clsInventoryProcessing.InventoryList db = new clsInventoryProcessing.InventoryList();
+                clsInventoryProcessing.InventoryList item = new clsInventoryProcessing.InventoryList();
 
-                db = (clsInventoryProcessing.InventoryList)bsInventoryList.Current;
+                item = (clsInventoryProcessing.InventoryList)bsInventoryList.Current;
                 // With no current row, PartNumber becomes empty. A failed cast is swallowed, which
                 // leaves the previous PartNumber in place.
-                if (db != null)
+                if (item != null)
                 {
-                    PartNumber = db.PartNumber;
+                    PartNumber = item.PartNumber;
                 }
                 else
                 {

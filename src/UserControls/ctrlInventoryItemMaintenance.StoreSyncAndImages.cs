@@ -358,9 +358,9 @@ namespace BravoTix.UserControls
                 UpdateImageData(image, thumbImage, 1);
                 btnUpdateImage.Visible = true;
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                XtraMessageBox.Show("Image update failed - " + ex1.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show("Image update failed - " + ex.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -536,13 +536,13 @@ namespace BravoTix.UserControls
                     // is sent.
                     name = eCommLib.clsStringProcessing.ReplaceSpecialChars(name);
                     string property = "";
-                    string propertyl = eCommLib.clsStringProcessing.TitleCaseString(name);
-                    property = eCommLib.clsStringProcessing.GetPropertyUpdate("name", propertyl, "string");
+                    string titleName = eCommLib.clsStringProcessing.TitleCaseString(name);
+                    property = eCommLib.clsStringProcessing.GetPropertyUpdate("name", titleName, "string");
                     var response = new GetUpdateProductResponse();
                     response = await eCommLib.RestService.SubmitProductUpdate(id, property);
                     if (response != null)
                     {
-                        bool response2 = response.CallStatusFlag.ToString() == "Success" ? true : false;
+                        bool success = response.CallStatusFlag.ToString() == "Success" ? true : false;
                     }
 
                 }
@@ -572,8 +572,8 @@ namespace BravoTix.UserControls
                     var response = new GetUpdateProductResponse();
                     response = await eCommLib.RestService.SubmitProductUpdate(id, property);
 
-                    bool response2 = response.CallStatusFlag.ToString() == "Success" ? true : false;
-                    if (response2)
+                    bool success = response.CallStatusFlag.ToString() == "Success" ? true : false;
+                    if (success)
                     {
                         db.ExecuteCommand("UPDATE Inventory SET PublishWeb = 0 WHERE WCId = {0}", id);
                         UpdateItem();
@@ -848,11 +848,11 @@ namespace BravoTix.UserControls
                 productDetailAttributes.visible = true;
                 productDetailAttributes.AddOption(inventory.InvCalibre);
                 productDetailAttributesList.Add(productDetailAttributes);
-                string product_csv = $"\"attributes\":";
+                string attributesKey = $"\"attributes\":";
                 string product_attributes = JsonConvert.SerializeObject(productDetailAttributesList);
                 // The body has the form {"attributes":[...]} with a single Caliber entry carrying
                 // the item's calibre as its option.
-                string putData = "{" + product_csv + product_attributes + "}";
+                string putData = "{" + attributesKey + product_attributes + "}";
 
                 GetUpdateProductResponse getUpdateProductResponse = new GetUpdateProductResponse();
 

@@ -91,15 +91,15 @@ namespace BravoTix.UserControls
 
           // The shipping class depends only on the restricted flag.
           var shippingClassName = clsInventoryProcessing.GetShippingClassName(DbContexts.BravoTixConnString, restricted);
-          var propertyValueNewX = clsStringProcessing.GetPropertyUpdate("shipping_class", shippingClassName, "string");
+          var propertyUpdate = clsStringProcessing.GetPropertyUpdate("shipping_class", shippingClassName, "string");
 
-          GetUpdateProductResponse gPat = new GetUpdateProductResponse();
+          GetUpdateProductResponse response = new GetUpdateProductResponse();
 
           // Updates are awaited one by one, so rows are sent in selection order.
-          gPat = await RestService.SubmitProductUpdate(id, propertyValueNewX);
-          if (gPat != null)
+          response = await RestService.SubmitProductUpdate(id, propertyUpdate);
+          if (response != null)
           {
-            var x = gPat.CallStatusFlag.ToString() == "Success";
+            bool success = response.CallStatusFlag.ToString() == "Success";
           }
         }
       }
@@ -317,7 +317,7 @@ namespace BravoTix.UserControls
         db.SubmitChanges();
         // The progress bar is shown and hidden once per item.
         pgbPublishingProduct.Visible = true;
-        bool flag = (await clsProductPublish.UpdateDescriptions(inventory))?.IsSuccess == true;
+        bool success = (await clsProductPublish.UpdateDescriptions(inventory))?.IsSuccess == true;
         pgbPublishingProduct.Visible = false;
     }
 
@@ -345,32 +345,32 @@ namespace BravoTix.UserControls
             OnHandQty = Math.Max(Convert.ToInt32(OnHandQty), 0);
 
             List<clsStringProcessing.PropertyItem> propList = new List<clsStringProcessing.PropertyItem>();
-            clsStringProcessing.PropertyItem item2 = new clsStringProcessing.PropertyItem();
-            item2.Property = "stock_quantity";
+            clsStringProcessing.PropertyItem stockQuantity = new clsStringProcessing.PropertyItem();
+            stockQuantity.Property = "stock_quantity";
             // Invariant culture keeps "." as the decimal separator whatever the Windows locale; 8
             // is sent as "8.00".
-            item2.PropertyValue = OnHandQty.ToString("F2", CultureInfo.InvariantCulture);
-            item2.PropertyType = "string";
-            propList.Add(item2);
+            stockQuantity.PropertyValue = OnHandQty.ToString("F2", CultureInfo.InvariantCulture);
+            stockQuantity.PropertyType = "string";
+            propList.Add(stockQuantity);
 
-            clsStringProcessing.PropertyItem item3 = new clsStringProcessing.PropertyItem();
-            item3.Property = "stock_status";
+            clsStringProcessing.PropertyItem stockStatus = new clsStringProcessing.PropertyItem();
+            stockStatus.Property = "stock_status";
             // Status follows the clamped quantity, so zero or a negative stock always goes out as
             // "outofstock".
-            item3.PropertyValue = OnHandQty > 0 ? "instock" : "outofstock";
-            item3.PropertyType = "string";
-            propList.Add(item3);
+            stockStatus.PropertyValue = OnHandQty > 0 ? "instock" : "outofstock";
+            stockStatus.PropertyType = "string";
+            propList.Add(stockStatus);
 
-            string propertyValueNewX = clsStringProcessing.GetJsonString(propList); ;
-            GetUpdateProductResponse gPat = new GetUpdateProductResponse();
-            gPat = await RestService.SubmitProductUpdate(inventory.WCId, propertyValueNewX);
-            if (gPat.CallStatusFlag.ToString() == "Success")
+            string propertyUpdate = clsStringProcessing.GetJsonString(propList);
+            GetUpdateProductResponse response = new GetUpdateProductResponse();
+            response = await RestService.SubmitProductUpdate(inventory.WCId, propertyUpdate);
+            if (response.CallStatusFlag.ToString() == "Success")
             {
                 XtraMessageBox.Show("On Hand quantity update successful.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
-                XtraMessageBox.Show("On Hand quantity update failed - " + gPat.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("On Hand quantity update failed - " + response.Message, "Update", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             }
         }

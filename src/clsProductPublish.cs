@@ -121,7 +121,7 @@ namespace BravoTix
                 cGroup.Display = "default";
                 // A null parent with false creates a top-level category. The group is handled
                 // before the type so that gID is known when the type needs a parent.
-                if (clsInventoryProcessing.AddCategorySync(DbContexts.BravoTixConnString, (Category)null, cGroup, false))
+                if (clsInventoryProcessing.AddCategorySync(DbContexts.BravoTixConnString, null, cGroup, false))
                 {
                     gID = clsInventoryProcessing.GetProductCategoryID(DbContexts.BravoTixConnString, clsStringProcessing.TitleCaseString(InvGroup));
                 }
@@ -205,13 +205,13 @@ namespace BravoTix
                 // Create the lists
                 List<ProductAddCategory> productAddCategories = new List<ProductAddCategory>
                 {
-                    new ProductAddCategory { id = Convert.ToInt32(catsAndTag.CatIDGroup) },
-                    new ProductAddCategory { id = Convert.ToInt32(catsAndTag.CatIDType) }
+                    new ProductAddCategory { id = catsAndTag.CatIDGroup },
+                    new ProductAddCategory { id = catsAndTag.CatIDType }
                 };
                 // The brand tag is the only tag sent.
                 List<ProductAddTag> productAddTags = new List<ProductAddTag>
                 {
-                    new ProductAddTag { id = Convert.ToInt32(catsAndTag.TagIDBrand) }
+                    new ProductAddTag { id = catsAndTag.TagIDBrand }
                 };
 
 
@@ -261,14 +261,14 @@ namespace BravoTix
                 // catch returns false. The keys do not overlap, so the merge simply adds
                 // categories and tags beside status, shipping_class, tax_status and backorders.
                 // Union would only matter for an array present on both sides.
-                var json1 = JObject.Parse(PropJsonUpdate);
-                var json2 = JObject.Parse(jsonCategoriesTags); // Merge second JSON property into the first
-                json1.Merge(json2, new JsonMergeSettings
+                var propertiesJson = JObject.Parse(PropJsonUpdate);
+                var categoriesTagsJson = JObject.Parse(jsonCategoriesTags); // Merge second JSON property into the first
+                propertiesJson.Merge(categoriesTagsJson, new JsonMergeSettings
                 {
                     MergeArrayHandling = MergeArrayHandling.Union
                 });
 
-                string jsonString = json1.ToString();
+                string jsonString = propertiesJson.ToString();
 
                 GetUpdateProductResponse productResponce = new GetUpdateProductResponse();
 
@@ -314,17 +314,17 @@ namespace BravoTix
             try
             {
                 // An item with no picture, or an empty one, is never published.
-                byte[] uu = inventory.Picture?.ToArray();
-                if (uu == null || uu.Length == 0)
+                byte[] picture = inventory.Picture?.ToArray();
+                if (picture == null || picture.Length == 0)
                 {
                     return false;
                 }
 
                 // The extension is detected from the image bytes; when detection returns null,
                 // "jpg" is assumed.
-                string fileExtension = PictureHelper.TryGetExtension(uu) ?? "jpg";
+                string fileExtension = PictureHelper.TryGetExtension(picture) ?? "jpg";
 
-                byte[] imageToEC = ConvertImageToByteArray(uu, fileExtension);
+                byte[] imageToEC = ConvertImageToByteArray(picture, fileExtension);
 
                 // The token helper signals failure with the literal string "Token Error" rather
                 // than by throwing.
@@ -433,7 +433,7 @@ namespace BravoTix
                 {
                     // Unlike CheckCatsAndTags, the object from GetCategory is passed as it is,
                     // without its name, description or display being overwritten.
-                    await clsInventoryProcessing.AddCategory(DbContexts.BravoTixConnString, (Category)null, cat, false);
+                    await clsInventoryProcessing.AddCategory(DbContexts.BravoTixConnString, null, cat, false);
                     category.id = clsInventoryProcessing.GetProductCategoryID(DbContexts.BravoTixConnString, clsStringProcessing.TitleCaseString(inventory.InvGroup));
                 }
                 categories.Add(category);
@@ -573,15 +573,15 @@ namespace BravoTix
             //Get the image and process to eCommerce API
             try
             {
-                byte[] uu = inventory.Picture?.ToArray();
-                if (uu == null || uu.Length == 0)
+                byte[] picture = inventory.Picture?.ToArray();
+                if (picture == null || picture.Length == 0)
                 {
                     return false;
                 }
 
-                string fileExtension = PictureHelper.TryGetExtension(uu) ?? "jpg";
+                string fileExtension = PictureHelper.TryGetExtension(picture) ?? "jpg";
 
-                byte[] imageToEC = ConvertImageToByteArray(uu, fileExtension);
+                byte[] imageToEC = ConvertImageToByteArray(picture, fileExtension);
 
                 //authenticate JTWeb
                 string tokenString = clsJTWAuthenticate.GetTokenString();
@@ -654,7 +654,7 @@ namespace BravoTix
                     status = "publish",
                     regular_price = ProductAddBuilder.GetWebPrice(inventory).ToString("F2", CultureInfo.InvariantCulture),
                     manage_stock = true,
-                    stock_quantity = (int)Math.Max(Convert.ToInt32(OnHandQty), 0),
+                    stock_quantity = Math.Max(Convert.ToInt32(OnHandQty), 0),
                     stock_status = Convert.ToInt32(OnHandQty) > 0 ? "instock" : "outofstock",
                     tax_status = "none",
                     backorders = Convert.ToInt32(OnHandQty) == 0 ? "no" : "no",
@@ -707,7 +707,7 @@ namespace BravoTix
         public static bool UpdateDescriptionsSync(InventoryOnly inventory)
         {
             //load Descriptions to the item
-            bool Sccess = false;
+            bool success = false;
             List<clsStringProcessing.PropertyItem> properties = new List<clsStringProcessing.PropertyItem>();
 
             var item = new clsStringProcessing.PropertyItem();
@@ -746,10 +746,10 @@ namespace BravoTix
                 // exactly; any other value leaves the result false.
                 if (productResponce.CallStatusFlag.ToString() == "Success")
                 {
-                    Sccess = true;
+                    success = true;
                 }
             }
-            return Sccess;
+            return success;
         }
     }
 }

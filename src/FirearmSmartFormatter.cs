@@ -124,9 +124,9 @@ namespace BravoTix
                 {
                     string[] sub = p.Split('-');
                     bool allSubUpper = true;
-                    foreach (var s2 in sub)
+                    foreach (var subWord in sub)
                     {
-                        if (!IsAllUpper(s2))
+                        if (!IsAllUpper(subWord))
                         {
                             allSubUpper = false;
                             break;
@@ -142,9 +142,9 @@ namespace BravoTix
                 {
                     // Anything else gets a capital first letter and a lower-case rest, e.g.
                     // "tactical" becomes "Tactical".
-                    char c0 = char.ToUpper(p[0]);
+                    char firstLetter = char.ToUpper(p[0]);
                     string rest = p.Length > 1 ? p.Substring(1).ToLower() : "";
-                    parts[i] = c0 + rest;
+                    parts[i] = firstLetter + rest;
                 }
             }
             return string.Join(" ", parts);

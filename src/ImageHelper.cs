@@ -151,8 +151,7 @@ public static class ImageHelper
     {
         // The stream is left open: GDI+ reads the image from it for as long as the image lives.
         var ms = new MemoryStream(bytes);
-        var img = System.Drawing.Image.FromStream(ms);
-        return img;
+        return System.Drawing.Image.FromStream(ms);
     }
 
     public static byte[] CreateThumbnail(byte[] inputBytes, int size = 256)

@@ -60,7 +60,7 @@ namespace BravoTix
         {
             try
             {
-                int rowsAffected = db.ExecuteCommand(
+                db.ExecuteCommand(
                     "UPDATE Inventory SET Picture = {0} WHERE WCId = {1}",
                     imageBytes, productId);
 

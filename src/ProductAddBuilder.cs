@@ -31,7 +31,7 @@ namespace BravoTix
             // The short description is always title-cased, whatever DescriptionUppercase says.
             var shortDesc = clsStringProcessing.TitleCaseString(inventory.product_short_description);
             var rawShortDesc = JsonSanitizer.SanitizeAndTrim(shortDesc, 800);
-            var formatterShortDesc = FirearmSmartFormatter.Format(rawShortDesc);
+            var formattedShortDesc = FirearmSmartFormatter.Format(rawShortDesc);
             var description = PubClass.DescriptionUppercase
                 ? clsStringProcessing.UpperCaseString(inventory.Description)
                 : clsStringProcessing.TitleCaseString(inventory.Description);
@@ -42,7 +42,7 @@ namespace BravoTix
             var product = new ProductAdd
             {
                 name = WebUtility.UrlEncode(formattedTitle),
-                short_description = WebUtility.UrlEncode(formatterShortDesc),
+                short_description = WebUtility.UrlEncode(formattedShortDesc),
                 description = WebUtility.UrlEncode(formattedDescription),
                 sku = WebUtility.UrlEncode(inventory.ItemCode),
                 slug = null,

@@ -59,13 +59,13 @@ namespace BravoTix.UserControls
 
         private long LoadGTB(System.ComponentModel.BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e)
         {
-            long RowsImported = 0;
+            long result = 0;
 
             // Cancellation is checked only once, before any list is fetched.
             if (worker.CancellationPending)
             {
                 e.Cancel = true;
-                return RowsImported;
+                return result;
             }
 
             else
@@ -86,7 +86,7 @@ namespace BravoTix.UserControls
                 {
                     throw;
                 }
-                return RowsImported;
+                return result;
             }
         }
 

@@ -1,24 +1,3 @@
-using CefSharp.WinForms;
-using DevExpress.Utils;
-using DevExpress.Utils.Layout;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
-using eCommLib;
-using ImageMagick;
-using Newtonsoft.Json;
-using RestSharp;
-using System.Collections.Generic;
-using System.Data.Sql;
-using System.Drawing;
-using System.Net.Http;
-using System.Net.Mime;
-using System.Windows.Forms;
-
 namespace BravoTix.UserControls
 {
     partial class ctrlOrder

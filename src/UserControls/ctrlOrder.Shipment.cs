@@ -18,10 +18,10 @@ namespace BravoTix.UserControls
         {
             try
             {
-                var _orderShippingAdd = order.OrderShippingAdds.FirstOrDefault();
-                var _orderBillingAdd = order.OrderBillingAdds.FirstOrDefault();
-                var _custShippingAdd = _customer.CustShippingAdds.FirstOrDefault();
-                var _custBillingAdd = _customer.CustBillingAdds.FirstOrDefault();
+                var orderShippingAdd = order.OrderShippingAdds.FirstOrDefault();
+                var orderBillingAdd = order.OrderBillingAdds.FirstOrDefault();
+                var custShippingAdd = _customer.CustShippingAdds.FirstOrDefault();
+                var custBillingAdd = _customer.CustBillingAdds.FirstOrDefault();
 
                 // CtrlCreateShipmentRequest is used here as a type, so these request fields are
                 // shared by every instance of it. They are filled before the dialog control is
@@ -30,39 +30,39 @@ namespace BravoTix.UserControls
                 CtrlCreateShipmentRequest.CollectionAddress = new CourierClient.CourierAddress()
                 {
                     Type = "Business",
-                    Company = _orderShippingAdd != null ? _orderShippingAdd.company : string.Empty,
-                    StreetAddress = _orderShippingAdd != null ? _orderShippingAdd.address_1 : string.Empty,
-                    LocalArea = _orderShippingAdd != null ? _orderShippingAdd.address_2 : string.Empty,
-                    City = _orderShippingAdd != null ? _orderShippingAdd.city : string.Empty,
-                    Zone = _orderShippingAdd != null ? _orderShippingAdd.province : string.Empty,
-                    Country = _orderShippingAdd != null ? _orderShippingAdd.country : string.Empty,
-                    Code = _orderShippingAdd != null ? _orderShippingAdd.postcode : string.Empty
+                    Company = orderShippingAdd != null ? orderShippingAdd.company : string.Empty,
+                    StreetAddress = orderShippingAdd != null ? orderShippingAdd.address_1 : string.Empty,
+                    LocalArea = orderShippingAdd != null ? orderShippingAdd.address_2 : string.Empty,
+                    City = orderShippingAdd != null ? orderShippingAdd.city : string.Empty,
+                    Zone = orderShippingAdd != null ? orderShippingAdd.province : string.Empty,
+                    Country = orderShippingAdd != null ? orderShippingAdd.country : string.Empty,
+                    Code = orderShippingAdd != null ? orderShippingAdd.postcode : string.Empty
                 };
 
                 CtrlCreateShipmentRequest.DeliveryAddress = new CourierClient.CourierAddress()
                 {
                     Type = "Residential",
-                    Company = _custShippingAdd != null ? _custShippingAdd.company : string.Empty,
-                    StreetAddress = _custShippingAdd != null ? _custShippingAdd.address_1 : string.Empty,
-                    LocalArea = _custShippingAdd != null ? _custShippingAdd.address_2 : string.Empty,
-                    City = _custShippingAdd != null ? _custShippingAdd.city : string.Empty,
-                    Zone = _custShippingAdd != null ? _custShippingAdd.province : string.Empty,
-                    Country = _custShippingAdd != null ? _custShippingAdd.country : string.Empty,
-                    Code = _custShippingAdd != null ? _custShippingAdd.postcode : string.Empty
+                    Company = custShippingAdd != null ? custShippingAdd.company : string.Empty,
+                    StreetAddress = custShippingAdd != null ? custShippingAdd.address_1 : string.Empty,
+                    LocalArea = custShippingAdd != null ? custShippingAdd.address_2 : string.Empty,
+                    City = custShippingAdd != null ? custShippingAdd.city : string.Empty,
+                    Zone = custShippingAdd != null ? custShippingAdd.province : string.Empty,
+                    Country = custShippingAdd != null ? custShippingAdd.country : string.Empty,
+                    Code = custShippingAdd != null ? custShippingAdd.postcode : string.Empty
                 };
 
                 CtrlCreateShipmentRequest.CollectionContact = new CourierClient.CourierContact()
                 {
-                    Name = _orderShippingAdd != null ? $"{_orderShippingAdd.first_name} {_orderShippingAdd.last_name}" : string.Empty,
-                    Email = _orderBillingAdd != null ? _orderBillingAdd.email : string.Empty,
-                    MobileNumber = _orderBillingAdd != null ? _orderBillingAdd.phone : string.Empty
+                    Name = orderShippingAdd != null ? $"{orderShippingAdd.first_name} {orderShippingAdd.last_name}" : string.Empty,
+                    Email = orderBillingAdd != null ? orderBillingAdd.email : string.Empty,
+                    MobileNumber = orderBillingAdd != null ? orderBillingAdd.phone : string.Empty
                 };
 
                 CtrlCreateShipmentRequest.DeliveryContact = new CourierClient.CourierContact()
                 {
-                    Name = _custShippingAdd != null ? $"{_custShippingAdd.first_name} {_custShippingAdd.last_name}" : string.Empty,
-                    Email = _custBillingAdd != null ? _custBillingAdd.email : string.Empty,
-                    MobileNumber = _custBillingAdd != null ? _custBillingAdd.phone : string.Empty
+                    Name = custShippingAdd != null ? $"{custShippingAdd.first_name} {custShippingAdd.last_name}" : string.Empty,
+                    Email = custBillingAdd != null ? custBillingAdd.email : string.Empty,
+                    MobileNumber = custBillingAdd != null ? custBillingAdd.phone : string.Empty
                 };
 
                 // A new list on each click, so parcels from an earlier attempt are not carried
@@ -97,7 +97,7 @@ namespace BravoTix.UserControls
                     Dock = DockStyle.Fill
                 };
 
-                var dia_frmCreate = new DevExpress.XtraEditors.XtraForm()
+                var frmCreate = new DevExpress.XtraEditors.XtraForm()
                 {
                     Name = "FrmCreateShipment",
                     Text = "Create Shipment",
@@ -106,19 +106,19 @@ namespace BravoTix.UserControls
 
                 // Set before the form is shown, so the control already has it when it appears.
                 createControl.FromOrder = true;
-                dia_frmCreate.StartPosition = FormStartPosition.CenterScreen;
-                dia_frmCreate.Controls.Add(createControl);
+                frmCreate.StartPosition = FormStartPosition.CenterScreen;
+                frmCreate.Controls.Add(createControl);
 
                 // Only an OK result books the reference onto the order. Any other close leaves the
                 // order as it was. The response is read only on this path.
-                if (dia_frmCreate.ShowDialog() == DialogResult.OK)
+                if (frmCreate.ShowDialog() == DialogResult.OK)
                 {
                     await UpdateOrder(createControl.Response.ShortTrackingReference);
                     // Reloads after the save so the screen shows the stored reference.
                     LoadOrder(this.order.OrderId);
                     XtraMessageBox.Show("Shipment created successfully.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                dia_frmCreate.Dispose();
+                frmCreate.Dispose();
             }
             catch (Exception ex)
             {
@@ -140,7 +140,7 @@ namespace BravoTix.UserControls
                     conn.Open();
                     var cmd = new SqlCommand("UPDATE Orders SET TrackingReference = @TrackingReference WHERE OrderId = @OrderId", conn);
                     cmd.Parameters.AddWithValue("@TrackingReference", (object)trackingReference ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("@OrderId", (object)order.OrderId ?? DBNull.Value);
+                    cmd.Parameters.AddWithValue("@OrderId", order.OrderId);
                     await cmd.ExecuteNonQueryAsync();
                     conn.Close();
                 }
@@ -157,7 +157,7 @@ namespace BravoTix.UserControls
             {
                 // The cancel result is not inspected. The shipment status is checked afterwards
                 // instead.
-                var response = await CourierClient.CancelShipmentAsync(new CourierClient.CancelShipmentRequest()
+                await CourierClient.CancelShipmentAsync(new CourierClient.CancelShipmentRequest()
                 {
                     TrackingReference = this.order.TrackingReference
                 });

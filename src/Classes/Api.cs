@@ -9,7 +9,6 @@ namespace BravoTix.Classes
     {
         public static string SendSMS(string Token, Dictionary<string, string> Params)
         {
-            Rest.RequestType RT = Rest.RequestType.Message;
             // Params must contain "to"; the caller's dictionary is changed in place.
             Params["to"] = CreateRecipientList(Params["to"]);
             string paramsJson = JsonConvert.SerializeObject(Params, Newtonsoft.Json.Formatting.None);
@@ -17,8 +16,7 @@ namespace BravoTix.Classes
             // has "to":"[\"a\",\"b\"]" and then "to":["a","b"]. The replacements cover the whole
             // payload, so other values must not hold quotes or bracket-edged text.
             paramsJson = paramsJson.Replace("\\\"", "\"").Replace("\"[", "[").Replace("]\"", "]");
-            string Response = Rest.Post(Token, paramsJson, RT);
-            return Response;
+            return Rest.Post(Token, paramsJson, Rest.RequestType.Message);
         }
         /// <summary>
         /// Splits on commas with no trimming: "a, b" gives ["a"," b"] and "" gives [""].
@@ -33,9 +31,7 @@ namespace BravoTix.Classes
         }
         public static string GetRESTBalance(string Token)
         {
-            Rest.RequestType RT = Rest.RequestType.Balance;
-            string Response = Rest.Get(Token, RT);
-            return Response;
+            return Rest.Get(Token, Rest.RequestType.Balance);
         }
         /// <summary>
         /// Returns 0 both for an empty account and for any failed call.
@@ -48,7 +44,7 @@ namespace BravoTix.Classes
             var request = new RestRequest("/v1/Balance");
             string authValue = "Bearer " + authToken;
             request.AddHeader("Authorization", authValue);
-            RestResponse response = (RestResponse)client.Execute(request);
+            RestResponse response = client.Execute(request);
 
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {

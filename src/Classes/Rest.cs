@@ -40,8 +40,7 @@ namespace BravoTix.Classes
             HttpWebResponse httpResponse = (HttpWebResponse)httpWebRequest.GetResponse();
             using (StreamReader streamReader = new StreamReader(httpResponse.GetResponseStream()))
             {
-                var result = streamReader.ReadToEnd();
-                return result;
+                return streamReader.ReadToEnd();
             }
         }
         public static string Get(string Token, RequestType RT)
@@ -67,8 +66,7 @@ namespace BravoTix.Classes
             HttpWebResponse httpResponse = (HttpWebResponse)httpWebRequest.GetResponse();
             using (StreamReader streamReader = new StreamReader(httpResponse.GetResponseStream()))
             {
-                var result = streamReader.ReadToEnd();
-                return result;
+                return streamReader.ReadToEnd();
             }
         }
         public enum RequestType

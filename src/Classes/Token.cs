@@ -75,10 +75,7 @@ namespace BravoTix.Classes
             var client = new RestClient(eCommLib.Constants.SMSBaseURL);
             string strToken = "";
 
-            string strApiKey = APIKey;
-            string strApiSecret = APISecret;
-
-            string strCombined = strApiKey + ":" + strApiSecret;
+            string strCombined = APIKey + ":" + APISecret;
             string encoded = Convert.ToBase64String(Encoding.UTF8.GetBytes(strCombined));
 
             var request = new RestRequest("/v1/Authentication");

@@ -75,15 +75,15 @@ namespace BravoTix
 
 		public void LoadExcelDocument()
 		{
-			using (System.Windows.Forms.OpenFileDialog F = new System.Windows.Forms.OpenFileDialog())
+			using (System.Windows.Forms.OpenFileDialog dialog = new System.Windows.Forms.OpenFileDialog())
 			{
-				F.ShowDialog();
+				dialog.ShowDialog();
 				// A cancelled dialog leaves FileName empty and falls through to the error message.
 				// PopulateSheetListBox still runs after that, against whatever document is already
 				// loaded.
-				if (!String.IsNullOrEmpty(F.FileName))
+				if (!String.IsNullOrEmpty(dialog.FileName))
 				{
-					this.ExclControl.LoadDocument(F.FileName);
+					this.ExclControl.LoadDocument(dialog.FileName);
 					return;
 				}
 			}
@@ -92,10 +92,10 @@ namespace BravoTix
 
 		public void PopulateSheetListBox()
 		{
-			BindingSource bsContacts = new BindingSource();
-			bsContacts.DataSource = ExclControl.Document.Worksheets;
+			BindingSource bsSheets = new BindingSource();
+			bsSheets.DataSource = ExclControl.Document.Worksheets;
 
-			this.lstExcelIndex.DataSource = bsContacts;
+			this.lstExcelIndex.DataSource = bsSheets;
 
 			// The first sheet is made active before the list selection is set, so CurRange reads
 			// from it when the column combos are filled.
@@ -303,22 +303,22 @@ namespace BravoTix
 						// If no ID column is mapped, every row is skipped.
 						if (valID != "")
 						{
-							PCodes BIF = new PCodes();
+							PCodes importedCode = new PCodes();
 
 							// A non-numeric cell uses its text. A non-zero number uses its
 							// ToString form. Every other case falls back to the text.
 							// Convert.ToInt32 throws on a fractional number such as "12.5" and on
 							// non-digit text.
-							BIF.poid = (valID.IsNumeric == false && valID.NumericValue == 0) ? Convert.ToInt32(valID.TextValue) : (valID.IsNumeric == true && valID.NumericValue != 0) ? Convert.ToInt32(valID.NumericValue.ToString()) : (valID.IsText == true && valID.TextValue == "") ? Convert.ToInt32(valID.TextValue) : Convert.ToInt32(valID.TextValue);
-							BIF.parent = (valParent.IsNumeric == false && valParent.NumericValue == 0) ? Convert.ToInt32(valParent.TextValue) : (valParent.IsNumeric == true && valParent.NumericValue != 0) ? Convert.ToInt32(valParent.NumericValue.ToString()) : (valParent.IsText == true && valParent.TextValue == "") ? Convert.ToInt32(valParent.TextValue) : Convert.ToInt32(valParent.TextValue);
-							BIF.place_type = (valPlaceType.IsNumeric == false && valPlaceType.NumericValue == 0) ? valPlaceType.TextValue : (valPlaceType.IsNumeric == true && valPlaceType.NumericValue != 0) ? valPlaceType.NumericValue.ToString() : (valPlaceType.IsText == true && valPlaceType.TextValue == "") ? valPlaceType.TextValue : valPlaceType.TextValue;
-							BIF.town = (valCityTown.IsNumeric == false && valCityTown.NumericValue == 0) ? valCityTown.TextValue : (valCityTown.IsNumeric == true && valCityTown.NumericValue != 0) ? valCityTown.NumericValue.ToString() : (valCityTown.IsText == true && valCityTown.TextValue == "") ? valCityTown.TextValue : valCityTown.TextValue;
-							BIF.street_box = (valStreetBox.IsNumeric == false && valStreetBox.NumericValue == 0) ? valStreetBox.TextValue : (valStreetBox.IsNumeric == true && valStreetBox.NumericValue != 0) ? valStreetBox.NumericValue.ToString() : (valStreetBox.IsText == true && valStreetBox.TextValue == "") ? valStreetBox.TextValue : valStreetBox.TextValue;
-							BIF.box_code = (valBoxCode.IsNumeric == false && valBoxCode.NumericValue == 0) ? valBoxCode.TextValue : (valBoxCode.IsNumeric == true && valBoxCode.NumericValue != 0) ? valBoxCode.NumericValue.ToString() : (valBoxCode.IsText == true && valBoxCode.TextValue == "") ? valBoxCode.TextValue : valBoxCode.TextValue;
-							BIF.latitude = (valLatitude.IsNumeric == false && valLatitude.NumericValue == 0) ? (float)Convert.ToDouble(valLatitude.TextValue) : (valLatitude.IsNumeric == true && valLatitude.NumericValue != 0) ? (float)Convert.ToDouble(valLatitude.NumericValue.ToString()) : (valLatitude.IsText == true && valLatitude.TextValue == "") ? (float)Convert.ToDouble(valLatitude.TextValue) : (float)Convert.ToDouble(valLatitude.TextValue);
-							BIF.longitude = (valLongitude.IsNumeric == false && valLongitude.NumericValue == 0) ? (float)Convert.ToDouble(valLongitude.TextValue) : (valLongitude.IsNumeric == true && valLongitude.NumericValue != 0) ? (float)Convert.ToDouble(valLongitude.NumericValue.ToString()) : (valLongitude.IsText == true && valLongitude.TextValue == "") ? (float)Convert.ToDouble(valLongitude.TextValue) : (float)Convert.ToDouble(valLongitude.TextValue);
+							importedCode.poid = (valID.IsNumeric == false && valID.NumericValue == 0) ? Convert.ToInt32(valID.TextValue) : (valID.IsNumeric == true && valID.NumericValue != 0) ? Convert.ToInt32(valID.NumericValue.ToString()) : (valID.IsText == true && valID.TextValue == "") ? Convert.ToInt32(valID.TextValue) : Convert.ToInt32(valID.TextValue);
+							importedCode.parent = (valParent.IsNumeric == false && valParent.NumericValue == 0) ? Convert.ToInt32(valParent.TextValue) : (valParent.IsNumeric == true && valParent.NumericValue != 0) ? Convert.ToInt32(valParent.NumericValue.ToString()) : (valParent.IsText == true && valParent.TextValue == "") ? Convert.ToInt32(valParent.TextValue) : Convert.ToInt32(valParent.TextValue);
+							importedCode.place_type = (valPlaceType.IsNumeric == false && valPlaceType.NumericValue == 0) ? valPlaceType.TextValue : (valPlaceType.IsNumeric == true && valPlaceType.NumericValue != 0) ? valPlaceType.NumericValue.ToString() : (valPlaceType.IsText == true && valPlaceType.TextValue == "") ? valPlaceType.TextValue : valPlaceType.TextValue;
+							importedCode.town = (valCityTown.IsNumeric == false && valCityTown.NumericValue == 0) ? valCityTown.TextValue : (valCityTown.IsNumeric == true && valCityTown.NumericValue != 0) ? valCityTown.NumericValue.ToString() : (valCityTown.IsText == true && valCityTown.TextValue == "") ? valCityTown.TextValue : valCityTown.TextValue;
+							importedCode.street_box = (valStreetBox.IsNumeric == false && valStreetBox.NumericValue == 0) ? valStreetBox.TextValue : (valStreetBox.IsNumeric == true && valStreetBox.NumericValue != 0) ? valStreetBox.NumericValue.ToString() : (valStreetBox.IsText == true && valStreetBox.TextValue == "") ? valStreetBox.TextValue : valStreetBox.TextValue;
+							importedCode.box_code = (valBoxCode.IsNumeric == false && valBoxCode.NumericValue == 0) ? valBoxCode.TextValue : (valBoxCode.IsNumeric == true && valBoxCode.NumericValue != 0) ? valBoxCode.NumericValue.ToString() : (valBoxCode.IsText == true && valBoxCode.TextValue == "") ? valBoxCode.TextValue : valBoxCode.TextValue;
+							importedCode.latitude = (valLatitude.IsNumeric == false && valLatitude.NumericValue == 0) ? (float)Convert.ToDouble(valLatitude.TextValue) : (valLatitude.IsNumeric == true && valLatitude.NumericValue != 0) ? (float)Convert.ToDouble(valLatitude.NumericValue.ToString()) : (valLatitude.IsText == true && valLatitude.TextValue == "") ? (float)Convert.ToDouble(valLatitude.TextValue) : (float)Convert.ToDouble(valLatitude.TextValue);
+							importedCode.longitude = (valLongitude.IsNumeric == false && valLongitude.NumericValue == 0) ? (float)Convert.ToDouble(valLongitude.TextValue) : (valLongitude.IsNumeric == true && valLongitude.NumericValue != 0) ? (float)Convert.ToDouble(valLongitude.NumericValue.ToString()) : (valLongitude.IsText == true && valLongitude.TextValue == "") ? (float)Convert.ToDouble(valLongitude.TextValue) : (float)Convert.ToDouble(valLongitude.TextValue);
 
-							pCodes.Add(BIF);
+							pCodes.Add(importedCode);
 						}
 
 						Current++;
@@ -331,7 +331,7 @@ namespace BravoTix
 
 						this.pgbExcel.BeginInvoke((MethodInvoker)delegate
 						{
-							PBValue((double)Current);
+							PBValue(Current);
 						});
 					}
 				}
@@ -418,7 +418,7 @@ namespace BravoTix
 
 					// The catch below ends the whole run at the first failing record and says
 					// so. Records after it are not attempted.
-					foreach (PCodes BIF in pCodes)
+					foreach (PCodes importedCode in pCodes)
 					{
 						lblCountProcess.BeginInvoke((MethodInvoker)delegate
 						{
@@ -429,38 +429,37 @@ namespace BravoTix
 						// every record that succeeds before a failure stays saved.
 						using (BravoTixDataContext dcBravoTix = new BravoTixDataContext(DbContexts.BravoTixConnString))
 						{
-							eCommLib.PostalCode poCode = new eCommLib.PostalCode();
-							poCode = dcBravoTix.PostalCodes.Where(x => x.poId == BIF.poid).FirstOrDefault();
+							eCommLib.PostalCode poCode = dcBravoTix.PostalCodes.Where(x => x.poId == importedCode.poid).FirstOrDefault();
 							// An existing record is updated only when updates are allowed; a new poId is
 							// inserted.
 							if (poCode != null && AllowUpdate)
 							{
-								poCode.poId = BIF.poid;
-								poCode.parent = BIF.parent;
+								poCode.poId = importedCode.poid;
+								poCode.parent = importedCode.parent;
 								// Null strings are stored as "NA". Empty strings are stored
 								// unchanged.
-								poCode.place_type = (BIF.place_type == null ? "NA" : BIF.place_type);
-								poCode.town = (BIF.town == null ? "NA" : BIF.town);
-								poCode.street_box = (BIF.street_box == null ? "NA" : BIF.street_box);
-								poCode.box_code = (BIF.box_code == null ? "NA" : BIF.box_code);
+								poCode.place_type = (importedCode.place_type == null ? "NA" : importedCode.place_type);
+								poCode.town = (importedCode.town == null ? "NA" : importedCode.town);
+								poCode.street_box = (importedCode.street_box == null ? "NA" : importedCode.street_box);
+								poCode.box_code = (importedCode.box_code == null ? "NA" : importedCode.box_code);
 								// The float-to-double widening keeps only float precision;
 								// 12.345678 is stored as roughly 12.34568.
-								poCode.latitude = (double)BIF.latitude;
-								poCode.longitude = (double)BIF.longitude;
+								poCode.latitude = importedCode.latitude;
+								poCode.longitude = importedCode.longitude;
 
 								dcBravoTix.SubmitChanges();
 							}
 							else if (poCode == null)
 							{
 								poCode = new PostalCode();
-								poCode.poId = BIF.poid;
-								poCode.parent = BIF.parent;
-								poCode.place_type = (BIF.place_type == null ? "NA" : BIF.place_type);
-								poCode.town = (BIF.town == null ? "NA" : BIF.town);
-								poCode.street_box = (BIF.street_box == null ? "NA" : BIF.street_box);
-								poCode.box_code = (BIF.box_code == null ? "NA" : BIF.box_code);
-								poCode.latitude = (double)BIF.latitude;
-								poCode.longitude = (double)BIF.longitude;
+								poCode.poId = importedCode.poid;
+								poCode.parent = importedCode.parent;
+								poCode.place_type = (importedCode.place_type == null ? "NA" : importedCode.place_type);
+								poCode.town = (importedCode.town == null ? "NA" : importedCode.town);
+								poCode.street_box = (importedCode.street_box == null ? "NA" : importedCode.street_box);
+								poCode.box_code = (importedCode.box_code == null ? "NA" : importedCode.box_code);
+								poCode.latitude = importedCode.latitude;
+								poCode.longitude = importedCode.longitude;
 
 								dcBravoTix.PostalCodes.InsertOnSubmit(poCode);
 								dcBravoTix.SubmitChanges();
@@ -474,7 +473,7 @@ namespace BravoTix
 
 						this.pgbProcessList.BeginInvoke((MethodInvoker)delegate
 						{
-							PBProcessValue((double)Current);
+							PBProcessValue(Current);
 						});
 					}
 				}

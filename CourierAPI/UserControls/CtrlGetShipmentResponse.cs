@@ -26,7 +26,7 @@ namespace CourierAPI.UserControls
         /// <summary>
         /// The shipment shown; null shows that none was found.
         /// </summary>
-        public CourierClient.Shipment Shipments
+        public CourierClient.Shipment Shipment
         {
             get => shipment;
             set

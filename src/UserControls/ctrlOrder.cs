@@ -537,7 +537,7 @@ namespace BravoTix.UserControls
                 // module itself.
                 CtrlGetShipmentResponse getShipmentResponse = new CtrlGetShipmentResponse
                 {
-                    Shipments = shipment,
+                    Shipment = shipment,
                     FromOrder = true,
                     Dock = DockStyle.Fill
                 };

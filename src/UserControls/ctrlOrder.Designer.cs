@@ -2,955 +2,943 @@ namespace BravoTix.UserControls
 {
     partial class ctrlOrder
     {
-        private void InitializeComponentPart2()
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Creates the controls, then sets them up in parts 1 to 5 and the customer billing labels.
+        /// </summary>
+        private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctrlOrder));
-            this.labelControl27.Text = "Create Date";
-            this.txtOrderNo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "OrderId", true));
-            this.txtOrderNo.Location = new System.Drawing.Point(46, 11);
-            this.txtOrderNo.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.txtOrderNo.Name = "txtOrderNo";
-            this.txtOrderNo.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.txtOrderNo.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txtOrderNo.Properties.ReadOnly = true;
-            this.txtOrderNo.Size = new System.Drawing.Size(74, 20);
-            this.txtOrderNo.TabIndex = 281;
-            // 
-            // labelControl26
-            // 
-            this.labelControl26.Location = new System.Drawing.Point(4, 14);
-            this.labelControl26.Name = "labelControl26";
-            this.labelControl26.Size = new System.Drawing.Size(39, 13);
-            this.labelControl26.TabIndex = 282;
-            this.labelControl26.Text = "Order #";
-            // 
-            // tabMain
-            // 
-            this.tabMain.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabMain.Location = new System.Drawing.Point(0, 63);
-            this.tabMain.Name = "tabMain";
-            this.tabMain.SelectedTabPage = this.pageOrderDetail;
-            this.tabMain.Size = new System.Drawing.Size(873, 537);
-            this.tabMain.TabIndex = 24;
-            this.tabMain.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.pageOrderDetail,
-            this.pageCustomerInfo,
-            this.pageShipmentInfo});
-            // 
-            // pageOrderDetail
-            // 
-            this.pageOrderDetail.Controls.Add(this.groupControl2);
-            this.pageOrderDetail.Name = "pageOrderDetail";
-            this.pageOrderDetail.Size = new System.Drawing.Size(871, 512);
-            this.pageOrderDetail.Text = "Order Detail";
-            // 
-            // groupControl2
-            // 
-            this.groupControl2.Controls.Add(this.tabOrderDetail);
-            this.groupControl2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.groupControl2.Location = new System.Drawing.Point(0, 0);
-            this.groupControl2.Name = "groupControl2";
-            this.groupControl2.ShowCaption = false;
-            this.groupControl2.Size = new System.Drawing.Size(871, 512);
-            this.groupControl2.TabIndex = 1;
-            this.groupControl2.Text = "Order Information";
-            // 
-            // tabOrderDetail
-            // 
-            this.tabOrderDetail.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabOrderDetail.Location = new System.Drawing.Point(2, 2);
-            this.tabOrderDetail.Name = "tabOrderDetail";
-            this.tabOrderDetail.SelectedTabPage = this.pageOrder;
-            this.tabOrderDetail.Size = new System.Drawing.Size(867, 508);
-            this.tabOrderDetail.TabIndex = 260;
-            this.tabOrderDetail.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.pageOrder,
-            this.pageAddress});
-            // 
-            // pageOrder
-            // 
-            this.pageOrder.Controls.Add(this.labelControl66);
-            this.pageOrder.Controls.Add(this.txtShipping);
-            this.pageOrder.Controls.Add(this.gridOrder);
-            this.pageOrder.Controls.Add(this.panelControl1);
-            this.pageOrder.Controls.Add(this.pnlOrderItems);
-            this.pageOrder.Controls.Add(this.labelControl61);
-            this.pageOrder.Controls.Add(this.labelControl60);
-            this.pageOrder.Controls.Add(this.txtPaymentMethod);
-            this.pageOrder.Controls.Add(this.labelControl59);
-            this.pageOrder.Controls.Add(this.medtNote);
-            this.pageOrder.Controls.Add(this.labelControl55);
-            this.pageOrder.Controls.Add(this.txtTotalTax);
-            this.pageOrder.Controls.Add(this.labelControl56);
-            this.pageOrder.Controls.Add(this.txtTotal);
-            this.pageOrder.Controls.Add(this.labelControl53);
-            this.pageOrder.Controls.Add(this.txtShippingTax);
-            this.pageOrder.Controls.Add(this.labelControl54);
-            this.pageOrder.Controls.Add(this.txtShippingTotal);
-            this.pageOrder.Controls.Add(this.labelControl52);
-            this.pageOrder.Controls.Add(this.txtDiscountTax);
-            this.pageOrder.Controls.Add(this.labelControl51);
-            this.pageOrder.Controls.Add(this.txtDiscountTotal);
-            this.pageOrder.Name = "pageOrder";
-            this.pageOrder.Size = new System.Drawing.Size(865, 483);
-            this.pageOrder.Text = "Order";
-            // 
-            // labelControl66
-            // 
-            this.labelControl66.Location = new System.Drawing.Point(660, 38);
-            this.labelControl66.Name = "labelControl66";
-            this.labelControl66.Size = new System.Drawing.Size(40, 13);
-            this.labelControl66.TabIndex = 289;
-            this.labelControl66.Text = "Shipping";
-            // 
-            // txtShipping
-            // 
-            this.txtShipping.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrderShippingLine, "method_title", true));
-            this.txtShipping.Location = new System.Drawing.Point(706, 35);
-            this.txtShipping.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.txtShipping.Name = "txtShipping";
-            this.txtShipping.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.txtShipping.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txtShipping.Properties.ReadOnly = true;
-            this.txtShipping.Size = new System.Drawing.Size(139, 20);
-            this.txtShipping.TabIndex = 288;
-            // 
-            // bsOrderShippingLine
-            // 
-            this.bsOrderShippingLine.DataMember = "OrderShippingLines";
-            this.bsOrderShippingLine.DataSource = this.bsOrder;
-            // 
-            // gridOrder
-            // 
-            this.gridOrder.DataSource = this.bsOrderNotes;
-            this.gridOrder.Location = new System.Drawing.Point(65, 277);
-            this.gridOrder.MainView = this.gridView1;
-            this.gridOrder.Name = "gridOrder";
-            this.gridOrder.Size = new System.Drawing.Size(447, 150);
-            this.gridOrder.TabIndex = 287;
-            this.gridOrder.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gridView1});
-            // 
-            // bsOrderNotes
-            // 
-            this.bsOrderNotes.DataSource = typeof(eCommLib.OrderNote);
-            // 
-            // gridView1
-            // 
-            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colid1,
-            this.colOrderId1,
-            this.colNoteID,
-            this.coldate_created,
-            this.colauthor,
-            this.colnote,
-            this.colcustomer_note,
-            this.coladded_by_user,
-            this.colOrder1});
-            this.gridView1.GridControl = this.gridOrder;
-            this.gridView1.Name = "gridView1";
-            this.gridView1.OptionsView.ShowGroupPanel = false;
-            // 
-            // colid1
-            // 
-            this.colid1.FieldName = "id";
-            this.colid1.Name = "colid1";
-            // 
-            // colOrderId1
-            // 
-            this.colOrderId1.FieldName = "OrderId";
-            this.colOrderId1.Name = "colOrderId1";
-            this.colOrderId1.Width = 20;
-            // 
-            // colNoteID
-            // 
-            this.colNoteID.FieldName = "NoteID";
-            this.colNoteID.Name = "colNoteID";
-            // 
-            // coldate_created
-            // 
-            this.coldate_created.Caption = "Date";
-            this.coldate_created.FieldName = "date_created";
-            this.coldate_created.Name = "coldate_created";
-            this.coldate_created.OptionsColumn.AllowEdit = false;
-            this.coldate_created.OptionsColumn.AllowFocus = false;
-            this.coldate_created.OptionsColumn.AllowSize = false;
-            this.coldate_created.OptionsColumn.FixedWidth = true;
-            this.coldate_created.OptionsColumn.ReadOnly = true;
-            this.coldate_created.Visible = true;
-            this.coldate_created.VisibleIndex = 0;
-            this.coldate_created.Width = 80;
-            // 
-            // colauthor
-            // 
-            this.colauthor.FieldName = "author";
-            this.colauthor.Name = "colauthor";
-            this.colauthor.Visible = true;
-            this.colauthor.VisibleIndex = 2;
-            this.colauthor.Width = 20;
-            // 
-            // colnote
-            // 
-            this.colnote.FieldName = "note";
-            this.colnote.Name = "colnote";
-            this.colnote.Visible = true;
-            this.colnote.VisibleIndex = 1;
-            this.colnote.Width = 298;
-            // 
-            // colcustomer_note
-            // 
-            this.colcustomer_note.FieldName = "customer_note";
-            this.colcustomer_note.Name = "colcustomer_note";
-            // 
-            // coladded_by_user
-            // 
-            this.coladded_by_user.FieldName = "added_by_user";
-            this.coladded_by_user.Name = "coladded_by_user";
-            // 
-            // colOrder1
-            // 
-            this.colOrder1.FieldName = "Order";
-            this.colOrder1.Name = "colOrder1";
-            this.colOrder1.Width = 150;
-            // 
-            // panelControl1
-            // 
-            this.panelControl1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl1.Controls.Add(this.btnCheckStock);
-            this.panelControl1.Controls.Add(this.btnPrintOrder);
-            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelControl1.Location = new System.Drawing.Point(0, 456);
-            this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(865, 27);
-            this.panelControl1.TabIndex = 286;
-            // 
-            // btnCheckStock
-            // 
-            this.btnCheckStock.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnCheckStock.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnCheckStock.ImageOptions.Image")));
-            this.btnCheckStock.Location = new System.Drawing.Point(701, 0);
-            this.btnCheckStock.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.btnCheckStock.Name = "btnCheckStock";
-            this.btnCheckStock.Size = new System.Drawing.Size(92, 27);
-            this.btnCheckStock.TabIndex = 4;
-            this.btnCheckStock.Text = "Check Stock";
-            this.btnCheckStock.Click += new System.EventHandler(this.btnCheckStock_Click);
-            // 
-            // btnPrintOrder
-            // 
-            this.btnPrintOrder.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnPrintOrder.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnPrintOrder.ImageOptions.Image")));
-            this.btnPrintOrder.Location = new System.Drawing.Point(793, 0);
-            this.btnPrintOrder.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.btnPrintOrder.Name = "btnPrintOrder";
-            this.btnPrintOrder.Size = new System.Drawing.Size(72, 27);
-            this.btnPrintOrder.TabIndex = 3;
-            this.btnPrintOrder.Text = "Print";
-            this.btnPrintOrder.Click += new System.EventHandler(this.btnPrintOrder_Click);
-            // 
-            // pnlOrderItems
-            // 
-            this.pnlOrderItems.Controls.Add(this.xtraScrollableControl1);
-            this.pnlOrderItems.Location = new System.Drawing.Point(65, 67);
-            this.pnlOrderItems.Name = "pnlOrderItems";
-            this.pnlOrderItems.Size = new System.Drawing.Size(780, 206);
-            this.pnlOrderItems.TabIndex = 285;
-            // 
-            // xtraScrollableControl1
-            // 
-            this.xtraScrollableControl1.Controls.Add(this.gridOrderItems);
-            this.xtraScrollableControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.xtraScrollableControl1.Location = new System.Drawing.Point(2, 2);
-            this.xtraScrollableControl1.Name = "xtraScrollableControl1";
-            this.xtraScrollableControl1.Size = new System.Drawing.Size(776, 202);
-            this.xtraScrollableControl1.TabIndex = 0;
-            // 
-            // gridOrderItems
-            // 
-            this.gridOrderItems.DataSource = this.bsOrderLineItems;
-            this.gridOrderItems.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridOrderItems.Location = new System.Drawing.Point(0, 0);
-            this.gridOrderItems.MainView = this.gvOrderLines;
-            this.gridOrderItems.Name = "gridOrderItems";
-            this.gridOrderItems.Size = new System.Drawing.Size(776, 202);
-            this.gridOrderItems.TabIndex = 0;
-            this.gridOrderItems.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvOrderLines});
-            // 
-            // bsOrderLineItems
-            // 
-            this.bsOrderLineItems.DataMember = "OrderLineItems";
-            this.bsOrderLineItems.DataSource = this.bsOrder;
-            // 
-            // gvOrderLines
-            // 
-            this.gvOrderLines.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colid,
-            this.colOrderID,
-            this.colsku,
-            this.colname,
-            this.colproduct_id,
-            this.colvariation_id,
-            this.colquantity,
-            this.coltax_class,
-            this.colsubtotal,
-            this.colsubtotal_tax,
-            this.coltotal,
-            this.coltotal_tax,
-            this.colprice,
-            this.colfrom_branchid,
-            this.colbranch_request_no,
-            this.colinvoice_created,
-            this.colinvoice_reference,
-            this.coldate_picked,
-            this.colpicked,
-            this.colreceived_from_branch,
-            this.coldate_from_branch,
-            this.colpacked_for_courier,
-            this.colcourier_picked_up,
-            this.colcourier_reference,
-            this.coldate_courier_pickup,
-            this.coldate_delivered,
-            this.colOrder});
-            this.gvOrderLines.GridControl = this.gridOrderItems;
-            this.gvOrderLines.Name = "gvOrderLines";
-            this.gvOrderLines.OptionsView.ColumnAutoWidth = false;
-            this.gvOrderLines.OptionsView.ColumnHeaderAutoHeight = DevExpress.Utils.DefaultBoolean.True;
-            this.gvOrderLines.OptionsView.EnableAppearanceEvenRow = true;
-            this.gvOrderLines.OptionsView.ShowFooter = true;
-            this.gvOrderLines.OptionsView.ShowGroupPanel = false;
-            // 
-            // colid
-            // 
-            this.colid.FieldName = "id";
-            this.colid.Name = "colid";
-            // 
-            // colOrderID
-            // 
-            this.colOrderID.FieldName = "OrderID";
-            this.colOrderID.Name = "colOrderID";
-            // 
-            // colsku
-            // 
-            this.colsku.Caption = "Item";
-            this.colsku.FieldName = "sku";
-            this.colsku.Name = "colsku";
-            this.colsku.OptionsColumn.AllowEdit = false;
-            this.colsku.OptionsColumn.AllowSize = false;
-            this.colsku.OptionsColumn.FixedWidth = true;
-            this.colsku.Visible = true;
-            this.colsku.VisibleIndex = 0;
-            this.colsku.Width = 100;
-            // 
-            // colname
-            // 
-            this.colname.Caption = "Description";
-            this.colname.FieldName = "name";
-            this.colname.Name = "colname";
-            this.colname.OptionsColumn.AllowEdit = false;
-            this.colname.OptionsColumn.AllowFocus = false;
-            this.colname.OptionsColumn.AllowSize = false;
-            this.colname.OptionsColumn.ReadOnly = true;
-            this.colname.Visible = true;
-            this.colname.VisibleIndex = 1;
-            this.colname.Width = 250;
-            // 
-            // colproduct_id
-            // 
-            this.colproduct_id.FieldName = "product_id";
-            this.colproduct_id.Name = "colproduct_id";
-            // 
-            // colvariation_id
-            // 
-            this.colvariation_id.FieldName = "variation_id";
-            this.colvariation_id.Name = "colvariation_id";
-            // 
-            // colquantity
-            // 
-            this.colquantity.Caption = "Qty";
-            this.colquantity.FieldName = "quantity";
-            this.colquantity.Name = "colquantity";
-            this.colquantity.OptionsColumn.AllowEdit = false;
-            this.colquantity.OptionsColumn.AllowFocus = false;
-            this.colquantity.OptionsColumn.AllowSize = false;
-            this.colquantity.OptionsColumn.FixedWidth = true;
-            this.colquantity.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "quantity", "{0:0.##}")});
-            this.colquantity.Visible = true;
-            this.colquantity.VisibleIndex = 2;
-            this.colquantity.Width = 40;
-            // 
-            // coltax_class
-            // 
-            this.coltax_class.FieldName = "tax_class";
-            this.coltax_class.Name = "coltax_class";
-            // 
-            // colsubtotal
-            // 
-            this.colsubtotal.Caption = "Sub Total";
-            this.colsubtotal.DisplayFormat.FormatString = "{0:N2}";
-            this.colsubtotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colsubtotal.FieldName = "subtotal";
-            this.colsubtotal.Name = "colsubtotal";
-            this.colsubtotal.OptionsColumn.AllowEdit = false;
-            this.colsubtotal.OptionsColumn.AllowFocus = false;
-            this.colsubtotal.OptionsColumn.AllowSize = false;
-            this.colsubtotal.OptionsColumn.FixedWidth = true;
-            this.colsubtotal.OptionsColumn.ReadOnly = true;
-            this.colsubtotal.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "subtotal", "{0:N2}")});
-            this.colsubtotal.Visible = true;
-            this.colsubtotal.VisibleIndex = 5;
-            this.colsubtotal.Width = 60;
-            // 
-            // colsubtotal_tax
-            // 
-            this.colsubtotal_tax.Caption = "Sub Total Tax";
-            this.colsubtotal_tax.DisplayFormat.FormatString = "{0:N2}";
-            this.colsubtotal_tax.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colsubtotal_tax.FieldName = "subtotal_tax";
-            this.colsubtotal_tax.Name = "colsubtotal_tax";
-            this.colsubtotal_tax.OptionsColumn.AllowEdit = false;
-            this.colsubtotal_tax.OptionsColumn.AllowFocus = false;
-            this.colsubtotal_tax.OptionsColumn.AllowSize = false;
-            this.colsubtotal_tax.OptionsColumn.FixedWidth = true;
-            this.colsubtotal_tax.OptionsColumn.ReadOnly = true;
-            this.colsubtotal_tax.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "subtotal_tax", "{0:N2}")});
-            this.colsubtotal_tax.Visible = true;
-            this.colsubtotal_tax.VisibleIndex = 4;
-            this.colsubtotal_tax.Width = 80;
-            // 
-            // coltotal
-            // 
-            this.coltotal.Caption = "Total";
-            this.coltotal.DisplayFormat.FormatString = "{0:N2}";
-            this.coltotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.coltotal.FieldName = "total";
-            this.coltotal.Name = "coltotal";
-            this.coltotal.OptionsColumn.AllowEdit = false;
-            this.coltotal.OptionsColumn.AllowFocus = false;
-            this.coltotal.OptionsColumn.AllowSize = false;
-            this.coltotal.OptionsColumn.FixedWidth = true;
-            this.coltotal.OptionsColumn.ReadOnly = true;
-            this.coltotal.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "total", "{0:N2}")});
-            this.coltotal.Visible = true;
-            this.coltotal.VisibleIndex = 7;
-            this.coltotal.Width = 80;
-            // 
-            // coltotal_tax
-            // 
-            this.coltotal_tax.Caption = "Total Tax";
-            this.coltotal_tax.DisplayFormat.FormatString = "{0:N2}";
-            this.coltotal_tax.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.coltotal_tax.FieldName = "total_tax";
-            this.coltotal_tax.Name = "coltotal_tax";
-            this.coltotal_tax.OptionsColumn.AllowEdit = false;
-            this.coltotal_tax.OptionsColumn.AllowFocus = false;
-            this.coltotal_tax.OptionsColumn.AllowSize = false;
-            this.coltotal_tax.OptionsColumn.FixedWidth = true;
-            this.coltotal_tax.OptionsColumn.ReadOnly = true;
-            this.coltotal_tax.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "total_tax", "{0:N2}")});
-            this.coltotal_tax.Visible = true;
-            this.coltotal_tax.VisibleIndex = 6;
-            this.coltotal_tax.Width = 80;
-            // 
-            // colprice
-            // 
-            this.colprice.Caption = "Selling";
-            this.colprice.DisplayFormat.FormatString = "{0:N2}";
-            this.colprice.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colprice.FieldName = "price";
-            this.colprice.Name = "colprice";
-            this.colprice.OptionsColumn.AllowEdit = false;
-            this.colprice.OptionsColumn.AllowFocus = false;
-            this.colprice.OptionsColumn.AllowSize = false;
-            this.colprice.OptionsColumn.ReadOnly = true;
-            this.colprice.Visible = true;
-            this.colprice.VisibleIndex = 3;
-            this.colprice.Width = 60;
-            // 
-            // colfrom_branchid
-            // 
-            this.colfrom_branchid.FieldName = "from_branchid";
-            this.colfrom_branchid.Name = "colfrom_branchid";
-            // 
-            // colbranch_request_no
-            // 
-            this.colbranch_request_no.FieldName = "branch_request_no";
-            this.colbranch_request_no.Name = "colbranch_request_no";
-            // 
-            // colinvoice_created
-            // 
-            this.colinvoice_created.FieldName = "invoice_created";
-            this.colinvoice_created.Name = "colinvoice_created";
-            // 
-            // colinvoice_reference
-            // 
-            this.colinvoice_reference.FieldName = "invoice_reference";
-            this.colinvoice_reference.Name = "colinvoice_reference";
-            // 
-            // coldate_picked
-            // 
-            this.coldate_picked.FieldName = "date_picked";
-            this.coldate_picked.Name = "coldate_picked";
-            // 
-            // colpicked
-            // 
-            this.colpicked.FieldName = "picked";
-            this.colpicked.Name = "colpicked";
-            // 
-            // colreceived_from_branch
-            // 
-            this.colreceived_from_branch.FieldName = "received_from_branch";
-            this.colreceived_from_branch.Name = "colreceived_from_branch";
-            // 
-            // coldate_from_branch
-            // 
-            this.coldate_from_branch.FieldName = "date_from_branch";
-            this.coldate_from_branch.Name = "coldate_from_branch";
-            // 
-            // colpacked_for_courier
-            // 
-            this.colpacked_for_courier.FieldName = "packed_for_courier";
-            this.colpacked_for_courier.Name = "colpacked_for_courier";
-            // 
-            // colcourier_picked_up
-            // 
-            this.colcourier_picked_up.FieldName = "courier_picked_up";
-            this.colcourier_picked_up.Name = "colcourier_picked_up";
-            // 
-            // colcourier_reference
-            // 
-            this.colcourier_reference.FieldName = "courier_reference";
-            this.colcourier_reference.Name = "colcourier_reference";
-            // 
-            // coldate_courier_pickup
-            // 
-            this.coldate_courier_pickup.FieldName = "date_courier_pickup";
-            this.coldate_courier_pickup.Name = "coldate_courier_pickup";
-            // 
-            // coldate_delivered
-            // 
-            this.coldate_delivered.FieldName = "date_delivered";
-            this.coldate_delivered.Name = "coldate_delivered";
-            // 
-            // colOrder
-            // 
-            this.colOrder.FieldName = "Order";
-            this.colOrder.Name = "colOrder";
-            // 
-            // labelControl61
-            // 
-            this.labelControl61.Location = new System.Drawing.Point(1, 67);
-            this.labelControl61.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.labelControl61.Name = "labelControl61";
-            this.labelControl61.Size = new System.Drawing.Size(58, 13);
-            this.labelControl61.TabIndex = 284;
-            this.labelControl61.Text = "Order Items";
-            // 
-            // labelControl60
-            // 
-            this.labelControl60.Location = new System.Drawing.Point(619, 14);
-            this.labelControl60.Name = "labelControl60";
-            this.labelControl60.Size = new System.Drawing.Size(81, 13);
-            this.labelControl60.TabIndex = 283;
-            this.labelControl60.Text = "Payment Method";
-            // 
-            // txtPaymentMethod
-            // 
-            this.txtPaymentMethod.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "payment_method_title", true));
-            this.txtPaymentMethod.Location = new System.Drawing.Point(706, 11);
-            this.txtPaymentMethod.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.txtPaymentMethod.Name = "txtPaymentMethod";
-            this.txtPaymentMethod.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.txtPaymentMethod.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txtPaymentMethod.Properties.ReadOnly = true;
-            this.txtPaymentMethod.Size = new System.Drawing.Size(139, 20);
-            this.txtPaymentMethod.TabIndex = 282;
-            // 
-            // labelControl59
-            // 
-            this.labelControl59.Location = new System.Drawing.Point(36, 12);
-            this.labelControl59.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.labelControl59.Name = "labelControl59";
-            this.labelControl59.Size = new System.Drawing.Size(23, 13);
-            this.labelControl59.TabIndex = 281;
-            this.labelControl59.Text = "Note";
-            // 
-            // medtNote
-            // 
-            this.medtNote.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "customer_note", true));
-            this.medtNote.Location = new System.Drawing.Point(65, 11);
-            this.medtNote.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.medtNote.Name = "medtNote";
-            this.medtNote.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.medtNote.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.medtNote.Properties.ReadOnly = true;
-            this.medtNote.Size = new System.Drawing.Size(546, 51);
-            this.medtNote.TabIndex = 280;
-            // 
-            // labelControl55
-            // 
-            this.labelControl55.Location = new System.Drawing.Point(731, 329);
-            this.labelControl55.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.labelControl55.Name = "labelControl55";
-            this.labelControl55.Size = new System.Drawing.Size(45, 13);
-            this.labelControl55.TabIndex = 278;
-            this.labelControl55.Text = "Total Tax";
-            // 
-            // txtTotalTax
-            // 
-            this.txtTotalTax.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "total_tax", true));
-            this.txtTotalTax.EditValue = 0D;
-            this.txtTotalTax.Location = new System.Drawing.Point(782, 326);
-            this.txtTotalTax.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.txtTotalTax.Name = "txtTotalTax";
-            this.txtTotalTax.Properties.Appearance.Options.UseTextOptions = true;
-            this.txtTotalTax.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txtTotalTax.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
-            this.txtTotalTax.Properties.AppearanceDisabled.Options.UseBackColor = true;
-            this.txtTotalTax.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.txtTotalTax.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txtTotalTax.Properties.DisplayFormat.FormatString = "{0:N2}";
-            this.txtTotalTax.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtTotalTax.Properties.EditFormat.FormatString = "{0:N2}";
-            this.txtTotalTax.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtTotalTax.Properties.Mask.EditMask = "n2";
-            this.txtTotalTax.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txtTotalTax.Properties.ReadOnly = true;
-            this.txtTotalTax.Size = new System.Drawing.Size(63, 20);
-            this.txtTotalTax.TabIndex = 279;
-            // 
-            // labelControl56
-            // 
-            this.labelControl56.Location = new System.Drawing.Point(735, 353);
-            this.labelControl56.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.labelControl56.Name = "labelControl56";
-            this.labelControl56.Size = new System.Drawing.Size(24, 13);
-            this.labelControl56.TabIndex = 276;
-            this.labelControl56.Text = "Total";
-            // 
-            // txtTotal
-            // 
-            this.txtTotal.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "total", true));
-            this.txtTotal.EditValue = 0D;
-            this.txtTotal.Location = new System.Drawing.Point(765, 350);
-            this.txtTotal.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.txtTotal.Name = "txtTotal";
-            this.txtTotal.Properties.Appearance.Options.UseTextOptions = true;
-            this.txtTotal.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txtTotal.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
-            this.txtTotal.Properties.AppearanceDisabled.Options.UseBackColor = true;
-            this.txtTotal.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.txtTotal.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txtTotal.Properties.DisplayFormat.FormatString = "{0:N2}";
-            this.txtTotal.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtTotal.Properties.EditFormat.FormatString = "{0:N2}";
-            this.txtTotal.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtTotal.Properties.Mask.EditMask = "n2";
-            this.txtTotal.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txtTotal.Properties.ReadOnly = true;
-            this.txtTotal.Size = new System.Drawing.Size(80, 20);
-            this.txtTotal.TabIndex = 277;
-            // 
-            // labelControl53
-            // 
-            this.labelControl53.Location = new System.Drawing.Point(698, 305);
-            this.labelControl53.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.labelControl53.Name = "labelControl53";
-            this.labelControl53.Size = new System.Drawing.Size(61, 13);
-            this.labelControl53.TabIndex = 274;
-            this.labelControl53.Text = "Shipping Tax";
-            // 
-            // txtShippingTax
-            // 
-            this.txtShippingTax.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "shipping_tax", true));
-            this.txtShippingTax.EditValue = 0D;
-            this.txtShippingTax.Location = new System.Drawing.Point(765, 302);
-            this.txtShippingTax.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.txtShippingTax.Name = "txtShippingTax";
-            this.txtShippingTax.Properties.Appearance.Options.UseTextOptions = true;
-            this.txtShippingTax.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txtShippingTax.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
-            this.txtShippingTax.Properties.AppearanceDisabled.Options.UseBackColor = true;
-            this.txtShippingTax.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.txtShippingTax.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txtShippingTax.Properties.DisplayFormat.FormatString = "{0:N2}";
-            this.txtShippingTax.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtShippingTax.Properties.EditFormat.FormatString = "{0:N2}";
-            this.txtShippingTax.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtShippingTax.Properties.Mask.EditMask = "n2";
-            this.txtShippingTax.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txtShippingTax.Properties.ReadOnly = true;
-            this.txtShippingTax.Size = new System.Drawing.Size(80, 20);
-            this.txtShippingTax.TabIndex = 275;
-            // 
-            // labelControl54
-            // 
-            this.labelControl54.Location = new System.Drawing.Point(530, 305);
-            this.labelControl54.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.labelControl54.Name = "labelControl54";
-            this.labelControl54.Size = new System.Drawing.Size(67, 13);
-            this.labelControl54.TabIndex = 272;
-            this.labelControl54.Text = "Shipping Total";
-            // 
-            // txtShippingTotal
-            // 
-            this.txtShippingTotal.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "shipping_total", true));
-            this.txtShippingTotal.EditValue = 0D;
-            this.txtShippingTotal.Location = new System.Drawing.Point(603, 302);
-            this.txtShippingTotal.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.txtShippingTotal.Name = "txtShippingTotal";
-            this.txtShippingTotal.Properties.Appearance.Options.UseTextOptions = true;
-            this.txtShippingTotal.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txtShippingTotal.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
-            this.txtShippingTotal.Properties.AppearanceDisabled.Options.UseBackColor = true;
-            this.txtShippingTotal.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.txtShippingTotal.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txtShippingTotal.Properties.DisplayFormat.FormatString = "{0:N2}";
-            this.txtShippingTotal.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtShippingTotal.Properties.EditFormat.FormatString = "{0:N2}";
-            this.txtShippingTotal.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtShippingTotal.Properties.Mask.EditMask = "n2";
-            this.txtShippingTotal.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txtShippingTotal.Properties.ReadOnly = true;
-            this.txtShippingTotal.Size = new System.Drawing.Size(80, 20);
-            this.txtShippingTotal.TabIndex = 273;
-            // 
-            // labelControl52
-            // 
-            this.labelControl52.Location = new System.Drawing.Point(697, 281);
-            this.labelControl52.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.labelControl52.Name = "labelControl52";
-            this.labelControl52.Size = new System.Drawing.Size(62, 13);
-            this.labelControl52.TabIndex = 270;
-            this.labelControl52.Text = "Discount Tax";
-            // 
-            // txtDiscountTax
-            // 
-            this.txtDiscountTax.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "discount_tax", true));
-            this.txtDiscountTax.EditValue = 0D;
-            this.txtDiscountTax.Location = new System.Drawing.Point(765, 278);
-            this.txtDiscountTax.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.txtDiscountTax.Name = "txtDiscountTax";
-            this.txtDiscountTax.Properties.Appearance.Options.UseTextOptions = true;
-            this.txtDiscountTax.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txtDiscountTax.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
-            this.txtDiscountTax.Properties.AppearanceDisabled.Options.UseBackColor = true;
-            this.txtDiscountTax.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.txtDiscountTax.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txtDiscountTax.Properties.DisplayFormat.FormatString = "{0:N2}";
-            this.txtDiscountTax.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtDiscountTax.Properties.EditFormat.FormatString = "{0:N2}";
-            this.txtDiscountTax.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtDiscountTax.Properties.Mask.EditMask = "n2";
-            this.txtDiscountTax.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txtDiscountTax.Properties.ReadOnly = true;
-            this.txtDiscountTax.Size = new System.Drawing.Size(80, 20);
-            this.txtDiscountTax.TabIndex = 271;
-            // 
-            // labelControl51
-            // 
-            this.labelControl51.Location = new System.Drawing.Point(529, 281);
-            this.labelControl51.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.labelControl51.Name = "labelControl51";
-            this.labelControl51.Size = new System.Drawing.Size(68, 13);
-            this.labelControl51.TabIndex = 268;
-            this.labelControl51.Text = "Discount Total";
-            // 
-            // txtDiscountTotal
-            // 
-            this.txtDiscountTotal.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "discount_total", true));
-            this.txtDiscountTotal.EditValue = 0D;
-            this.txtDiscountTotal.Location = new System.Drawing.Point(603, 278);
-            this.txtDiscountTotal.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.txtDiscountTotal.Name = "txtDiscountTotal";
-            this.txtDiscountTotal.Properties.Appearance.Options.UseTextOptions = true;
-            this.txtDiscountTotal.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txtDiscountTotal.Properties.AppearanceDisabled.BackColor = System.Drawing.Color.White;
-            this.txtDiscountTotal.Properties.AppearanceDisabled.Options.UseBackColor = true;
-            this.txtDiscountTotal.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
-            this.txtDiscountTotal.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txtDiscountTotal.Properties.DisplayFormat.FormatString = "{0:N2}";
-            this.txtDiscountTotal.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtDiscountTotal.Properties.EditFormat.FormatString = "{0:N2}";
-            this.txtDiscountTotal.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txtDiscountTotal.Properties.Mask.EditMask = "n2";
-            this.txtDiscountTotal.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txtDiscountTotal.Properties.ReadOnly = true;
-            this.txtDiscountTotal.Size = new System.Drawing.Size(80, 20);
-            this.txtDiscountTotal.TabIndex = 269;
-            // 
-            // pageAddress
-            // 
-            this.pageAddress.Controls.Add(this.layoutOrderAddress);
-            this.pageAddress.Name = "pageAddress";
-            this.pageAddress.Size = new System.Drawing.Size(865, 483);
-            this.pageAddress.Text = "Address";
-            // 
-            // layoutOrderAddress
-            // 
-            this.layoutOrderAddress.Controls.Add(this.pnlOrderShippingAddress);
-            this.layoutOrderAddress.Controls.Add(this.pnlOrderBillingAddress);
-            this.layoutOrderAddress.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.layoutOrderAddress.Location = new System.Drawing.Point(0, 0);
-            this.layoutOrderAddress.Name = "layoutOrderAddress";
-            this.layoutOrderAddress.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(870, 539, 650, 400);
-            this.layoutOrderAddress.Root = this.layoutControlGroup1;
-            this.layoutOrderAddress.Size = new System.Drawing.Size(865, 483);
-            this.layoutOrderAddress.TabIndex = 273;
-            this.layoutOrderAddress.Text = "layoutControl1";
-            // 
-            // pnlOrderShippingAddress
-            // 
-            this.pnlOrderShippingAddress.Appearance.BackColor = System.Drawing.Color.White;
-            this.pnlOrderShippingAddress.Appearance.Options.UseBackColor = true;
-            this.pnlOrderShippingAddress.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.pnlOrderShippingAddress.Controls.Add(this.tblOrderShippingInfo);
-            this.pnlOrderShippingAddress.Controls.Add(this.lblOrderShippingInfo);
-            this.pnlOrderShippingAddress.Location = new System.Drawing.Point(434, 12);
-            this.pnlOrderShippingAddress.MaximumSize = new System.Drawing.Size(3840, 400);
-            this.pnlOrderShippingAddress.Name = "pnlOrderShippingAddress";
-            this.pnlOrderShippingAddress.Size = new System.Drawing.Size(419, 400);
-            this.pnlOrderShippingAddress.TabIndex = 5;
-            // 
-            // tblOrderShippingInfo
-            // 
-            this.tblOrderShippingInfo.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
+            this.components = new System.ComponentModel.Container();
+            this.pnlCancelOrder = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.tabMain = new DevExpress.XtraTab.XtraTabControl();
+            this.pageOrderDetail = new DevExpress.XtraTab.XtraTabPage();
+            this.pageCustomerInfo = new DevExpress.XtraTab.XtraTabPage();
+            this.tabCustomerInfo = new DevExpress.XtraTab.XtraTabControl();
+            this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
+            this.tabOrderDetail = new DevExpress.XtraTab.XtraTabControl();
+            this.pageOrder = new DevExpress.XtraTab.XtraTabPage();
+            this.pageAddress = new DevExpress.XtraTab.XtraTabPage();
+            this.labelControl55 = new DevExpress.XtraEditors.LabelControl();
+            this.txtTotalTax = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl56 = new DevExpress.XtraEditors.LabelControl();
+            this.txtTotal = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl53 = new DevExpress.XtraEditors.LabelControl();
+            this.txtShippingTax = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl54 = new DevExpress.XtraEditors.LabelControl();
+            this.txtShippingTotal = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl52 = new DevExpress.XtraEditors.LabelControl();
+            this.txtDiscountTax = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl51 = new DevExpress.XtraEditors.LabelControl();
+            this.txtDiscountTotal = new DevExpress.XtraEditors.TextEdit();
+            this.checkEdit2 = new DevExpress.XtraEditors.CheckEdit();
+            this.txtModifiedDate = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl50 = new DevExpress.XtraEditors.LabelControl();
+            this.txtCurrency = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl49 = new DevExpress.XtraEditors.LabelControl();
+            this.txtStatus = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl48 = new DevExpress.XtraEditors.LabelControl();
+            this.txtVia = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl47 = new DevExpress.XtraEditors.LabelControl();
+            this.txtCreateDate = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
+            this.txtOrderNo = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl26 = new DevExpress.XtraEditors.LabelControl();
+            this.txtFulfillmentTime = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl58 = new DevExpress.XtraEditors.LabelControl();
+            this.txtCompletionDate = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl57 = new DevExpress.XtraEditors.LabelControl();
+            this.checkEdit7 = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit6 = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit3 = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit5 = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit4 = new DevExpress.XtraEditors.CheckEdit();
+            this.labelControl61 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl60 = new DevExpress.XtraEditors.LabelControl();
+            this.txtPaymentMethod = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl59 = new DevExpress.XtraEditors.LabelControl();
+            this.medtNote = new DevExpress.XtraEditors.MemoEdit();
+            this.bsOrder = new System.Windows.Forms.BindingSource(this.components);
+            this.bsCustomer = new System.Windows.Forms.BindingSource(this.components);
+            this.bsCustBillingAdd = new System.Windows.Forms.BindingSource(this.components);
+            this.bsCustShippingAdd = new System.Windows.Forms.BindingSource(this.components);
+            this.bsOrderBillingAdd = new System.Windows.Forms.BindingSource(this.components);
+            this.bsOrderShippingAdds = new System.Windows.Forms.BindingSource(this.components);
+            this.pnlOrderItems = new DevExpress.XtraEditors.PanelControl();
+            this.xtraScrollableControl1 = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.gridOrderItems = new DevExpress.XtraGrid.GridControl();
+            this.bsOrderLineItems = new System.Windows.Forms.BindingSource(this.components);
+            this.gvOrderLines = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOrderID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colname = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colproduct_id = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colvariation_id = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colquantity = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltax_class = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colsubtotal = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colsubtotal_tax = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltotal = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coltotal_tax = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colsku = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colprice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colfrom_branchid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colbranch_request_no = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colinvoice_created = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colinvoice_reference = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldate_picked = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colpicked = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colreceived_from_branch = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldate_from_branch = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colpacked_for_courier = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcourier_picked_up = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcourier_reference = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldate_courier_pickup = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldate_delivered = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOrder = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.bsOrderTaxLine = new System.Windows.Forms.BindingSource(this.components);
+            this.checkEdit8 = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit9 = new DevExpress.XtraEditors.CheckEdit();
+            this.btnProcessCancelOrFail = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.btnPrintOrder = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCheckStock = new DevExpress.XtraEditors.SimpleButton();
+            this.gridOrder = new DevExpress.XtraGrid.GridControl();
+            this.bsOrderNotes = new System.Windows.Forms.BindingSource(this.components);
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colid1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOrderId1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNoteID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldate_created = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colauthor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colnote = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colcustomer_note = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coladded_by_user = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOrder1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.labelControl66 = new DevExpress.XtraEditors.LabelControl();
+            this.txtShipping = new DevExpress.XtraEditors.TextEdit();
+            this.bsOrderShippingLine = new System.Windows.Forms.BindingSource(this.components);
+            this.pageShipmentInfo = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutShipment = new DevExpress.XtraLayout.LayoutControl();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.pnlShipmentMain = new DevExpress.XtraEditors.PanelControl();
+            this.lblShipment = new DevExpress.XtraEditors.LabelControl();
+            this.pnlShipmentStatus = new DevExpress.XtraEditors.PanelControl();
+            this.lblShipmentStatus = new DevExpress.XtraEditors.LabelControl();
+            this.lblStatusShipmentCreated = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl69 = new DevExpress.XtraEditors.LabelControl();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.tblShipmentStatus = new DevExpress.Utils.Layout.TablePanel();
+            this.lblStatusShipmentCancelled = new DevExpress.XtraEditors.LabelControl();
+            this.lblShipmentCancelled = new DevExpress.XtraEditors.LabelControl();
+            this.lblShipmentReturned = new DevExpress.XtraEditors.LabelControl();
+            this.lblStatusShipmentReturned = new DevExpress.XtraEditors.LabelControl();
+            this.simpleSeparator1 = new DevExpress.XtraLayout.SimpleSeparator();
+            this.pnlShipmentActions = new DevExpress.XtraEditors.PanelControl();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.btnReturnShipment = new DevExpress.XtraEditors.SimpleButton();
+            this.btnUpdateShipment = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCancelShipment = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCreateShipment = new DevExpress.XtraEditors.SimpleButton();
+            this.lblShipmentActions = new DevExpress.XtraEditors.LabelControl();
+            this.layoutOrderAddress = new DevExpress.XtraLayout.LayoutControl();
+            this.pnlOrderShippingAddress = new DevExpress.XtraEditors.PanelControl();
+            this.tblOrderShippingInfo = new DevExpress.Utils.Layout.TablePanel();
+            this.lblOrderShippingNameText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingName = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingLastName = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingEmail = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingPhone = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingCompany = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingStreetAddress = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingLocalArea = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingCity = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingProvince = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingCountry = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingCode = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingLatitude = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingLongitude = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingLastNameText = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl67 = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingPhoneNumber = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingCompanyText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingStreetAddressText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingLocalAreaText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingCityText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingProvinceText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingCountryText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingCodeNum = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingLatitudeText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingLongitudeText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderShippingInfo = new DevExpress.XtraEditors.LabelControl();
+            this.pnlOrderBillingAddress = new DevExpress.XtraEditors.PanelControl();
+            this.tblOrderBillingAddress = new DevExpress.Utils.Layout.TablePanel();
+            this.lblOrderBillingNameText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingName = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingLastName = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingEmail = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingPhone = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingCompany = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingStreetAddress = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingLocalArea = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingCity = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingProvince = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingCountry = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingCode = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingLatitude = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingLongitude = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingLastNameText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingEmailText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingPhoneNumber = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingCompanyText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingStreetAddressText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingLocalAreaText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingCityText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingProvinceText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingCountryText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingCodeNum = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingLatitudeText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingLongitudeText = new DevExpress.XtraEditors.LabelControl();
+            this.lblOrderBillingInfo = new DevExpress.XtraEditors.LabelControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.dockOrder = new DevExpress.XtraBars.Docking.DockManager(this.components);
+            this.pageCustomerAddress = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.pnlCustShippingInfo = new DevExpress.XtraEditors.PanelControl();
+            this.tblCustShippingInfo = new DevExpress.Utils.Layout.TablePanel();
+            this.lblCustShippingNameText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingName = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingLastName = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingEmail = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingPhone = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingCompany = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingStreetAddress = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingLocalArea = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingCity = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingProvince = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingCountry = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingCode = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingLatitude = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingLongitude = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingLastNameText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingEmailText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingPhoneNumber = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingCompanyText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingStreetAddressText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingLocalAreaText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingCityText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingProvinceText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingCountryText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingCodeText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingLatitudeText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingLongitudeText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustShippingTitle = new DevExpress.XtraEditors.LabelControl();
+            this.pnlCustBillingInfo = new DevExpress.XtraEditors.PanelControl();
+            this.tblCustBillingInfo = new DevExpress.Utils.Layout.TablePanel();
+            this.lblCustBillingNameText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingName = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingLastName = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingEmail = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingPhone = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingCompany = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingStreetAddress = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingLocalArea = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingCity = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingProvince = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingCountry = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingCode = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingLatitude = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingLongitude = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingLastNameText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingEmailText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingPhoneNumber = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingCompanyText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingStreetAddressText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingLocalAreaText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingCityText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingProvinceText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingCountryText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingCodeText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingLatitudeText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingLongitudeText = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustBillingTitle = new DevExpress.XtraEditors.LabelControl();
+            this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.pageCustomer = new DevExpress.XtraTab.XtraTabPage();
+            this.layoutCustomer = new DevExpress.XtraLayout.LayoutControl();
+            this.pnlCustomer = new DevExpress.XtraEditors.PanelControl();
+            this.tblCustomer = new DevExpress.Utils.Layout.TablePanel();
+            this.txtCustomerName = new DevExpress.XtraEditors.TextEdit();
+            this.lblCustomerName = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustomerLastName = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustomerID = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustomerECommID = new DevExpress.XtraEditors.LabelControl();
+            this.txtCustomerLastName = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomerID = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomerECommID = new DevExpress.XtraEditors.TextEdit();
+            this.lblCustomerCell = new DevExpress.XtraEditors.LabelControl();
+            this.chkCustomerPaying = new DevExpress.XtraEditors.CheckEdit();
+            this.lblCustomerEmail = new DevExpress.XtraEditors.LabelControl();
+            this.txtCustomerCell = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomerEmail = new DevExpress.XtraEditors.TextEdit();
+            this.lblCustomerLoyalty = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustomerCreateDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblCustomerPayingCustomer = new DevExpress.XtraEditors.LabelControl();
+            this.txtCustomerLoyalty = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomerCreateDate = new DevExpress.XtraEditors.TextEdit();
+            this.lblCustomerInfo = new DevExpress.XtraEditors.LabelControl();
+            this.layoutControlGroup3 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrder)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsCustomer)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsCustBillingAdd)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsCustShippingAdd)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderBillingAdd)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderShippingAdds)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderLineItems)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderTaxLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderNotes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderShippingLine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridOrderItems)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvOrderLines)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridOrder)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dockOrder)).BeginInit();
+            this.SuspendLayout();
+            InitializeComponentPart1();
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            // Under Mono a BindingSource drops its DataMember when DataSource is set after it and
+            // does not follow its parent's current item: the lists are typed here, LoadOrder hands them on.
+            this.bsOrderLineItems.DataSource = typeof(eCommLib.OrderLineItem);
+            this.bsOrderShippingLine.DataSource = typeof(eCommLib.OrderShippingLine);
+            this.bsOrderShippingAdds.DataSource = typeof(eCommLib.OrderShippingAdd);
+            this.bsOrderBillingAdd.DataSource = typeof(eCommLib.OrderBillingAdd);
+            this.bsCustShippingAdd.DataSource = typeof(eCommLib.CustShippingAdd);
+            this.bsCustBillingAdd.DataSource = typeof(eCommLib.CustBillingAdd);
+            this.lblCustBillingStreetAddressText.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsCustBillingAdd, "address_1", true));
+            this.lblCustBillingStreetAddressText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblCustBillingStreetAddressText.Location = new System.Drawing.Point(100, 164);
+            this.lblCustBillingStreetAddressText.Name = "lblCustBillingStreetAddressText";
+            this.tblCustBillingInfo.SetRow(this.lblCustBillingStreetAddressText, 6);
+            this.lblCustBillingStreetAddressText.Size = new System.Drawing.Size(312, 20);
+            this.lblCustBillingStreetAddressText.TabIndex = 1;
+            this.lblCustBillingStreetAddressText.Text = "Street Address";
+            
+            this.lblCustBillingLocalAreaText.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblCustBillingLocalAreaText.Appearance.Options.UseFont = true;
+            this.lblCustBillingLocalAreaText.Appearance.Options.UseTextOptions = true;
+            this.lblCustBillingLocalAreaText.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.tblCustBillingInfo.SetColumn(this.lblCustBillingLocalAreaText, 1);
+            this.lblCustBillingLocalAreaText.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsCustBillingAdd, "address_2", true));
+            this.lblCustBillingLocalAreaText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblCustBillingLocalAreaText.Location = new System.Drawing.Point(100, 190);
+            this.lblCustBillingLocalAreaText.Name = "lblCustBillingLocalAreaText";
+            this.tblCustBillingInfo.SetRow(this.lblCustBillingLocalAreaText, 7);
+            this.lblCustBillingLocalAreaText.Size = new System.Drawing.Size(312, 20);
+            this.lblCustBillingLocalAreaText.TabIndex = 1;
+            this.lblCustBillingLocalAreaText.Text = "Local Area";
+            
+            this.lblCustBillingCityText.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblCustBillingCityText.Appearance.Options.UseFont = true;
+            this.lblCustBillingCityText.Appearance.Options.UseTextOptions = true;
+            this.lblCustBillingCityText.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.tblCustBillingInfo.SetColumn(this.lblCustBillingCityText, 1);
+            this.lblCustBillingCityText.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsCustBillingAdd, "city", true));
+            this.lblCustBillingCityText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblCustBillingCityText.Location = new System.Drawing.Point(100, 216);
+            this.lblCustBillingCityText.Name = "lblCustBillingCityText";
+            this.tblCustBillingInfo.SetRow(this.lblCustBillingCityText, 8);
+            this.lblCustBillingCityText.Size = new System.Drawing.Size(312, 20);
+            this.lblCustBillingCityText.TabIndex = 1;
+            this.lblCustBillingCityText.Text = "City";
+            
+            this.lblCustBillingProvinceText.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblCustBillingProvinceText.Appearance.Options.UseFont = true;
+            this.lblCustBillingProvinceText.Appearance.Options.UseTextOptions = true;
+            this.lblCustBillingProvinceText.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.tblCustBillingInfo.SetColumn(this.lblCustBillingProvinceText, 1);
+            this.lblCustBillingProvinceText.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsCustBillingAdd, "province", true));
+            this.lblCustBillingProvinceText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblCustBillingProvinceText.Location = new System.Drawing.Point(100, 242);
+            this.lblCustBillingProvinceText.Name = "lblCustBillingProvinceText";
+            this.tblCustBillingInfo.SetRow(this.lblCustBillingProvinceText, 9);
+            this.lblCustBillingProvinceText.Size = new System.Drawing.Size(312, 20);
+            this.lblCustBillingProvinceText.TabIndex = 1;
+            this.lblCustBillingProvinceText.Text = "Province";
+            
+            this.lblCustBillingCountryText.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblCustBillingCountryText.Appearance.Options.UseFont = true;
+            this.lblCustBillingCountryText.Appearance.Options.UseTextOptions = true;
+            this.lblCustBillingCountryText.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.tblCustBillingInfo.SetColumn(this.lblCustBillingCountryText, 1);
+            this.lblCustBillingCountryText.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsCustBillingAdd, "country", true));
+            this.lblCustBillingCountryText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblCustBillingCountryText.Location = new System.Drawing.Point(100, 268);
+            this.lblCustBillingCountryText.Name = "lblCustBillingCountryText";
+            this.tblCustBillingInfo.SetRow(this.lblCustBillingCountryText, 10);
+            this.lblCustBillingCountryText.Size = new System.Drawing.Size(312, 20);
+            this.lblCustBillingCountryText.TabIndex = 1;
+            this.lblCustBillingCountryText.Text = "Country";
+            
+            this.lblCustBillingCodeText.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblCustBillingCodeText.Appearance.Options.UseFont = true;
+            this.lblCustBillingCodeText.Appearance.Options.UseTextOptions = true;
+            this.lblCustBillingCodeText.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.tblCustBillingInfo.SetColumn(this.lblCustBillingCodeText, 1);
+            this.lblCustBillingCodeText.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsCustBillingAdd, "postcode", true));
+            this.lblCustBillingCodeText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblCustBillingCodeText.Location = new System.Drawing.Point(100, 294);
+            this.lblCustBillingCodeText.Name = "lblCustBillingCodeText";
+            this.tblCustBillingInfo.SetRow(this.lblCustBillingCodeText, 11);
+            this.lblCustBillingCodeText.Size = new System.Drawing.Size(312, 20);
+            this.lblCustBillingCodeText.TabIndex = 1;
+            this.lblCustBillingCodeText.Text = "Code";
+            
+            this.lblCustBillingLatitudeText.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblCustBillingLatitudeText.Appearance.Options.UseFont = true;
+            this.lblCustBillingLatitudeText.Appearance.Options.UseTextOptions = true;
+            this.lblCustBillingLatitudeText.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.tblCustBillingInfo.SetColumn(this.lblCustBillingLatitudeText, 1);
+            this.lblCustBillingLatitudeText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblCustBillingLatitudeText.Location = new System.Drawing.Point(100, 320);
+            this.lblCustBillingLatitudeText.Name = "lblCustBillingLatitudeText";
+            this.tblCustBillingInfo.SetRow(this.lblCustBillingLatitudeText, 12);
+            this.lblCustBillingLatitudeText.Size = new System.Drawing.Size(312, 20);
+            this.lblCustBillingLatitudeText.TabIndex = 1;
+            this.lblCustBillingLatitudeText.Text = "-";
+            
+            this.lblCustBillingLongitudeText.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblCustBillingLongitudeText.Appearance.Options.UseFont = true;
+            this.lblCustBillingLongitudeText.Appearance.Options.UseTextOptions = true;
+            this.lblCustBillingLongitudeText.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.tblCustBillingInfo.SetColumn(this.lblCustBillingLongitudeText, 1);
+            this.lblCustBillingLongitudeText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblCustBillingLongitudeText.Location = new System.Drawing.Point(100, 346);
+            this.lblCustBillingLongitudeText.Name = "lblCustBillingLongitudeText";
+            this.tblCustBillingInfo.SetRow(this.lblCustBillingLongitudeText, 13);
+            this.lblCustBillingLongitudeText.Size = new System.Drawing.Size(312, 20);
+            this.lblCustBillingLongitudeText.TabIndex = 1;
+            this.lblCustBillingLongitudeText.Text = "-";
+
+            this.lblCustBillingTitle.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(78)))), ((int)(((byte)(187)))));
+            this.lblCustBillingTitle.Appearance.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(39)))), ((int)(((byte)(94)))));
+            this.lblCustBillingTitle.Appearance.FontSizeDelta = 4;
+            this.lblCustBillingTitle.Appearance.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.lblCustBillingTitle.Appearance.ForeColor = System.Drawing.Color.White;
+            this.lblCustBillingTitle.Appearance.Options.UseBackColor = true;
+            this.lblCustBillingTitle.Appearance.Options.UseFont = true;
+            this.lblCustBillingTitle.Appearance.Options.UseForeColor = true;
+            this.lblCustBillingTitle.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+            this.lblCustBillingTitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblCustBillingTitle.Location = new System.Drawing.Point(0, 0);
+            this.lblCustBillingTitle.Margin = new System.Windows.Forms.Padding(2);
+            this.lblCustBillingTitle.Name = "lblCustBillingTitle";
+            this.lblCustBillingTitle.Padding = new System.Windows.Forms.Padding(3, 3, 0, 3);
+            this.lblCustBillingTitle.Size = new System.Drawing.Size(420, 25);
+            this.lblCustBillingTitle.TabIndex = 9;
+            this.lblCustBillingTitle.Text = "Billing Info";
+
+            this.layoutControlGroup2.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup2.GroupBordersVisible = false;
+            this.layoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem6,
+            this.layoutControlItem7});
+            this.layoutControlGroup2.Name = "Root";
+            this.layoutControlGroup2.Size = new System.Drawing.Size(869, 487);
+            this.layoutControlGroup2.TextVisible = false;
+            this.layoutControlItem6.Control = this.pnlCustBillingInfo;
+            this.layoutControlItem6.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Size = new System.Drawing.Size(424, 467);
+            this.layoutControlItem6.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem6.TextVisible = false;
+            this.layoutControlItem7.Control = this.pnlCustShippingInfo;
+            this.layoutControlItem7.Location = new System.Drawing.Point(424, 0);
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Size = new System.Drawing.Size(425, 467);
+            this.layoutControlItem7.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem7.TextVisible = false;
+            // 
+            // ctrlOrder
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.tabMain);
+            this.Controls.Add(this.panelControl3);
+            this.Name = "ctrlOrder";
+            this.Size = new System.Drawing.Size(873, 600);
+            this.Load += new System.EventHandler(this.ctrlOrder_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrder)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsCustomer)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsCustBillingAdd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsCustShippingAdd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderBillingAdd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderShippingAdds)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderLineItems)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderTaxLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderNotes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsOrderShippingLine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridOrderItems)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvOrderLines)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridOrder)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dockOrder)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private void InitializeComponentPart1()
+        {
+            // 
+            // pnlCancelOrder
+            // 
+            this.pnlCancelOrder.Controls.Add(this.btnProcessCancelOrFail);
+            this.pnlCancelOrder.Controls.Add(this.checkEdit9);
+            this.pnlCancelOrder.Controls.Add(this.checkEdit8);
+            this.pnlCancelOrder.Dock = System.Windows.Forms.DockStyle.Right;
+            this.pnlCancelOrder.Name = "pnlCancelOrder";
+            this.pnlCancelOrder.Size = new System.Drawing.Size(185, 63);
+            this.pnlCancelOrder.Visible = false;
+            // 
+            // checkEdit8
+            // 
+            this.checkEdit8.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "cancelled", true));
+            this.checkEdit8.Location = new System.Drawing.Point(5, 5);
+            this.checkEdit8.Name = "checkEdit8";
+            this.checkEdit8.Properties.Caption = "Cancelled";
+            this.checkEdit8.Properties.ReadOnly = true;
+            // 
+            // checkEdit9
+            // 
+            this.checkEdit9.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "failed", true));
+            this.checkEdit9.Location = new System.Drawing.Point(90, 5);
+            this.checkEdit9.Name = "checkEdit9";
+            this.checkEdit9.Properties.Caption = "Failed";
+            this.checkEdit9.Properties.ReadOnly = true;
+            // 
+            // btnProcessCancelOrFail
+            // 
+            this.btnProcessCancelOrFail.Location = new System.Drawing.Point(5, 31);
+            this.btnProcessCancelOrFail.Name = "btnProcessCancelOrFail";
+            this.btnProcessCancelOrFail.Size = new System.Drawing.Size(170, 27);
+            this.btnProcessCancelOrFail.Text = "Process Cancelled / Failed";
+            this.btnProcessCancelOrFail.Click += new System.EventHandler(this.btnProcessCancelOrFail_Click);
+            // 
+            // bsOrder
+            // 
+            this.bsOrder.DataSource = typeof(eCommLib.Order);
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Controls.Add(this.pnlCancelOrder);
+            this.panelControl3.Controls.Add(this.checkEdit2);
+            this.panelControl3.Controls.Add(this.checkEdit3);
+            this.panelControl3.Controls.Add(this.checkEdit4);
+            this.panelControl3.Controls.Add(this.checkEdit5);
+            this.panelControl3.Controls.Add(this.checkEdit6);
+            this.panelControl3.Controls.Add(this.checkEdit7);
+            this.panelControl3.Controls.Add(this.txtFulfillmentTime);
+            this.panelControl3.Controls.Add(this.labelControl58);
+            this.panelControl3.Controls.Add(this.txtCompletionDate);
+            this.panelControl3.Controls.Add(this.labelControl57);
+            this.panelControl3.Controls.Add(this.txtModifiedDate);
+            this.panelControl3.Controls.Add(this.labelControl50);
+            this.panelControl3.Controls.Add(this.txtCurrency);
+            this.panelControl3.Controls.Add(this.labelControl49);
+            this.panelControl3.Controls.Add(this.txtStatus);
+            this.panelControl3.Controls.Add(this.labelControl48);
+            this.panelControl3.Controls.Add(this.txtVia);
+            this.panelControl3.Controls.Add(this.labelControl47);
+            this.panelControl3.Controls.Add(this.txtCreateDate);
+            this.panelControl3.Controls.Add(this.labelControl27);
+            this.panelControl3.Controls.Add(this.txtOrderNo);
+            this.panelControl3.Controls.Add(this.labelControl26);
+            this.panelControl3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl3.Location = new System.Drawing.Point(0, 0);
+            this.panelControl3.Name = "panelControl3";
+            this.panelControl3.Size = new System.Drawing.Size(873, 63);
+            // 
+            // checkEdit2
+            // 
+            this.checkEdit2.Location = new System.Drawing.Point(560, 36);
+            this.checkEdit2.Name = "checkEdit2";
+            this.checkEdit2.Visible = false;
+            // 
+            // checkEdit3
+            // 
+            this.checkEdit3.Location = new System.Drawing.Point(580, 36);
+            this.checkEdit3.Name = "checkEdit3";
+            this.checkEdit3.Visible = false;
+            // 
+            // checkEdit4
+            // 
+            this.checkEdit4.Location = new System.Drawing.Point(600, 36);
+            this.checkEdit4.Name = "checkEdit4";
+            this.checkEdit4.Visible = false;
+            // 
+            // checkEdit5
+            // 
+            this.checkEdit5.Location = new System.Drawing.Point(620, 36);
+            this.checkEdit5.Name = "checkEdit5";
+            this.checkEdit5.Visible = false;
+            // 
+            // checkEdit6
+            // 
+            this.checkEdit6.Location = new System.Drawing.Point(640, 36);
+            this.checkEdit6.Name = "checkEdit6";
+            this.checkEdit6.Visible = false;
+            // 
+            // checkEdit7
+            // 
+            this.checkEdit7.Location = new System.Drawing.Point(660, 36);
+            this.checkEdit7.Name = "checkEdit7";
+            this.checkEdit7.Visible = false;
+            // 
+            // labelControl50
+            // 
+            this.labelControl50.Location = new System.Drawing.Point(4, 40);
+            this.labelControl50.Name = "labelControl50";
+            this.labelControl50.Size = new System.Drawing.Size(40, 13);
+            this.labelControl50.Text = "Modified";
+            // 
+            // txtModifiedDate
+            // 
+            this.txtModifiedDate.Location = new System.Drawing.Point(46, 37);
+            this.txtModifiedDate.Name = "txtModifiedDate";
+            this.txtModifiedDate.Properties.ReadOnly = true;
+            this.txtModifiedDate.Size = new System.Drawing.Size(110, 20);
+            // 
+            // labelControl57
+            // 
+            this.labelControl57.Location = new System.Drawing.Point(165, 40);
+            this.labelControl57.Name = "labelControl57";
+            this.labelControl57.Size = new System.Drawing.Size(55, 13);
+            this.labelControl57.Text = "Completed";
+            // 
+            // txtCompletionDate
+            // 
+            this.txtCompletionDate.Location = new System.Drawing.Point(225, 37);
+            this.txtCompletionDate.Name = "txtCompletionDate";
+            this.txtCompletionDate.Properties.ReadOnly = true;
+            this.txtCompletionDate.Size = new System.Drawing.Size(110, 20);
+            // 
+            // labelControl58
+            // 
+            this.labelControl58.Location = new System.Drawing.Point(345, 40);
+            this.labelControl58.Name = "labelControl58";
+            this.labelControl58.Size = new System.Drawing.Size(75, 13);
+            this.labelControl58.Text = "Fulfilment Time";
+            // 
+            // txtFulfillmentTime
+            // 
+            this.txtFulfillmentTime.Location = new System.Drawing.Point(425, 37);
+            this.txtFulfillmentTime.Name = "txtFulfillmentTime";
+            this.txtFulfillmentTime.Properties.ReadOnly = true;
+            this.txtFulfillmentTime.Size = new System.Drawing.Size(80, 20);
+            // 
+            // labelControl47
+            // 
+            this.labelControl47.Location = new System.Drawing.Point(325, 14);
+            this.labelControl47.Name = "labelControl47";
+            this.labelControl47.Size = new System.Drawing.Size(17, 13);
+            this.labelControl47.Text = "Via";
+            // 
+            // txtVia
+            // 
+            this.txtVia.Location = new System.Drawing.Point(345, 11);
+            this.txtVia.Name = "txtVia";
+            this.txtVia.Properties.ReadOnly = true;
+            this.txtVia.Size = new System.Drawing.Size(70, 20);
+            // 
+            // labelControl48
+            // 
+            this.labelControl48.Location = new System.Drawing.Point(425, 14);
+            this.labelControl48.Name = "labelControl48";
+            this.labelControl48.Size = new System.Drawing.Size(31, 13);
+            this.labelControl48.Text = "Status";
+            // 
+            // txtStatus
+            // 
+            this.txtStatus.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "status", true));
+            this.txtStatus.Location = new System.Drawing.Point(460, 11);
+            this.txtStatus.Name = "txtStatus";
+            this.txtStatus.Properties.ReadOnly = true;
+            this.txtStatus.Size = new System.Drawing.Size(80, 20);
+            // 
+            // labelControl49
+            // 
+            this.labelControl49.Location = new System.Drawing.Point(550, 14);
+            this.labelControl49.Name = "labelControl49";
+            this.labelControl49.Size = new System.Drawing.Size(44, 13);
+            this.labelControl49.Text = "Currency";
+            // 
+            // txtCurrency
+            // 
+            this.txtCurrency.Location = new System.Drawing.Point(600, 11);
+            this.txtCurrency.Name = "txtCurrency";
+            this.txtCurrency.Properties.ReadOnly = true;
+            this.txtCurrency.Size = new System.Drawing.Size(50, 20);
+            // 
+            // txtCreateDate
+            // 
+            this.txtCreateDate.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrder, "date_created", true));
+            this.txtCreateDate.Location = new System.Drawing.Point(195, 11);
+            this.txtCreateDate.Name = "txtCreateDate";
+            this.txtCreateDate.Properties.ReadOnly = true;
+            this.txtCreateDate.Size = new System.Drawing.Size(120, 20);
+            // 
+            // labelControl27
+            // 
+            this.labelControl27.Location = new System.Drawing.Point(130, 14);
+            this.labelControl27.Name = "labelControl27";
+            this.labelControl27.Size = new System.Drawing.Size(60, 13);
+            // 
+            // pageShipmentInfo
+            // 
+            this.pageShipmentInfo.Controls.Add(this.layoutShipment);
+            this.pageShipmentInfo.Name = "pageShipmentInfo";
+            this.pageShipmentInfo.Size = new System.Drawing.Size(871, 512);
+            this.pageShipmentInfo.Text = "Shipment Info";
+            // 
+            // layoutShipment
+            // 
+            this.layoutShipment.Controls.Add(this.pnlShipmentMain);
+            this.layoutShipment.Controls.Add(this.pnlShipmentStatus);
+            this.layoutShipment.Controls.Add(this.pnlShipmentActions);
+            this.layoutShipment.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutShipment.Name = "layoutShipment";
+            this.layoutShipment.Root = this.Root;
+            this.layoutShipment.Size = new System.Drawing.Size(871, 512);
+            // 
+            // Root
+            // 
+            this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.Root.GroupBordersVisible = false;
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.layoutControlItem2,
+            this.simpleSeparator1,
+            this.layoutControlItem3});
+            this.Root.Name = "Root";
+            this.Root.Size = new System.Drawing.Size(871, 512);
+            this.Root.TextVisible = false;
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.pnlShipmentMain;
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(560, 492);
+            this.layoutControlItem1.TextVisible = false;
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.Control = this.pnlShipmentStatus;
+            this.layoutControlItem2.Location = new System.Drawing.Point(560, 0);
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Size = new System.Drawing.Size(291, 200);
+            this.layoutControlItem2.TextVisible = false;
+            // 
+            // simpleSeparator1
+            // 
+            this.simpleSeparator1.Location = new System.Drawing.Point(560, 200);
+            this.simpleSeparator1.Name = "simpleSeparator1";
+            this.simpleSeparator1.Size = new System.Drawing.Size(291, 2);
+            // 
+            // layoutControlItem3
+            // 
+            this.layoutControlItem3.Control = this.pnlShipmentActions;
+            this.layoutControlItem3.Location = new System.Drawing.Point(560, 202);
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Size = new System.Drawing.Size(291, 290);
+            this.layoutControlItem3.TextVisible = false;
+            // 
+            // pnlShipmentMain
+            // 
+            this.pnlShipmentMain.Name = "pnlShipmentMain";
+            // 
+            // pnlShipmentStatus
+            // 
+            this.pnlShipmentStatus.Controls.Add(this.tblShipmentStatus);
+            this.pnlShipmentStatus.Controls.Add(this.lblShipmentStatus);
+            this.pnlShipmentStatus.Name = "pnlShipmentStatus";
+            // 
+            // lblShipmentStatus
+            // 
+            this.lblShipmentStatus.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(78)))), ((int)(((byte)(187)))));
+            this.lblShipmentStatus.Appearance.FontSizeDelta = 4;
+            this.lblShipmentStatus.Appearance.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.lblShipmentStatus.Appearance.ForeColor = System.Drawing.Color.White;
+            this.lblShipmentStatus.Appearance.Options.UseBackColor = true;
+            this.lblShipmentStatus.Appearance.Options.UseFont = true;
+            this.lblShipmentStatus.Appearance.Options.UseForeColor = true;
+            this.lblShipmentStatus.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+            this.lblShipmentStatus.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblShipmentStatus.Name = "lblShipmentStatus";
+            this.lblShipmentStatus.Padding = new System.Windows.Forms.Padding(3, 3, 0, 3);
+            this.lblShipmentStatus.Size = new System.Drawing.Size(291, 25);
+            this.lblShipmentStatus.Text = "Shipment Status";
+            // 
+            // tblShipmentStatus
+            // 
+            this.tblShipmentStatus.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] {
             new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 30F),
-            new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 30F)});
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingNameText);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingName);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingLastName);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingEmail);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingPhone);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingCompany);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingStreetAddress);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingLocalArea);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingCity);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingProvince);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingCountry);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingCode);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingLatitude);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingLongitude);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingLastNameText);
-            this.tblOrderShippingInfo.Controls.Add(this.labelControl67);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingPhoneNumber);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingCompanyText);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingStreetAddressText);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingLocalAreaText);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingCityText);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingProvinceText);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingCountryText);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingCodeNum);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingLatitudeText);
-            this.tblOrderShippingInfo.Controls.Add(this.lblOrderShippingLongitudeText);
-            this.tblOrderShippingInfo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tblOrderShippingInfo.Location = new System.Drawing.Point(0, 25);
-            this.tblOrderShippingInfo.Name = "tblOrderShippingInfo";
-            this.tblOrderShippingInfo.Padding = new System.Windows.Forms.Padding(5);
-            this.tblOrderShippingInfo.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
+            new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 70F)});
+            this.tblShipmentStatus.Controls.Add(this.labelControl69);
+            this.tblShipmentStatus.Controls.Add(this.lblShipment);
+            this.tblShipmentStatus.Controls.Add(this.lblStatusShipmentCreated);
+            this.tblShipmentStatus.Controls.Add(this.lblShipmentCancelled);
+            this.tblShipmentStatus.Controls.Add(this.lblStatusShipmentCancelled);
+            this.tblShipmentStatus.Controls.Add(this.lblShipmentReturned);
+            this.tblShipmentStatus.Controls.Add(this.lblStatusShipmentReturned);
+            this.tblShipmentStatus.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tblShipmentStatus.Name = "tblShipmentStatus";
+            this.tblShipmentStatus.Padding = new System.Windows.Forms.Padding(5);
+            this.tblShipmentStatus.Size = new System.Drawing.Size(291, 114);
+            this.tblShipmentStatus.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
             new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
             new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
             new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F),
             new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F)});
-            this.tblOrderShippingInfo.Size = new System.Drawing.Size(419, 375);
-            this.tblOrderShippingInfo.TabIndex = 10;
             // 
-            // lblOrderShippingNameText
+            // labelControl69
             // 
-            this.lblOrderShippingNameText.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
-            this.lblOrderShippingNameText.Appearance.Options.UseFont = true;
-            this.lblOrderShippingNameText.Appearance.Options.UseTextOptions = true;
-            this.lblOrderShippingNameText.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.tblOrderShippingInfo.SetColumn(this.lblOrderShippingNameText, 1);
-            this.lblOrderShippingNameText.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsOrderShippingAdds, "first_name", true));
-            this.lblOrderShippingNameText.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblOrderShippingNameText.Location = new System.Drawing.Point(100, 8);
-            this.lblOrderShippingNameText.Name = "lblOrderShippingNameText";
-            this.tblOrderShippingInfo.SetRow(this.lblOrderShippingNameText, 0);
-            this.lblOrderShippingNameText.Size = new System.Drawing.Size(311, 20);
-            this.lblOrderShippingNameText.TabIndex = 1;
-            this.lblOrderShippingNameText.Text = "Name";
+            this.labelControl69.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.labelControl69.Appearance.Options.UseFont = true;
+            this.tblShipmentStatus.SetColumn(this.labelControl69, 0);
+            this.labelControl69.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelControl69.Name = "labelControl69";
+            this.tblShipmentStatus.SetRow(this.labelControl69, 0);
+            this.labelControl69.Text = "Tracking Reference";
             // 
-            // bsOrderShippingAdds
+            // lblShipment
             // 
-            this.bsOrderShippingAdds.DataMember = "OrderShippingAdds";
-            this.bsOrderShippingAdds.DataSource = this.bsOrder;
+            this.lblShipment.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblShipment.Appearance.Options.UseFont = true;
+            this.tblShipmentStatus.SetColumn(this.lblShipment, 1);
+            this.lblShipment.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblShipment.Name = "lblShipment";
+            this.tblShipmentStatus.SetRow(this.lblShipment, 0);
+            this.lblShipment.Text = "-";
             // 
-            // lblOrderShippingName
+            // lblShipmentCancelled
             // 
-            this.lblOrderShippingName.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.lblOrderShippingName.Appearance.Options.UseFont = true;
-            this.tblOrderShippingInfo.SetColumn(this.lblOrderShippingName, 0);
-            this.lblOrderShippingName.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblOrderShippingName.Location = new System.Drawing.Point(8, 8);
-            this.lblOrderShippingName.Name = "lblOrderShippingName";
-            this.tblOrderShippingInfo.SetRow(this.lblOrderShippingName, 0);
-            this.lblOrderShippingName.Size = new System.Drawing.Size(86, 20);
-            this.lblOrderShippingName.TabIndex = 0;
-            this.lblOrderShippingName.Text = "Name";
+            this.lblShipmentCancelled.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.lblShipmentCancelled.Appearance.Options.UseFont = true;
+            this.tblShipmentStatus.SetColumn(this.lblShipmentCancelled, 0);
+            this.lblShipmentCancelled.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblShipmentCancelled.Name = "lblShipmentCancelled";
+            this.tblShipmentStatus.SetRow(this.lblShipmentCancelled, 2);
+            this.lblShipmentCancelled.Text = "Cancelled";
             // 
-            // lblOrderShippingLastName
+            // lblStatusShipmentCancelled
             // 
-            this.lblOrderShippingLastName.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.lblOrderShippingLastName.Appearance.Options.UseFont = true;
-            this.tblOrderShippingInfo.SetColumn(this.lblOrderShippingLastName, 0);
-            this.lblOrderShippingLastName.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblOrderShippingLastName.Location = new System.Drawing.Point(8, 34);
-            this.lblOrderShippingLastName.Name = "lblOrderShippingLastName";
-            this.tblOrderShippingInfo.SetRow(this.lblOrderShippingLastName, 1);
-            this.lblOrderShippingLastName.Size = new System.Drawing.Size(86, 20);
-            this.lblOrderShippingLastName.TabIndex = 1;
-            this.lblOrderShippingLastName.Text = "Last Name";
+            this.lblStatusShipmentCancelled.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblStatusShipmentCancelled.Appearance.Options.UseFont = true;
+            this.tblShipmentStatus.SetColumn(this.lblStatusShipmentCancelled, 1);
+            this.lblStatusShipmentCancelled.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblStatusShipmentCancelled.Name = "lblStatusShipmentCancelled";
+            this.tblShipmentStatus.SetRow(this.lblStatusShipmentCancelled, 2);
+            this.lblStatusShipmentCancelled.Text = "-";
             // 
-            // lblOrderShippingEmail
+            // lblShipmentReturned
             // 
-            this.lblOrderShippingEmail.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.lblOrderShippingEmail.Appearance.Options.UseFont = true;
-            this.tblOrderShippingInfo.SetColumn(this.lblOrderShippingEmail, 0);
-            this.lblOrderShippingEmail.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblOrderShippingEmail.Location = new System.Drawing.Point(8, 60);
-            this.lblOrderShippingEmail.Name = "lblOrderShippingEmail";
-            this.tblOrderShippingInfo.SetRow(this.lblOrderShippingEmail, 2);
-            this.lblOrderShippingEmail.Size = new System.Drawing.Size(86, 20);
-            this.lblOrderShippingEmail.TabIndex = 1;
-            this.lblOrderShippingEmail.Text = "Email";
+            this.lblShipmentReturned.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.lblShipmentReturned.Appearance.Options.UseFont = true;
+            this.tblShipmentStatus.SetColumn(this.lblShipmentReturned, 0);
+            this.lblShipmentReturned.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblShipmentReturned.Name = "lblShipmentReturned";
+            this.tblShipmentStatus.SetRow(this.lblShipmentReturned, 3);
+            this.lblShipmentReturned.Text = "Returned";
             // 
-            // lblOrderShippingPhone
+            // lblStatusShipmentReturned
             // 
-            this.lblOrderShippingPhone.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.lblOrderShippingPhone.Appearance.Options.UseFont = true;
-            this.tblOrderShippingInfo.SetColumn(this.lblOrderShippingPhone, 0);
-            this.lblOrderShippingPhone.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblOrderShippingPhone.Location = new System.Drawing.Point(8, 86);
-            this.lblOrderShippingPhone.Name = "lblOrderShippingPhone";
-            this.tblOrderShippingInfo.SetRow(this.lblOrderShippingPhone, 3);
-            this.lblOrderShippingPhone.Size = new System.Drawing.Size(86, 20);
-            this.lblOrderShippingPhone.TabIndex = 1;
-            this.lblOrderShippingPhone.Text = "Mobile Number";
+            this.lblStatusShipmentReturned.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblStatusShipmentReturned.Appearance.Options.UseFont = true;
+            this.tblShipmentStatus.SetColumn(this.lblStatusShipmentReturned, 1);
+            this.lblStatusShipmentReturned.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblStatusShipmentReturned.Name = "lblStatusShipmentReturned";
+            this.tblShipmentStatus.SetRow(this.lblStatusShipmentReturned, 3);
+            this.lblStatusShipmentReturned.Text = "-";
             // 
-            // lblOrderShippingCompany
+            // lblStatusShipmentCreated
             // 
-            this.lblOrderShippingCompany.Appearance.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.lblOrderShippingCompany.Appearance.Options.UseFont = true;
-            this.tblOrderShippingInfo.SetColumn(this.lblOrderShippingCompany, 0);
-            this.lblOrderShippingCompany.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblOrderShippingCompany.Location = new System.Drawing.Point(8, 138);
+            this.lblStatusShipmentCreated.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.lblStatusShipmentCreated.Appearance.Options.UseFont = true;
+            this.tblShipmentStatus.SetColumn(this.lblStatusShipmentCreated, 0);
+            this.tblShipmentStatus.SetColumnSpan(this.lblStatusShipmentCreated, 2);
+            this.lblStatusShipmentCreated.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblStatusShipmentCreated.Name = "lblStatusShipmentCreated";
+            this.tblShipmentStatus.SetRow(this.lblStatusShipmentCreated, 1);
+            this.lblStatusShipmentCreated.Text = "-";
+            // 
+            // pnlShipmentActions
+            // 
+            this.pnlShipmentActions.Controls.Add(this.btnReturnShipment);
+            this.pnlShipmentActions.Controls.Add(this.btnUpdateShipment);
+            this.pnlShipmentActions.Controls.Add(this.btnCancelShipment);
+            this.pnlShipmentActions.Controls.Add(this.btnCreateShipment);
+            this.pnlShipmentActions.Controls.Add(this.lblShipmentActions);
+            this.pnlShipmentActions.Name = "pnlShipmentActions";
+            // 
+            // lblShipmentActions
+            // 
+            this.lblShipmentActions.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(78)))), ((int)(((byte)(187)))));
+            this.lblShipmentActions.Appearance.FontSizeDelta = 4;
+            this.lblShipmentActions.Appearance.FontStyleDelta = System.Drawing.FontStyle.Bold;
+            this.lblShipmentActions.Appearance.ForeColor = System.Drawing.Color.White;
+            this.lblShipmentActions.Appearance.Options.UseBackColor = true;
+            this.lblShipmentActions.Appearance.Options.UseFont = true;
+            this.lblShipmentActions.Appearance.Options.UseForeColor = true;
+            this.lblShipmentActions.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+            this.lblShipmentActions.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblShipmentActions.Name = "lblShipmentActions";
+            this.lblShipmentActions.Padding = new System.Windows.Forms.Padding(3, 3, 0, 3);
+            this.lblShipmentActions.Size = new System.Drawing.Size(291, 25);
+            this.lblShipmentActions.Text = "Shipment Actions";
+            // 
+            // btnCreateShipment
+            // 
+            this.btnCreateShipment.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnCreateShipment.Name = "btnCreateShipment";
+            this.btnCreateShipment.Size = new System.Drawing.Size(200, 30);
+            this.btnCreateShipment.Text = "Create Shipment";
+            this.btnCreateShipment.Click += new System.EventHandler(this.btnCreateShipment_Click);
+            // 
+            // btnCancelShipment
+            // 
+            this.btnCancelShipment.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnCancelShipment.Name = "btnCancelShipment";
+            this.btnCancelShipment.Size = new System.Drawing.Size(200, 30);
+            this.btnCancelShipment.Text = "Cancel Shipment";
+            this.btnCancelShipment.Click += new System.EventHandler(this.btnCancelShipment_Click);
+            // 
+            // btnUpdateShipment
+            // 
+            this.btnUpdateShipment.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnUpdateShipment.Name = "btnUpdateShipment";
+            this.btnUpdateShipment.Size = new System.Drawing.Size(200, 30);
+            this.btnUpdateShipment.Text = "Update Shipment";
+            // 
+            // btnReturnShipment
+            // 
+            this.btnReturnShipment.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnReturnShipment.Name = "btnReturnShipment";
+            this.btnReturnShipment.Size = new System.Drawing.Size(200, 30);
+            this.btnReturnShipment.Text = "Return Shipment";
+            // 
+            // dockOrder
+            // 
+            this.dockOrder.Form = this;
         }
     }
 }

@@ -84,7 +84,6 @@ namespace BravoTix.UserControls
 
         private void Search()
         {
-            imagesfound = new List<ImageFound>();
             imagesfound = GetImages(DbContexts.BravoTixConnString, Inventoryitem, searchOptions, txtSearchString.Text, chkGroup.Checked, chkType.Checked, chkBrand.Checked);
             // Replacing the DataSource resets Current to the first result, which drives the list,
             // the text fields and both picture boxes.
@@ -114,7 +113,7 @@ namespace BravoTix.UserControls
                 ImageFound img = (ImageFound)bsImageFound.Current;
                 if (picImage.Image != null)
                 {
-                    Image img1 = picImage.Image;
+                    Image picture = picImage.Image;
                     try
                     {
                         using (var stream = new MemoryStream())
@@ -124,22 +123,22 @@ namespace BravoTix.UserControls
                             switch (img.extension)
                             {
                                 case "jpg":
-                                    img1.Save(stream, ImageFormat.Jpeg);
+                                    picture.Save(stream, ImageFormat.Jpeg);
                                     break;
                                 case "png":
-                                    img1.Save(stream, ImageFormat.Png);
+                                    picture.Save(stream, ImageFormat.Png);
                                     break;
                                 case "bmp":
-                                    img1.Save(stream, ImageFormat.Bmp);
+                                    picture.Save(stream, ImageFormat.Bmp);
                                     break;
                                 case "tiff":
-                                    img1.Save(stream, ImageFormat.Tiff);
+                                    picture.Save(stream, ImageFormat.Tiff);
                                     break;
                                 case "gif":
-                                    img1.Save(stream, ImageFormat.Gif);
+                                    picture.Save(stream, ImageFormat.Gif);
                                     break;
                                 default:
-                                    img1.Save(stream, ImageFormat.Jpeg);
+                                    picture.Save(stream, ImageFormat.Jpeg);
                                     break;
                             }
 
@@ -165,19 +164,18 @@ namespace BravoTix.UserControls
         /// </summary>
         public void UpdateImageData(byte[] image, int ImgNumber)
         {
-            var Mufrit = new eCommLib.Inventory();
             using (var dc = new eCommDataContext(DbContexts.eCommDataConnString))
             {
-                Mufrit = dc.Inventories.Where(T => T.ItemCode == Inventoryitem.ItemCode).FirstOrDefault();
-                if (Mufrit == null)
+                var inventory = dc.Inventories.Where(T => T.ItemCode == Inventoryitem.ItemCode).FirstOrDefault();
+                if (inventory == null)
                     return;
                 if (ImgNumber == 1)
                 {
-                    Mufrit.Picture = image;
+                    inventory.Picture = image;
                 }
                 else
                 {
-                    Mufrit.Picture2 = image;
+                    inventory.Picture2 = image;
                 }
                 dc.SubmitChanges();
             }
@@ -194,28 +192,28 @@ namespace BravoTix.UserControls
                 ImageFound img = (ImageFound)bsImageFound.Current;
                 if (picImage2.Image != null)
                 {
-                    Image img1 = picImage2.Image;
+                    Image picture = picImage2.Image;
                     using (var stream = new MemoryStream())
                     {
                         switch (img.extension)
                         {
                             case "jpg":
-                                img1.Save(stream, ImageFormat.Jpeg);
+                                picture.Save(stream, ImageFormat.Jpeg);
                                 break;
                             case "png":
-                                img1.Save(stream, ImageFormat.Png);
+                                picture.Save(stream, ImageFormat.Png);
                                 break;
                             case "bmp":
-                                img1.Save(stream, ImageFormat.Bmp);
+                                picture.Save(stream, ImageFormat.Bmp);
                                 break;
                             case "tiff":
-                                img1.Save(stream, ImageFormat.Tiff);
+                                picture.Save(stream, ImageFormat.Tiff);
                                 break;
                             case "gif":
-                                img1.Save(stream, ImageFormat.Gif);
+                                picture.Save(stream, ImageFormat.Gif);
                                 break;
                             default:
-                                img1.Save(stream, ImageFormat.Jpeg);
+                                picture.Save(stream, ImageFormat.Jpeg);
                                 break;
                         }
 
@@ -233,9 +231,7 @@ namespace BravoTix.UserControls
         /// </summary>
         private async void simpleButton1_Click_1(object sender, EventArgs e)
         {
-            AITokenMessage tok = new AITokenMessage();
-
-            tok = await clsJTWAuthenticate.GetAITokenAsync(Constants.AIJTWUser, Constants.AIJTWPassword);
+            AITokenMessage tok = await clsJTWAuthenticate.GetAITokenAsync(Constants.AIJTWUser, Constants.AIJTWPassword);
             // A null token_type means the login failed; detail then carries the reason shown to
             // the user.
             if (tok.token_type == null)
@@ -246,16 +242,13 @@ namespace BravoTix.UserControls
             else
             {
                 TokenString = tok.access_token;
-                AIProductResponse prouct = new AIProductResponse();
-                prouct = await clsJTWAuthenticate.GetAIProduct(TokenString, Inventoryitem.Barcode);
+                AIProductResponse product = await clsJTWAuthenticate.GetAIProduct(TokenString, Inventoryitem.Barcode);
                 // A null detail means the barcode was found; otherwise detail holds the message to
                 // show.
-                if (prouct.detail == null)
+                if (product.detail == null)
                 {
-                    AIProductImageResponse prouctimages = new AIProductImageResponse();
-                    prouctimages = await clsJTWAuthenticate.GetAIProductImage(TokenString, Inventoryitem.Barcode);
-                    int imgnum = 1;
-                    foreach (var a in prouctimages.image_urls)
+                    AIProductImageResponse productImages = await clsJTWAuthenticate.GetAIProductImage(TokenString, Inventoryitem.Barcode);
+                    foreach (var imageUrl in productImages.image_urls)
                     {                   
                         string appPath = Path.GetDirectoryName(Application.ExecutablePath);
                         string destinationFolderPath = appPath + "\\Temp\\";
@@ -264,7 +257,7 @@ namespace BravoTix.UserControls
                         {
                             // This throws UriFormatException for a relative or malformed URL; like
                             // a failed download, it is shown and the next URL is tried.
-                            Uri uri = new Uri(a);
+                            Uri uri = new Uri(imageUrl);
                             string fileName = Path.GetFileName(uri.LocalPath);
 
                             using (WebClient wc = new WebClient())
@@ -272,11 +265,11 @@ namespace BravoTix.UserControls
                                 // The file name is the last segment of the URL path, so two URLs
                                 // ending in the same name overwrite one file. The Temp folder must
                                 // already exist, because DownloadFile does not create it.
-                                string fileUrl = Path.Combine(destinationFolderPath, fileName);
+                                string filePath = Path.Combine(destinationFolderPath, fileName);
                                 // DownloadFile is synchronous, so each image blocks the UI thread
                                 // until it finishes.
-                                wc.DownloadFile(a, fileUrl);
-                                Console.WriteLine("File downloaded to " + fileUrl);
+                                wc.DownloadFile(imageUrl, filePath);
+                                Console.WriteLine("File downloaded to " + filePath);
                             }
                         }
                         catch (Exception ex)
@@ -284,12 +277,11 @@ namespace BravoTix.UserControls
                             DevExpress.XtraEditors.XtraMessageBox.Show("Could not download image - " + ex.Message, "Ai Products",
                                                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
-                        imgnum++;
                     }
                 }
                 else
                 {
-                    DevExpress.XtraEditors.XtraMessageBox.Show(prouct.detail, "Ai Products",
+                    DevExpress.XtraEditors.XtraMessageBox.Show(product.detail, "Ai Products",
                                                                 MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }

@@ -160,12 +160,12 @@ namespace BravoTix.UserControls
             // "A1", the CSV is C:\App\Temp\A1\A1.csv and images sit beside it. All groups ("*")
             // go to the folder All, as "*" cannot be part of a path.
             string sGroup = IGroup == "*" ? "All" : IGroup;
-            string filenametemp = sDirPath+sGroup+"\\";
-            if (!Directory.Exists(filenametemp))
+            string groupFolder = sDirPath+sGroup+"\\";
+            if (!Directory.Exists(groupFolder))
             {
-                Directory.CreateDirectory(filenametemp);
+                Directory.CreateDirectory(groupFolder);
             }
-            string filename = filenametemp + sGroup + ".csv";
+            string filename = groupFolder + sGroup + ".csv";
             // The CSV comes from the grid view, so it follows any view filtering and sorting. The
             // images come from the whole productDatas list.
             gvExportInv.ExportToCsv(filename);
@@ -173,7 +173,6 @@ namespace BravoTix.UserControls
             {
                 foreach (eCommLib.clsImagesExport.ProductImageData productImageData in productData.imageDatas)
                 {
-                    MemoryStream stream = new MemoryStream();
                     string sfilename = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Temp", sGroup);
                     sfilename = Path.Combine(sfilename, productImageData.file_name);
                     try

@@ -107,8 +107,8 @@ namespace BravoTix.UserControls
             {
                 // These are grid row handles, not data-source indexes, and each one is read back
                 // through the same view.
-                int[] categoryIDs = gvCategories.GetSelectedRows();
-                foreach(var item in categoryIDs)
+                int[] selectedRows = gvCategories.GetSelectedRows();
+                foreach(var item in selectedRows)
                 {
                     var ID = Convert.ToInt32(gvCategories.GetRowCellValue(item, "id").ToString());
                     var Name = gvCategories.GetRowCellValue(item, "name").ToString();
@@ -127,10 +127,9 @@ namespace BravoTix.UserControls
                     propertyItems.Add(propertyItem);
                     string jsonString = clsStringProcessing.GetJsonString(propertyItems);
 
-                    GetUpdateCategoryResponse response = new GetUpdateCategoryResponse();
                     // One request per selected row, awaited in turn. A failed row shows its own
                     // error, and the loop goes on with the next row.
-                    response = await RestService.SubmitCategoryUpdate(ID, jsonString);
+                    GetUpdateCategoryResponse response = await RestService.SubmitCategoryUpdate(ID, jsonString);
                     if (response != null)
                     {
                         if (response.CallStatusFlag.ToString() != "Success")
@@ -246,7 +245,7 @@ namespace BravoTix.UserControls
                 if (hitInfo == null) return;
 
                 DevExpress.XtraGrid.GridControl gridControl = sender as DevExpress.XtraGrid.GridControl;
-                // get the current DevExpress.XtraGrid.Views.Grid.GridView object at the grid's hit column/row location:
+                // get the current GridView object at the grid's hit column/row location:
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo info = (gridControl.MainView as
                 DevExpress.XtraGrid.Views.Grid.GridView).CalcHitInfo(gridControl.PointToClient(new Point(e.X, e.Y)));
                 // decide, either the dragged node can or cannot be dropped onto the current hit node:
@@ -418,10 +417,9 @@ namespace BravoTix.UserControls
                     propertyItems.Add(propertyItem3);
                     string jsonString = clsStringProcessing.GetJsonString(propertyItems);
 
-                    GetUpdateCategoryResponse response = new GetUpdateCategoryResponse();
                     // The rename goes to the target's web id. Name, slug and description are all
                     // built from the dragged category's name.
-                    response = await RestService.SubmitCategoryUpdate((int)Target.CatID, jsonString);
+                    GetUpdateCategoryResponse response = await RestService.SubmitCategoryUpdate((int)Target.CatID, jsonString);
                     if (response != null)
                     {
                         // A non-null response whose status is not "Success" changes nothing
@@ -491,14 +489,14 @@ namespace BravoTix.UserControls
                 if (gvLocalCategories.SelectedRowsCount == 0)
                     return;
 
-                int[] myIndex = gvLocalCategories.GetSelectedRows();
+                int[] selectedRows = gvLocalCategories.GetSelectedRows();
 
-                for (int i = 0; i < myIndex.Length; i++)
+                for (int i = 0; i < selectedRows.Length; i++)
                 {
-                    int dataSourceIndex = myIndex[i];
+                    int rowHandle = selectedRows[i];
                     // The web id is read from the CatID column and sent to the web store. The
                     // local row is matched on the same CatID.
-                    int CatID = Convert.ToInt32(gvLocalCategories.GetRowCellValue(dataSourceIndex, "CatID").ToString().Trim());
+                    int CatID = Convert.ToInt32(gvLocalCategories.GetRowCellValue(rowHandle, "CatID").ToString().Trim());
                     List<clsStringProcessing.PropertyItem> propertyItems = new List<clsStringProcessing.PropertyItem>();
                     clsStringProcessing.PropertyItem propertyItem = new clsStringProcessing.PropertyItem();
                     
@@ -507,8 +505,7 @@ namespace BravoTix.UserControls
                     propertyItem.PropertyType = "string";
                     propertyItems.Add(propertyItem);
                     string jsonString = clsStringProcessing.GetJsonString(propertyItems);
-                    GetUpdateCategoryResponse response = new GetUpdateCategoryResponse();
-                    response = await RestService.SubmitCategoryUpdate(CatID, jsonString);
+                    GetUpdateCategoryResponse response = await RestService.SubmitCategoryUpdate(CatID, jsonString);
                     if (response != null)
                     {
                         // The local Display value changes only for rows the web store reported as
@@ -563,7 +560,7 @@ namespace BravoTix.UserControls
                 if (hitInfo == null) return;
 
                 DevExpress.XtraGrid.GridControl gridControl = sender as DevExpress.XtraGrid.GridControl;
-                // get the current DevExpress.XtraGrid.Views.Grid.GridView object at the grid's hit column/row location:
+                // get the current GridView object at the grid's hit column/row location:
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo info = (gridControl.MainView as
                 DevExpress.XtraGrid.Views.Grid.GridView).CalcHitInfo(gridControl.PointToClient(new Point(e.X, e.Y)));
                 // decide, either the dragged node can or cannot be dropped onto the current hit node:
@@ -717,8 +714,8 @@ namespace BravoTix.UserControls
                 // Published Tags grid, passed as strings, and the grid is not refreshed
                 // afterwards.
                 categoryIDs = new List<string>();
-                int[] tagIDs = gveCommTags.GetSelectedRows();
-                foreach (var item in tagIDs)
+                int[] selectedRows = gveCommTags.GetSelectedRows();
+                foreach (var item in selectedRows)
                 {
                     var ID = gveCommTags.GetRowCellValue(item, "id").ToString();
                     categoryIDs.Add(ID);
@@ -755,7 +752,6 @@ namespace BravoTix.UserControls
             SelectedRow = e.FocusedRowHandle;
             // bsAttributeList.Current is null while the list is empty. A null here makes
             // btnGetAttributeTerms do nothing.
-            productAttribute = new ProductAttribute();
             productAttribute = (ProductAttribute)bsAttributeList.Current;
         }
 

@@ -36,8 +36,6 @@ namespace BravoTix
             // expected beside the application.
             Cef.Initialize(settings);
 
-            var isInit = Cef.IsInitialized;
-
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MaineComm());

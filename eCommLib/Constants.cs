@@ -11,8 +11,8 @@ namespace eCommLib
         public static double WebPriceDiscount => double.Parse(Setting("WebPriceDiscount") ?? "0", System.Globalization.CultureInfo.InvariantCulture);
         public static bool IncludeBrands => Setting("IncludeBrands") == "true";
         public static string AIServiceURL => Setting("AIServiceURL");
-        public static string AIJTWUser => Setting("AIJTWUser");
-        public static string AIJTWPassword => Setting("AIJTWPassword");
+        public static string AIJWTUser => Setting("AIJWTUser");
+        public static string AIJWTPassword => Setting("AIJWTPassword");
         public static string CourierGuyBaseURL => Setting("CourierGuyBaseURL");
         public static string CourierGuyTokenURL => Setting("CourierGuyTokenURL");
         public static string CourierGuyPAIKey => Setting("CourierGuyPAIKey");

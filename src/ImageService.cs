@@ -34,11 +34,11 @@ namespace BravoTix
                 UpdateProductImageInDatabase(wcId, imageBytes, conn);
             }
 
-            string tokenString = await clsJTWAuthenticate.GetTokenStringASync();
+            string tokenString = await clsJWTAuthenticate.GetTokenStringASync();
             // The upload call is synchronous, so it runs on the thread pool to keep the calling
             // thread free.
             var uploadResponse = await Task.Run(() =>
-                clsJTWAuthenticate.UploadProductImageSync(tokenString, imageBytes, $"{itemCode}-1.{fileExtension}", fileExtension)
+                clsJWTAuthenticate.UploadProductImageSync(tokenString, imageBytes, $"{itemCode}-1.{fileExtension}", fileExtension)
             );
 
             // Without a media id, the store product is left unchanged.

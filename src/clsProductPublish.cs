@@ -328,15 +328,15 @@ namespace BravoTix
 
                 // The token helper signals failure with the literal string "Token Error" rather
                 // than by throwing.
-                string tokenString = await clsJTWAuthenticate.GetTokenStringASync();
+                string tokenString = await clsJWTAuthenticate.GetTokenStringASync();
                 if (tokenString == "Token Error")
                 {
                     return false;
                 }
 
                 // Check if the image is already uploaded
-                clsJTWAuthenticate.ImageUploadResponse imageUploadResponse = await Task.Run(() =>
-                     clsJTWAuthenticate.CheckIfImageUploadedSync(tokenString, (inventory.ItemCode + "." + fileExtension)));
+                clsJWTAuthenticate.ImageUploadResponse imageUploadResponse = await Task.Run(() =>
+                     clsJWTAuthenticate.CheckIfImageUploadedSync(tokenString, (inventory.ItemCode + "." + fileExtension)));
 
 
                 // The existence check uses ItemCode plus extension, while the upload uses ItemCode
@@ -347,7 +347,7 @@ namespace BravoTix
                 {
                     // If the image was not uploaded, upload it
                     imageUploadResponse = await Task.Run(() =>
-                        clsJTWAuthenticate.UploadProductImageSync(tokenString, imageToEC, inventory.ItemCode + "-1." + fileExtension, fileExtension));
+                        clsJWTAuthenticate.UploadProductImageSync(tokenString, imageToEC, inventory.ItemCode + "-1." + fileExtension, fileExtension));
                 }
 
                 // The image response decides whether a product is created at all; see
@@ -407,7 +407,7 @@ namespace BravoTix
         /// payload through ProductAddBuilder and submits it. On success it stores the new store id
         /// both on the inventory object and in the local database.
         /// </summary>
-        private static async Task<bool> AddProductToEComm(clsJTWAuthenticate.ImageUploadResponse imageUploadResponse, InventoryOnly inventory, double OnHandQty, string fileExtension, bool IsBulk)
+        private static async Task<bool> AddProductToEComm(clsJWTAuthenticate.ImageUploadResponse imageUploadResponse, InventoryOnly inventory, double OnHandQty, string fileExtension, bool IsBulk)
         {
             //check if the image was uploaded to JTWeb
             if (imageUploadResponse?.mediaItemId != null)
@@ -584,7 +584,7 @@ namespace BravoTix
                 byte[] imageToEC = ConvertImageToByteArray(uu, fileExtension);
 
                 //authenticate JTWeb
-                string tokenString = clsJTWAuthenticate.GetTokenString();
+                string tokenString = clsJWTAuthenticate.GetTokenString();
                 if (tokenString == "Token Error")
                 {
                     return false;
@@ -592,10 +592,10 @@ namespace BravoTix
 
                 // As in the async path, the lookup is for "ItemCode.ext" and the upload is named
                 // "ItemCode-1.ext".
-                clsJTWAuthenticate.ImageUploadResponse imageUploadResponse = clsJTWAuthenticate.CheckIfImageUploadedSync(tokenString, (inventory.ItemCode + "." + fileExtension));
+                clsJWTAuthenticate.ImageUploadResponse imageUploadResponse = clsJWTAuthenticate.CheckIfImageUploadedSync(tokenString, (inventory.ItemCode + "." + fileExtension));
                 if (imageUploadResponse?.mediaItemId == "0")
                 {
-                    imageUploadResponse = clsJTWAuthenticate.UploadProductImageSync(tokenString, imageToEC, (inventory.ItemCode + "-1." + fileExtension), fileExtension);
+                    imageUploadResponse = clsJWTAuthenticate.UploadProductImageSync(tokenString, imageToEC, (inventory.ItemCode + "-1." + fileExtension), fileExtension);
                 }
                 // Any exception from the add, including one from UpdateDescriptionsSync, lands in
                 // the catch below.
@@ -614,7 +614,7 @@ namespace BravoTix
         /// included. After the product is created, the descriptions are replaced through
         /// UpdateDescriptionsSync.
         /// </summary>
-        public static bool AddProductToECommSync(clsJTWAuthenticate.ImageUploadResponse imageUploadResponse, InventoryOnly inventory, double OnHandQty, string fileExtension)
+        public static bool AddProductToECommSync(clsJWTAuthenticate.ImageUploadResponse imageUploadResponse, InventoryOnly inventory, double OnHandQty, string fileExtension)
         {
             //check if the image was uploaded to JTWeb
             if (imageUploadResponse?.mediaItemId != null)

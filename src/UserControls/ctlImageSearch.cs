@@ -10,7 +10,7 @@ using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using static eCommLib.clsImageSearch;
-using static eCommLib.clsJTWAuthenticate;
+using static eCommLib.clsJWTAuthenticate;
 
 namespace BravoTix.UserControls
 {
@@ -235,7 +235,7 @@ namespace BravoTix.UserControls
         {
             AITokenMessage tok = new AITokenMessage();
 
-            tok = await clsJTWAuthenticate.GetAITokenAsync(Constants.AIJTWUser, Constants.AIJTWPassword);
+            tok = await clsJWTAuthenticate.GetAITokenAsync(Constants.AIJWTUser, Constants.AIJWTPassword);
             // A null token_type means the login failed; detail then carries the reason shown to
             // the user.
             if (tok.token_type == null)
@@ -247,13 +247,13 @@ namespace BravoTix.UserControls
             {
                 TokenString = tok.access_token;
                 AIProductResponse prouct = new AIProductResponse();
-                prouct = await clsJTWAuthenticate.GetAIProduct(TokenString, Inventoryitem.Barcode);
+                prouct = await clsJWTAuthenticate.GetAIProduct(TokenString, Inventoryitem.Barcode);
                 // A null detail means the barcode was found; otherwise detail holds the message to
                 // show.
                 if (prouct.detail == null)
                 {
                     AIProductImageResponse prouctimages = new AIProductImageResponse();
-                    prouctimages = await clsJTWAuthenticate.GetAIProductImage(TokenString, Inventoryitem.Barcode);
+                    prouctimages = await clsJWTAuthenticate.GetAIProductImage(TokenString, Inventoryitem.Barcode);
                     int imgnum = 1;
                     foreach (var a in prouctimages.image_urls)
                     {                   

@@ -634,8 +634,8 @@ namespace BravoTix.UserControls
         {
             try
             {
-                eCommLib.clsJTWAuthenticate.AITokenMessage tokenMessage = new eCommLib.clsJTWAuthenticate.AITokenMessage();
-                tokenMessage = await eCommLib.clsJTWAuthenticate.GetAITokenAsync(eCommLib.Constants.AIJTWUser, eCommLib.Constants.AIJTWPassword);
+                eCommLib.clsJWTAuthenticate.AITokenMessage tokenMessage = new eCommLib.clsJWTAuthenticate.AITokenMessage();
+                tokenMessage = await eCommLib.clsJWTAuthenticate.GetAITokenAsync(eCommLib.Constants.AIJWTUser, eCommLib.Constants.AIJWTPassword);
 
                 // A null token_type is treated as a failed login, and detail carries the reason.
                 if (tokenMessage.token_type == null)
@@ -646,9 +646,9 @@ namespace BravoTix.UserControls
                 else
                 {
                     string token = tokenMessage.access_token;
-                    aiProductResponse = new eCommLib.clsJTWAuthenticate.AIProductResponse();
+                    aiProductResponse = new eCommLib.clsJWTAuthenticate.AIProductResponse();
 
-                    eCommLib.clsJTWAuthenticate.AIProductResponse response = await eCommLib.clsJTWAuthenticate.GetAIProduct(token, inventory.Barcode);
+                    eCommLib.clsJWTAuthenticate.AIProductResponse response = await eCommLib.clsJWTAuthenticate.GetAIProduct(token, inventory.Barcode);
                     aiProductResponse = response;
 
                     bsAIProductResponse.DataSource = aiProductResponse;

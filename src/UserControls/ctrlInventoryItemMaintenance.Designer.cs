@@ -176,7 +176,7 @@ namespace BravoTix.UserControls
             // 
             // bsAIProductResponse
             // 
-            this.bsAIProductResponse.DataSource = typeof(eCommLib.clsJTWAuthenticate.AIProductResponse);
+            this.bsAIProductResponse.DataSource = typeof(eCommLib.clsJWTAuthenticate.AIProductResponse);
             // 
             // tmrWaitGTB
             // 

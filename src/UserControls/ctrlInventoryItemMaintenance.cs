@@ -67,8 +67,8 @@ namespace BravoTix.UserControls
 
         private string fileExtension = string.Empty;
         private List<string> productIDs = new List<string>();
-        private clsJTWAuthenticate.AIProductResponse aiProductResponse = new clsJTWAuthenticate.AIProductResponse();
-        private clsJTWAuthenticate.AIProductImageResponse aiProductImageResponse = new clsJTWAuthenticate.AIProductImageResponse();
+        private clsJWTAuthenticate.AIProductResponse aiProductResponse = new clsJWTAuthenticate.AIProductResponse();
+        private clsJWTAuthenticate.AIProductImageResponse aiProductImageResponse = new clsJWTAuthenticate.AIProductImageResponse();
 
         List<Calibre> calibres = new List<Calibre>();
         #endregion

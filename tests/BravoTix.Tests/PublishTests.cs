@@ -130,7 +130,7 @@ namespace BravoTix.Tests
         {
             string g = InventoryScreen.NewCode();
             byte[] png = Png();
-            var upload = clsJTWAuthenticate.UploadProductImageSync(clsJTWAuthenticate.GetTokenString(), png, g + ".png", "png");
+            var upload = clsJWTAuthenticate.UploadProductImageSync(clsJWTAuthenticate.GetTokenString(), png, g + ".png", "png");
             int id = StoreAdd(g + "A", "hunting knife", new List<ProductAddImage> { new ProductAddImage { id = int.Parse(upload.mediaItemId), src = upload.mediaItemUrl } });
             InventoryScreen.AddItem(g, g + "A", "Knife", 1, restricted: true);
             InventoryScreen.AddItem(g, g + "0", "Sheath", 1);

@@ -13,7 +13,7 @@ namespace eCommLib
     /// Bearer tokens for the store's media (login from the sites-configuration row) and for the AI
     /// product service (Constants.AIServiceURL), and the calls made with them.
     /// </summary>
-    public static class clsJTWAuthenticate
+    public static class clsJWTAuthenticate
     {
         #region Store media
         /// <summary>A media item of the store; mediaItemId is "0" when no such file is there.</summary>

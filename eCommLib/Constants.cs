@@ -15,7 +15,7 @@ namespace eCommLib
         public static string AIJWTPassword => Setting("AIJWTPassword");
         public static string CourierGuyBaseURL => Setting("CourierGuyBaseURL");
         public static string CourierGuyTokenURL => Setting("CourierGuyTokenURL");
-        public static string CourierGuyPAIKey => Setting("CourierGuyPAIKey");
+        public static string CourierGuyAPIKey => Setting("CourierGuyAPIKey");
         public static string CourierGuyTenmpToken { get; set; } = Setting("CourierGuyTenmpToken");
         public static string SMSBaseURL => Setting("SMSBaseURL") ?? "https://rest.smsportal.com";
 

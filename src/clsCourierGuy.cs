@@ -22,7 +22,7 @@ namespace BravoTix
         /// </summary>
         public static async Task<string> GetToken()
         {
-            string apiKey = eCommLib.Constants.CourierGuyPAIKey;  // API key string
+            string apiKey = eCommLib.Constants.CourierGuyAPIKey;  // API key string
             string url = eCommLib.Constants.CourierGuyTokenURL;
 
             var content = new StringContent(

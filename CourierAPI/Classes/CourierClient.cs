@@ -31,7 +31,7 @@ namespace CourierAPI.Classes
         private static async Task<T> SendAsync<T>(HttpMethod method, string path, object body)
         {
             var request = new HttpRequestMessage(method, eCommLib.Constants.CourierGuyBaseURL + "/" + path);
-            request.Headers.Add("Authorization", "Bearer " + eCommLib.Constants.CourierGuyPAIKey);
+            request.Headers.Add("Authorization", "Bearer " + eCommLib.Constants.CourierGuyAPIKey);
             if (body != null)
             {
                 request.Content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");

@@ -16,7 +16,7 @@ namespace eCommLib
         public static string CourierGuyBaseURL => Setting("CourierGuyBaseURL");
         public static string CourierGuyTokenURL => Setting("CourierGuyTokenURL");
         public static string CourierGuyAPIKey => Setting("CourierGuyAPIKey");
-        public static string CourierGuyTenmpToken { get; set; } = Setting("CourierGuyTenmpToken");
+        public static string CourierGuyTempToken { get; set; } = Setting("CourierGuyTempToken");
         public static string SMSBaseURL => Setting("SMSBaseURL") ?? "https://rest.smsportal.com";
 
         internal static string Setting(string key) => ConfigurationManager.AppSettings[key];

@@ -65,7 +65,7 @@ namespace BravoTix
             // Remove comes first because Add would append a second Authorization value. The header
             // sits on the shared client, so it is also sent with every later request, including
             // GetToken's.
-            client.DefaultRequestHeaders.Add("Authorization", "Bearer " + eCommLib.Constants.CourierGuyTenmpToken);
+            client.DefaultRequestHeaders.Add("Authorization", "Bearer " + eCommLib.Constants.CourierGuyTempToken);
 
             try
             {

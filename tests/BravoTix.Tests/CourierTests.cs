@@ -17,10 +17,10 @@ namespace BravoTix.Tests
                 parcels = new List<clsCourierGuy.parcel> { new clsCourierGuy.parcel { submitted_weight_kg = 2.2, submitted_length_cm = 20, submitted_width_cm = 20, submitted_height_cm = 20 } }
             };
 
-            eCommLib.Constants.CourierGuyTenmpToken = "not-issued";
+            eCommLib.Constants.CourierGuyTempToken = "not-issued";
             Assert.Null((await clsCourierGuy.GetShippingRatesAsync(request)).rates);
 
-            eCommLib.Constants.CourierGuyTenmpToken = await clsCourierGuy.GetToken();
+            eCommLib.Constants.CourierGuyTempToken = await clsCourierGuy.GetToken();
             Assert.NotEmpty((await clsCourierGuy.GetShippingRatesAsync(request)).rates);
         }
     }

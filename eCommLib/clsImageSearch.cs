@@ -6,7 +6,7 @@ namespace eCommLib
     /// <summary>Searches the local picture library (BravoTix database) for pictures of an item.</summary>
     public static class clsImageSearch
     {
-        public enum SearchOptions { Any, All, Barocde, ItemCode }
+        public enum SearchOptions { Any, All, Barcode, ItemCode }
 
         public class ImageFound
         {
@@ -31,7 +31,7 @@ namespace eCommLib
             string Value(object v) { values.Add(v); return "{" + (values.Count - 1) + "}"; }
 
             string[] words = (searchText ?? "").Split(new[] { ' ', ',' }, System.StringSplitOptions.RemoveEmptyEntries);
-            if (option == SearchOptions.Barocde) conditions.Add("Barcode = " + Value(item.Barcode));
+            if (option == SearchOptions.Barcode) conditions.Add("Barcode = " + Value(item.Barcode));
             else if (option == SearchOptions.ItemCode) conditions.Add("ItemCode = " + Value(item.ItemCode));
             else if (words.Length > 0)
                 conditions.Add("(" + string.Join(option == SearchOptions.All ? " AND " : " OR ", words.Select(w => "Description LIKE " + Value("%" + w + "%"))) + ")");

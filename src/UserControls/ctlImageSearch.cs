@@ -65,7 +65,7 @@ namespace BravoTix.UserControls
                         searchOptions = SearchOptions.All;
                         break;
                     case 2:
-                        searchOptions = SearchOptions.Barocde;
+                        searchOptions = SearchOptions.Barcode;
                         break;
                     case 3:
                         searchOptions = SearchOptions.ItemCode;

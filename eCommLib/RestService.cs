@@ -86,7 +86,7 @@ namespace eCommLib
         public static Task<GetAttributeListResponse> GetAttributeList(GetAttributeListRequest request)
             => Send<GetAttributeListResponse>(HttpMethod.Get, "attributes", request);
 
-        public static Task<GetAttributeTermsResponse> GetAAttributeTerms(GetAttributeTermsRequest request)
+        public static Task<GetAttributeTermsResponse> GetAttributeTerms(GetAttributeTermsRequest request)
             => Send<GetAttributeTermsResponse>(HttpMethod.Get, "attributes/" + request.AttributeID + "/terms", request);
 
         internal static Task<AddAttributeTermResponse> AddAttributeTerm(int attributeId, string json)

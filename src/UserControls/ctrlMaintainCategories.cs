@@ -768,7 +768,7 @@ namespace BravoTix.UserControls
                 GetAttributeTermsRequest request = new GetAttributeTermsRequest() { ApiKey = Constants.ApiKey, UserName = PubClass.UserName };
                 responseAttributeTerms = new GetAttributeTermsResponse();
                 request.AttributeID = productAttribute.id.ToString();
-                responseAttributeTerms = await RestService.GetAAttributeTerms(request);
+                responseAttributeTerms = await RestService.GetAttributeTerms(request);
                 if (responseAttributeTerms != null)
                 {
                     bsProductAttributeTerm.DataSource = responseAttributeTerms.productAttributeTerms;

@@ -13,7 +13,7 @@ using static BravoTix.Tests.PublishTests;
 
 namespace BravoTix.Tests
 {
-    /// <summary>Jobs 7 to 9: an item's pictures, the AI product lookup and the image search; the image rules.</summary>
+    /// <summary>An item's pictures, the AI product lookup and the image search; the image rules.</summary>
     public class ImageTests
     {
         public ImageTests() => InventoryScreen.Init();

@@ -170,7 +170,7 @@ namespace BravoTix.Tests
         }
     }
 
-    /// <summary>Jobs 1 to 3: listing, showing and editing items on the screen.</summary>
+    /// <summary>Listing, showing and editing items on the screen.</summary>
     public class InventoryScreenTests
     {
         public InventoryScreenTests() => InventoryScreen.Init();

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace BravoTix.Tests
 {
-    /// <summary>Jobs 4 to 6: publishing items, updating published ones and the store's product list; the payload rules.</summary>
+    /// <summary>Publishing items, updating published ones and the store's product list; the payload rules.</summary>
     public class PublishTests
     {
         public PublishTests()

@@ -25,7 +25,7 @@ namespace BravoTix.Tests
                     form.ctrlConfigMenu.accConfiguration.GetRows().Select(r => r.Element.Text));
             }
         }
-    
+
         [Fact]
         public void ViewSiteShowsTheConfiguredStorePage()
         {

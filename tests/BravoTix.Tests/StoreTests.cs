@@ -17,7 +17,7 @@ namespace BravoTix.Tests
             DbContexts.Initialize(ConfigurationManager.ConnectionStrings["BravoTix.Properties.Settings.NewDataSQLConnectionString"].ConnectionString);
         }
 
-        /// <summary>Job 10: the request btnGetBranchSellingOH sends, for a product in the store.</summary>
+        /// <summary>The request btnGetBranchSellingOH sends, for a product in the store.</summary>
         [Fact]
         public async Task BranchSellingPriceOfAStoreProduct()
         {

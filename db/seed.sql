@@ -1,4 +1,4 @@
--- Configuration rows that only configuration screens outside the program's first commit write.
+-- Configuration rows that the program's configuration screens write; those screens are not in this source.
 
 USE [TelvoZo]
 

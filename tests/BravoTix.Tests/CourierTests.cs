@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using CourierAPI.Classes;
 using Xunit;
 
 namespace BravoTix.Tests

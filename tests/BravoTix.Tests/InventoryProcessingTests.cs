@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Linq;
 using eCommLib;
-using eCommLib.Classes;
 using Xunit;
 using static eCommLib.Classes.clsInventoryProcessing;
 

@@ -2,7 +2,6 @@ using System.Configuration;
 using System.Linq;
 using System.Threading.Tasks;
 using eCommLib;
-using eCommLib.Classes;
 using eCommLib.RestClasses;
 using Newtonsoft.Json;
 using Xunit;

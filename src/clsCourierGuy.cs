@@ -22,7 +22,7 @@ namespace BravoTix
         /// </summary>
         public static async Task<string> GetToken()
         {
-            string apiKey = eCommLib.Constants.CourierGuyPAIKey;  // API key string
+            string apiKey = eCommLib.Constants.CourierGuyAPIKey;  // API key string
             string url = eCommLib.Constants.CourierGuyTokenURL;
 
             var content = new StringContent(
@@ -65,7 +65,7 @@ namespace BravoTix
             // Remove comes first because Add would append a second Authorization value. The header
             // sits on the shared client, so it is also sent with every later request, including
             // GetToken's.
-            client.DefaultRequestHeaders.Add("Authorization", "Bearer " + eCommLib.Constants.CourierGuyTenmpToken);
+            client.DefaultRequestHeaders.Add("Authorization", "Bearer " + eCommLib.Constants.CourierGuyTempToken);
 
             try
             {

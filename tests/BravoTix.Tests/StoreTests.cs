@@ -2,7 +2,6 @@ using System.Configuration;
 using System.Linq;
 using System.Threading.Tasks;
 using eCommLib;
-using eCommLib.Classes;
 using eCommLib.RestClasses;
 using Newtonsoft.Json;
 using Xunit;
@@ -17,7 +16,7 @@ namespace BravoTix.Tests
             DbContexts.Initialize(ConfigurationManager.ConnectionStrings["BravoTix.Properties.Settings.NewDataSQLConnectionString"].ConnectionString);
         }
 
-        /// <summary>Job 10: the request btnGetBranchSellingOH sends, for a product in the store.</summary>
+        /// <summary>The request btnGetBranchSellingOH sends, for a product in the store.</summary>
         [Fact]
         public async Task BranchSellingPriceOfAStoreProduct()
         {

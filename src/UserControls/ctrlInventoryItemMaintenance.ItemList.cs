@@ -277,9 +277,7 @@ namespace BravoTix.UserControls
 
             try
             {
-                clsInventoryProcessing.InventoryList item = new clsInventoryProcessing.InventoryList();
-
-                item = (clsInventoryProcessing.InventoryList)bsInventoryList.Current;
+                var item = (clsInventoryProcessing.InventoryList)bsInventoryList.Current;
                 // With no current row, PartNumber becomes empty. A failed cast is swallowed, which
                 // leaves the previous PartNumber in place.
                 if (item != null)

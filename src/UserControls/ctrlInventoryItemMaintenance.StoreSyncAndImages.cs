@@ -442,9 +442,7 @@ namespace BravoTix.UserControls
                     // separator whatever the Windows locale. For example, 12.5 becomes "12.50",
                     // never "12,50".
                     string property = eCommLib.clsStringProcessing.GetPropertyUpdate("regular_price", ProductAddBuilder.GetWebPrice(inventory).ToString("F2", CultureInfo.InvariantCulture), "string");
-                    GetUpdateProductResponse response = new GetUpdateProductResponse();
-
-                    response = await eCommLib.RestService.SubmitProductUpdate(inventory.WCId, property);
+                    GetUpdateProductResponse response = await eCommLib.RestService.SubmitProductUpdate(inventory.WCId, property);
                     if (response.CallStatusFlag.ToString() == "Success")
                     {
                         XtraMessageBox.Show("Price update successful.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -496,8 +494,7 @@ namespace BravoTix.UserControls
                     GetSelectedPartNumber();
                     LoadInventoryDetail(PartNumber);
 
-                    GetUpdateProductResponse response = new GetUpdateProductResponse();
-                    response = await clsProductPublish.UpdateDescriptions(inventory);
+                    GetUpdateProductResponse response = await clsProductPublish.UpdateDescriptions(inventory);
 
                     if (!response.IsSuccess)
                     {

@@ -93,10 +93,8 @@ namespace BravoTix.UserControls
           var shippingClassName = clsInventoryProcessing.GetShippingClassName(DbContexts.BravoTixConnString, restricted);
           var propertyUpdate = clsStringProcessing.GetPropertyUpdate("shipping_class", shippingClassName, "string");
 
-          GetUpdateProductResponse response = new GetUpdateProductResponse();
-
           // Updates are awaited one by one, so rows are sent in selection order.
-          response = await RestService.SubmitProductUpdate(id, propertyUpdate);
+          GetUpdateProductResponse response = await RestService.SubmitProductUpdate(id, propertyUpdate);
           if (response != null)
           {
             bool success = response.CallStatusFlag.ToString() == "Success";
@@ -362,8 +360,7 @@ namespace BravoTix.UserControls
             propList.Add(stockStatus);
 
             string propertyUpdate = clsStringProcessing.GetJsonString(propList);
-            GetUpdateProductResponse response = new GetUpdateProductResponse();
-            response = await RestService.SubmitProductUpdate(inventory.WCId, propertyUpdate);
+            GetUpdateProductResponse response = await RestService.SubmitProductUpdate(inventory.WCId, propertyUpdate);
             if (response.CallStatusFlag.ToString() == "Success")
             {
                 XtraMessageBox.Show("On Hand quantity update successful.", "Update", MessageBoxButtons.OK, MessageBoxIcon.Information);
